@@ -1,0 +1,11 @@
+namespace CustomControls
+{
+    /// <summary>
+    /// Tells handlers whether an event came from the device list or the local list.
+    /// </summary>
+    public enum ConnectionLocation
+    {
+        Device,
+        Local
+    }
+}
