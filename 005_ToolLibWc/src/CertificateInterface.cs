@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using X509IO;
+using static ToolLibWc.X509IO;
 
 namespace ToolLibWc
 {

@@ -202,7 +202,7 @@ namespace ToolLibWc
             // size in outputBufSize.
             ret = (CERT_ERROR_CODES)CertImport(userCertBuf, userCertBuf.Length, caCertBuf, caCertBuf.Length,
                 ProfileIO.GetStringfromSecureString(password), ref outNumUserCerts, ref outNumCaCerts, ref outputBufSize, outputBuf);
-            if (ret != CERT_ERROR_CODES.SUCCESS)
+            if (ret != CERT_ERROR_CODES.EXPORT_SUCCESS)
                 return ret;
 
             // The second call fills a buffer of the size the first call reported; the finally
@@ -213,7 +213,7 @@ namespace ToolLibWc
                 output = new byte[outputBufSize];
                 ret = (CERT_ERROR_CODES)CertImport(userCertBuf, userCertBuf.Length, caCertBuf, caCertBuf.Length,
                     ProfileIO.GetStringfromSecureString(password), ref outNumUserCerts, ref outNumCaCerts, ref outputBufSize, outputBuf);
-                if (ret != CERT_ERROR_CODES.SUCCESS)
+                if (ret != CERT_ERROR_CODES.EXPORT_SUCCESS)
                     return ret;
 
                 // Packages over 16384 bytes are reported as incompatible and not copied out.
@@ -241,7 +241,7 @@ namespace ToolLibWc
 
             // The native call can succeed while finding no user certificate, which this check
             // treats as an error.
-            if (ret == CERT_ERROR_CODES.SUCCESS && outNumUserCerts == 0)
+            if (ret == CERT_ERROR_CODES.EXPORT_SUCCESS && outNumUserCerts == 0)
                 return CERT_ERROR_CODES.EXPORT_NO_CERTIFICATES_ERROR;
 
             return ret;
