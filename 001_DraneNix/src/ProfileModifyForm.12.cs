@@ -784,7 +784,7 @@ namespace DraneNix
             this.cdgvAccessPoints.ClearSelection();
 
             // can't add more than MAX_ACL_ACCESSPOINTS
-            if (this.cdgvAccessPoints.Rows.Count >= this.MAX_ACL_ACCESSPOINTS)
+            if (this.cdgvAccessPoints.Rows.Count >= MAX_ACL_ACCESSPOINTS)
             {
                 MessageBox.Show(this, Resources.MaximumNumberOfACLReached,
                 Resources.Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);

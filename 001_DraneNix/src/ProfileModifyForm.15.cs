@@ -9,7 +9,6 @@ using ToolLibWc;
 
 namespace DraneNix
 {
-    [System.Runtime.InteropServices.GuidAttribute("04A47644-7AAC-49C7-94E9-1B9DA2FDC60F")]
     public partial class ProfileModifyForm : Form
     {
         #region Code specific to "Wireless Security" tab

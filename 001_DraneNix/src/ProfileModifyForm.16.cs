@@ -10,9 +10,7 @@ using System.Security;
 
 using System.IO;
 
-using System.DirectoryServices;
 
-using SMath.Security.Cryptography;
 
 
 
@@ -25,7 +23,6 @@ using System.Runtime.InteropServices;
 
 namespace DraneNix
 {
-    [Guid("04A47644-7AAC-49C7-94E9-1B9DA2FDC60F")]//New GUID, 4/27/2012, only when you intend to breaking changes to external API
     public partial class ProfileModifyForm : Form
     {
         

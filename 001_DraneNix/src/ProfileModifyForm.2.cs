@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 
 namespace DraneNix
 {
-    [Guid("04A47644-7AAC-49C7-94E9-1B9DA2FDC60F")]
     public partial class ProfileModifyForm : Form
     {private void InitializeComponentPart2()
         {

@@ -7,10 +7,6 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
 using CustomControls;
-using DeviceConnect;
-using DeviceConnect.EventParams;
-using DeviceConnect.Interfaces;
-using DeviceConnect.SubObjects;
 using DraneNix.Properties;
 
 namespace DraneNix

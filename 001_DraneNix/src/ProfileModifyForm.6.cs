@@ -9,11 +9,8 @@ using System.IO;
 
 using CustomControls;
 using ToolLibWc;
-using ToolLibWc.IPConfigWrapper;
 using DraneNix.Properties;
-using ToolLibWc.Extensions;
 using System.Security.Cryptography.X509Certificates;
-using Microsoft.Reporting.WinForms;
 using System.Security;
 using System.Security.Policy;
 using System.Security.Cryptography;

@@ -5,16 +5,7 @@ using CustomControls;
 using System.Collections.Generic;
 using System.Drawing;
 
-using DraneNix.APs;
-using DraneNix.Network;
-using DraneNix.Password;
-using DraneNix.CertLib;
-using DraneNix.LogFile;
-using DraneNix.IPConfig;
 using DraneNix.Properties;
-using DraneNix.Connectivity;
-using DraneNix.Configuration;
-using ToolLibWc.Channels;
 using ToolLibWc;
 
 #endregion Config

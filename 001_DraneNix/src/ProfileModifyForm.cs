@@ -70,7 +70,7 @@ namespace DraneNix
         private AdvancedList<CertificateInterface> m_caCertList = null;
 
         //a class for holding CA certs
-        ToolLibWc.X509IO.CertificateContainer m_certContainer = null;
+        ToolLibWc.X509IO.CertificateContainer m_certContainer = default(ToolLibWc.X509IO.CertificateContainer);
 
         //A variable to hold a selected CA cert from load from file
         byte[] m_caCertFromSelectedFile = null;
