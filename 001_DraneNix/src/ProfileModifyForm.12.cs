@@ -65,14 +65,14 @@ namespace DraneNix
                     CERT_ERROR_CODES certPacketFlags = X509IO.Prepare8021xCert(ieee8021xOpt.InputUserCertificate, ieee8021xOpt.InputCaCertificate,
                         this.m_selCertForm.ReturnCertificate.CertContainer.password, out profileStoredCertificate);
 
-                    if (CERT_ERROR_CODES.CERT_ERROR_SUCCESS == certPacketFlags)
+                    if (CERT_ERROR_CODES.EXPORT_SUCCESS == certPacketFlags)
                     {
                         ieee8021xOpt.CertificateBlob = profileStoredCertificate;
                         ieee8021xOpt.IssuedBy = this.m_selCertForm.ReturnCertificate.CertContainer.issuedBy;
                         ieee8021xOpt.IssuedTo = this.m_selCertForm.ReturnCertificate.CertContainer.issuedTo;
                     }
                     // perhaps certificate is from the profile already?
-                    else if (X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CERT_BLOB_COMPONENT_USER_CERT, ieee8021xOpt.CertificateBlob) > 0)
+                    else if (X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.USER_CERT, ieee8021xOpt.CertificateBlob) > 0)
                     {
                         MessageBox.Show(this, Resources.UnableToImportCertificate, Resources.Error, MessageBoxButtons.OK,
                             MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -136,7 +136,7 @@ namespace DraneNix
                 ieee8021xOpt.InputCaCertificate = this.m_caCertFromSelectedFile;
 
                 byte[] profileStoredCertificate;
-                if (CERT_ERROR_CODES.CERT_ERROR_SUCCESS == X509IO.Prepare8021xCert(new byte[0], ieee8021xOpt.InputCaCertificate,
+                if (CERT_ERROR_CODES.EXPORT_SUCCESS == X509IO.Prepare8021xCert(new byte[0], ieee8021xOpt.InputCaCertificate,
                     secString, out profileStoredCertificate))
                 {
                     ieee8021xOpt.CertificateBlob = profileStoredCertificate;
@@ -159,7 +159,7 @@ namespace DraneNix
             {
                 ieee8021xOpt.InputCaCertificate = ((CertificateInterface)cbo8021xCaCertUP.SelectedItem).CertContainer.rawData;
                 byte[] profileStoredCertificate;
-                if (CERT_ERROR_CODES.CERT_ERROR_SUCCESS == X509IO.Prepare8021xCert(new byte[0], ieee8021xOpt.InputCaCertificate,
+                if (CERT_ERROR_CODES.EXPORT_SUCCESS == X509IO.Prepare8021xCert(new byte[0], ieee8021xOpt.InputCaCertificate,
                     new SecureString(), out profileStoredCertificate))
                 {
                     ieee8021xOpt.CertificateBlob = profileStoredCertificate;
@@ -178,7 +178,7 @@ namespace DraneNix
             // keep the certificate blob that was originally stored in the profile
             else if (chk8021xCaCertUP.Checked && this.lbl8021XUPSelectedCACert.Visible && 
                 ieee8021xOpt.CaCertOption.Length > 0 &&
-                X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CERT_BLOB_COMPONENT_PASSWORD, ieee8021xOpt.CertificateBlob) > 0)
+                X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.ROOT_CA_CHAIN, ieee8021xOpt.CertificateBlob) > 0)
             {
                 // Don't do anything here
             }
@@ -422,7 +422,7 @@ namespace DraneNix
                 case NetworkSecurityOption.NoneOpen:
                     {
                         // need to set a placeholder if there is no encryption in use
-                        if( this.cboAuthenticationGetType() == AuthenticationTypes.AUTHENTICATION_NDIS_802_11_AUTH_MODE_UNKNOWN )
+                        if( this.cboAuthenticationGetType() == AuthenticationTypes.Unconfigured )
                         { this.lblNetworkSecurityNoSecurity.Text = Resources.Unconfigured; }
                         else
                         { this.lblNetworkSecurityNoSecurity.Text = Resources.NoSecurity; }
@@ -487,7 +487,7 @@ namespace DraneNix
                         }
 
                         // check if the client certificate is actually there
-                        if (X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CERT_BLOB_COMPONENT_USER_CERT, 
+                        if (X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.USER_CERT, 
                             pnInt.ProfileNetwork.Security.IEEE8021X.CertificateBlob) > 0)
                         {
                             this.lbl8021xIssuedByData.Text = pnInt.ProfileNetwork.Security.IEEE8021X.IssuedBy;
@@ -552,7 +552,7 @@ namespace DraneNix
                         this.ctbl8021xPassword.Text = pnInt.ProfileNetwork.Security.IEEE8021X.Password;
 
                         // check if CA certificate exists and update the UI as needed
-                        if (X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CERT_BLOB_COMPONENT_PASSWORD,
+                        if (X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.ROOT_CA_CHAIN,
                             pnInt.ProfileNetwork.Security.IEEE8021X.CertificateBlob) > 0 && 
                             pnInt.ProfileNetwork.Security.IEEE8021X.CaCertOption.Length > 0)
                         {
@@ -596,20 +596,15 @@ namespace DraneNix
 
             AuthenticationTypes authType = this.cboAuthenticationGetType();
 
-            if (null != this.cbo8021x.SelectedItem && this.cbo8021xGetType() == IEEE8021XTypes.IEEE8021X_DISABLED)
+            if (null != this.cbo8021x.SelectedItem && this.cbo8021xGetType() == IEEE8021XTypes.None)
             {
                 // check if the encryption is WPA, else none or WEP
                 switch (this.cboEncryptionGetType())
                 {
-                    // Unsupported encryption values switch no panel and change nothing in the
+                    // Encryption values with no case here switch no panel and change nothing in the
                     // profile.
-                    case EncryptionTypes.NDIS802_11_ENCRYPTION_NOT_SUPPORTED_ENABLED:
-                    case EncryptionTypes.NDIS802_11_ENCRYPTION_NOT_SUPPORTED_DISABLED:
-                        {
-                            break;
-                        }
                     // Both WPA encryption values use the same WPA panel and security option.
-                    case EncryptionTypes.NDIS802_11_ENCRYPTION3_ENABLED:
+                    case EncryptionTypes.AES_CCM:
                         {
                             this.grpWPA.BringToFront();
                             // During a load the controls are already being filled by the outer
@@ -621,7 +616,7 @@ namespace DraneNix
 
                             break;
                         }
-                    case EncryptionTypes.NDIS802_11_ENCRYPTION_DISABLED:
+                    case EncryptionTypes.None:
                         {
                             this.grpNone.BringToFront();
                             if (false == m_loadingSema)
@@ -631,7 +626,7 @@ namespace DraneNix
 
                             break;
                         }
-                    case EncryptionTypes.NDIS802_11_ENCRYPTION2_ENABLED:
+                    case EncryptionTypes.TKIP:
                         {
                             this.grpWPA.BringToFront();
                             if (false == m_loadingSema)
@@ -641,7 +636,7 @@ namespace DraneNix
 
                             break;
                         }
-                    case EncryptionTypes.NDIS802_11_ENCRYPTION1_ENABLED:
+                    case EncryptionTypes.WEP:
                         {
                             this.grpWEP.BringToFront();
                             if (false == m_loadingSema)
@@ -653,7 +648,7 @@ namespace DraneNix
                         }
                 }
             }
-            else if( null != this.cbo8021x.SelectedItem && this.cbo8021xGetType() != IEEE8021XTypes.IEEE8021X_DISABLED )
+            else if( null != this.cbo8021x.SelectedItem && this.cbo8021xGetType() != IEEE8021XTypes.None )
             {
                 // No endless loop here, because each handler calls the other only from opposite
                 // branches. This handler calls cbo8021x only when 802.1X is enabled, and cbo8021x
@@ -672,7 +667,7 @@ namespace DraneNix
 
             switch (this.cbo8021xGetType())
             {
-                case IEEE8021XTypes.IEEE8021X_DISABLED:
+                case IEEE8021XTypes.None:
                     {
                         // With 802.1X disabled, the encryption combo alone picks the panel. This
                         // call reaches the first branch there and cannot call back into this
@@ -682,15 +677,15 @@ namespace DraneNix
                         break;
                     }
                 // with all TLS options must use digital certificate
-                case IEEE8021XTypes.EAP_TYPE_TLS:
-                case IEEE8021XTypes.EAP_TYPE_EAPTLS:
-                case IEEE8021XTypes.EAP_TYPE_PEAP:
+                case IEEE8021XTypes.EAP_TLS:
+                case IEEE8021XTypes.TTLS_EAP_TLS:
+                case IEEE8021XTypes.PEAP_TLS:
                     {
                         this.grp8021xCert.BringToFront();
                         // don't clear creddentials if there are already set for the selected 802.1x option
-                        if (pnInt.ProfileNetwork.Security.EAPType != IEEE8021XTypes.EAP_TYPE_TLS &&
-                            pnInt.ProfileNetwork.Security.EAPType != IEEE8021XTypes.EAP_TYPE_PEAP &&
-                            pnInt.ProfileNetwork.Security.EAPType != IEEE8021XTypes.EAP_TYPE_EAPTLS &&
+                        if (pnInt.ProfileNetwork.Security.EAPType != IEEE8021XTypes.EAP_TLS &&
+                            pnInt.ProfileNetwork.Security.EAPType != IEEE8021XTypes.PEAP_TLS &&
+                            pnInt.ProfileNetwork.Security.EAPType != IEEE8021XTypes.TTLS_EAP_TLS &&
                             false == m_loadingSema)
                         {
                             // per the latest versions of indeeds should not persist if changing the EAP type on the fly
@@ -715,9 +710,9 @@ namespace DraneNix
                 default:
                     {
                         this.grp8021xUserPass.BringToFront();
-                        if (pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.EAP_TYPE_TLS ||
-                            pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.EAP_TYPE_PEAP ||
-                            pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.EAP_TYPE_EAPTLS &&
+                        if (pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.EAP_TLS ||
+                            pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.PEAP_TLS ||
+                            pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.TTLS_EAP_TLS &&
                             false == m_loadingSema)
                         {
                             // per the latest versions of indeeds should not persist if changing the EAP type on the fly

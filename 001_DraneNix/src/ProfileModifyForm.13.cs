@@ -211,7 +211,7 @@ namespace DraneNix
                 string iterMAC = string.Empty;
                 string iterName = string.Empty;
                 string iterVendor = string.Empty;
-                AuthorizationLevels iterAL = AuthorizationLevels.AUTHORIZED;
+                AuthorizationLevels iterAL = AuthorizationLevels.Authorized;
 
                 // The first selected row sets the reference values. Each later row only clears the
                 // "same" flags, so any field that differs across the selection is shown blank.
@@ -270,9 +270,9 @@ namespace DraneNix
                 }
                 else
                 {
-                    // CROSSVALUE shows that the selected rows have mixed levels. UpdateAccessPoint
+                    // Mixed shows that the selected rows have mixed levels. UpdateAccessPoint
                     // leaves each row's own level alone while this value is selected.
-                    cboAuthorizationSetType(AuthorizationLevels.CROSSVALUE);
+                    cboAuthorizationSetType(AuthorizationLevels.Mixed);
                 }
             }
             else
@@ -340,29 +340,29 @@ namespace DraneNix
 
                 switch (cboAuthorizationGetType())
                 {
-                    case AuthorizationLevels.AUTHORIZED:
-                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.AUTHORIZED;
+                    case AuthorizationLevels.Authorized:
+                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.Authorized;
                         break;
 
-                    case AuthorizationLevels.MARGINAL:
-                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.MARGINAL;
+                    case AuthorizationLevels.Neighbor:
+                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.Neighbor;
                         break;
 
-                    case AuthorizationLevels.UNAUTHORIZED:
-                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.UNAUTHORIZED;
+                    case AuthorizationLevels.Unauthorized:
+                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.Unauthorized;
                         break;
 
-                    case AuthorizationLevels.UNKNOWN:
-                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.UNKNOWN;
+                    case AuthorizationLevels.Unknown:
+                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.Unknown;
                         break;
 
-                    case AuthorizationLevels.BROADCASTER:
-                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.BROADCASTER;
+                    case AuthorizationLevels.Flagged:
+                        papInt.ProfileAccessPoint.Auth = AuthorizationLevels.Flagged;
                         break;
 
-                    // CROSSVALUE keeps the level each row already has, so changing only the name
+                    // Mixed keeps the level each row already has, so changing only the name
                     // of a mixed selection does not reset their authorization.
-                    case AuthorizationLevels.CROSSVALUE:
+                    case AuthorizationLevels.Mixed:
                         break;
                 }
                 SetCurrentProfileAltered();
@@ -751,8 +751,8 @@ namespace DraneNix
                 }
 
                 // Obtain the Default ACL policy
-                rdoSetAclUnknown.Checked = (m_currentProfile.ProfileContainer.DefaultAcl == AuthorizationLevels.UNKNOWN);
-                rdoSetAclAuthorized.Checked = (m_currentProfile.ProfileContainer.DefaultAcl == AuthorizationLevels.AUTHORIZED);
+                rdoSetAclUnknown.Checked = (m_currentProfile.ProfileContainer.DefaultAcl == AuthorizationLevels.Unknown);
+                rdoSetAclAuthorized.Checked = (m_currentProfile.ProfileContainer.DefaultAcl == AuthorizationLevels.Authorized);
 
                 ProfileSignalLevelFiltering profileSigLvlFilter;
                 m_currentProfile.ProfileContainer.ProfileSignalLevelFilteringGet(out profileSigLvlFilter);

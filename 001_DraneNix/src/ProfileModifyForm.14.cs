@@ -226,9 +226,9 @@ namespace DraneNix { // AirCheckManager project
         {
             // WEP keys are 5 ASCII or 10 hex characters for 64-bit, and 13 ASCII or 26 hex
             // characters for 128-bit. The hex content itself is not checked here.
-            if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.Bits64 && (ctblWEPPass.Text.Length == 5 || ctblWEPPass.Text.Length == 10))
+            if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.Mode_64bit && (ctblWEPPass.Text.Length == 5 || ctblWEPPass.Text.Length == 10))
                 return true;
-            if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.Bits128 && (ctblWEPPass.Text.Length == 13 || ctblWEPPass.Text.Length == 26))
+            if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.Mode_128bit && (ctblWEPPass.Text.Length == 13 || ctblWEPPass.Text.Length == 26))
                 return true;
             else
                 return false;
@@ -311,12 +311,12 @@ namespace DraneNix { // AirCheckManager project
         private NetworkSecurityOption GetCurrentNetworksSecurityView()
         {
             // The security page is derived from authentication, then encryption, then 802.1X type.
-            // Open with WEP and no 802.1X means a static WEP key. Three EAP methods need a
+            // Open with WEP and no 802.1X means a static WEP key. The three TLS EAP methods need a
             // certificate, and the rest need a username and password.
             AuthenticationTypes authType = cboAuthenticationGetType();
             switch(authType)
             {
-                case AuthenticationTypes.None:
+                case AuthenticationTypes.Unconfigured:
                     return NetworkSecurityOption.NoneOpen;
                 case AuthenticationTypes.Open:
                     switch(cboEncryptionGetType())
@@ -328,36 +328,36 @@ namespace DraneNix { // AirCheckManager project
                             {
                                 case IEEE8021XTypes.None:
                                     return NetworkSecurityOption.WEP;
-                                case IEEE8021XTypes.EAP_TTLS_CHAP:
+                                case IEEE8021XTypes.TTLS_CHAP:
+                                    return NetworkSecurityOption.IEEE8021XUserPass;
+                                case IEEE8021XTypes.PEAP_TLS:
                                     return NetworkSecurityOption.IEEE8021XCert;
-                                case IEEE8021XTypes.PEAP:
-                                    return NetworkSecurityOption.IEEE8021XCert;
-                                case IEEE8021XTypes.EAP_TTLS_MD5:
-                                    return NetworkSecurityOption.IEEE8021XCert;
+                                case IEEE8021XTypes.TTLS_EAP_MD5:
+                                    return NetworkSecurityOption.IEEE8021XUserPass;
                                 case IEEE8021XTypes.LEAP:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
                                 case IEEE8021XTypes.EAP_FAST:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.PEAP_MSCHAP:
+                                case IEEE8021XTypes.PEAP_MSCHAP_V2:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
                                 case IEEE8021XTypes.PEAP_GTC:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_TTLS_PAP:
+                                case IEEE8021XTypes.TTLS_PAP:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_FAST_MSCHAP:
+                                case IEEE8021XTypes.PEAP_MD5:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_FAST_GTC:
+                                case IEEE8021XTypes.TTLS_EAP_GTC:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_TTLS_MSCHAP:
+                                case IEEE8021XTypes.TTLS_MSCHAP:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_TTLS_MSCHAPv2:
+                                case IEEE8021XTypes.TTLS_EAP_MSCHAP_V2:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_TTLS_MSCHAPv2_NO_EAP:
+                                case IEEE8021XTypes.TTLS_MSCHAP_V2:
                                     return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.EAP_FAST_TLS:
-                                    return NetworkSecurityOption.IEEE8021XUserPass;
-                                case IEEE8021XTypes.Cisco_TTLS:
-                                    return NetworkSecurityOption.IEEE8021XUserPass;
+                                case IEEE8021XTypes.EAP_TLS:
+                                    return NetworkSecurityOption.IEEE8021XCert;
+                                case IEEE8021XTypes.TTLS_EAP_TLS:
+                                    return NetworkSecurityOption.IEEE8021XCert;
                                 default:
                                     return NetworkSecurityOption.NotUsed;
                             }
@@ -373,7 +373,7 @@ namespace DraneNix { // AirCheckManager project
                         return NetworkSecurityOption.WEP;
                     }
                     return NetworkSecurityOption.NotUsed;
-                case AuthenticationTypes.AutoSwitch:
+                case AuthenticationTypes.Auto:
                     EncryptionTypes encType2 = cboEncryptionGetType();
                     if (encType2 == EncryptionTypes.WEP)
                     {
@@ -381,82 +381,81 @@ namespace DraneNix { // AirCheckManager project
                     }
                     return NetworkSecurityOption.NotUsed;
                 // Both WPA-PSK and WPA2-PSK use the same passphrase rules.
-                case AuthenticationTypes.WPAPSK:
+                case AuthenticationTypes.WPA_PSK:
                     return NetworkSecurityOption.WPA;
-                case AuthenticationTypes.WPA2PSK:
+                case AuthenticationTypes.WPA2_PSK:
                     return NetworkSecurityOption.WPA;
-                case AuthenticationTypes.WPAEAP:
+                case AuthenticationTypes.WPA:
                     switch(cbo8021xGetType())
                     {
-                        case IEEE8021XTypes.EAP_TTLS_CHAP:
+                        case IEEE8021XTypes.TTLS_CHAP:
+                            return NetworkSecurityOption.IEEE8021XUserPass;
+                        case IEEE8021XTypes.PEAP_TLS:
                             return NetworkSecurityOption.IEEE8021XCert;
-                        case IEEE8021XTypes.PEAP:
-                            return NetworkSecurityOption.IEEE8021XCert;
-                        case IEEE8021XTypes.EAP_TTLS_MD5:
-                            return NetworkSecurityOption.IEEE8021XCert;
+                        case IEEE8021XTypes.TTLS_EAP_MD5:
+                            return NetworkSecurityOption.IEEE8021XUserPass;
                         case IEEE8021XTypes.LEAP:
                             return NetworkSecurityOption.IEEE8021XUserPass;
                         case IEEE8021XTypes.EAP_FAST:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.PEAP_MSCHAP:
+                        case IEEE8021XTypes.PEAP_MSCHAP_V2:
                             return NetworkSecurityOption.IEEE8021XUserPass;
                         case IEEE8021XTypes.PEAP_GTC:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_PAP:
+                        case IEEE8021XTypes.TTLS_PAP:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_FAST_MSCHAP:
+                        case IEEE8021XTypes.PEAP_MD5:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_FAST_GTC:
+                        case IEEE8021XTypes.TTLS_EAP_GTC:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_MSCHAP:
+                        case IEEE8021XTypes.TTLS_MSCHAP:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_MSCHAPv2:
+                        case IEEE8021XTypes.TTLS_EAP_MSCHAP_V2:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_MSCHAPv2_NO_EAP:
+                        case IEEE8021XTypes.TTLS_MSCHAP_V2:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_FAST_TLS:
-                            return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.Cisco_TTLS:
-                            return NetworkSecurityOption.IEEE8021XUserPass;
+                        case IEEE8021XTypes.EAP_TLS:
+                            return NetworkSecurityOption.IEEE8021XCert;
+                        case IEEE8021XTypes.TTLS_EAP_TLS:
+                            return NetworkSecurityOption.IEEE8021XCert;
                         default:
                             return NetworkSecurityOption.NotUsed;
                     }
-                // WPA2 and WPA2 RADIUS share the WPA-EAP mapping. An 802.1X type of None gives
+                // WPA2 shares the WPA-EAP mapping. An 802.1X type of None gives
                 // NotUsed here.
                 case AuthenticationTypes.WPA2:
-                case AuthenticationTypes.WPA2RADIUS:
                     switch (cbo8021xGetType())
                     {
-                        case IEEE8021XTypes.EAP_TTLS_CHAP:
+                        case IEEE8021XTypes.TTLS_CHAP:
+                            return NetworkSecurityOption.IEEE8021XUserPass;
+                        case IEEE8021XTypes.PEAP_TLS:
                             return NetworkSecurityOption.IEEE8021XCert;
-                        case IEEE8021XTypes.PEAP:
-                            return NetworkSecurityOption.IEEE8021XCert;
-                        case IEEE8021XTypes.EAP_TTLS_MD5:
-                            return NetworkSecurityOption.IEEE8021XCert;
+                        case IEEE8021XTypes.TTLS_EAP_MD5:
+                            return NetworkSecurityOption.IEEE8021XUserPass;
                         case IEEE8021XTypes.LEAP:
                             return NetworkSecurityOption.IEEE8021XUserPass;
                         case IEEE8021XTypes.EAP_FAST:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.PEAP_MSCHAP:
+                        case IEEE8021XTypes.PEAP_MSCHAP_V2:
                             return NetworkSecurityOption.IEEE8021XUserPass;
                         case IEEE8021XTypes.PEAP_GTC:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_PAP:
+                        case IEEE8021XTypes.TTLS_PAP:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_FAST_MSCHAP:
+                        case IEEE8021XTypes.PEAP_MD5:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_FAST_GTC:
+                        case IEEE8021XTypes.TTLS_EAP_GTC:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_MSCHAP:
+                        case IEEE8021XTypes.TTLS_MSCHAP:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_MSCHAPv2:
+                        case IEEE8021XTypes.TTLS_EAP_MSCHAP_V2:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_TTLS_MSCHAPv2_NO_EAP:
+                        case IEEE8021XTypes.TTLS_MSCHAP_V2:
                             return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.EAP_FAST_TLS:
-                            return NetworkSecurityOption.IEEE8021XUserPass;
-                        case IEEE8021XTypes.Cisco_TTLS:
-                            return NetworkSecurityOption.IEEE8021XUserPass;
+                        case IEEE8021XTypes.EAP_TLS:
+                            return NetworkSecurityOption.IEEE8021XCert;
+                        case IEEE8021XTypes.TTLS_EAP_TLS:
+                            return NetworkSecurityOption.IEEE8021XCert;
                         default:
                             return NetworkSecurityOption.NotUsed;
                     }
@@ -747,10 +746,10 @@ namespace DraneNix { // AirCheckManager project
         {
             switch (cboWEPEncLevelGetType())
             {
-                case WEPCKIPSecurityLevel.Bits64:
+                case WEPCKIPSecurityLevel.Mode_64bit:
                     lblWEPNote.Text = Resources.Note5CharactersOr10HexadecimalValues;
                     break;
-                case WEPCKIPSecurityLevel.Bits128:
+                case WEPCKIPSecurityLevel.Mode_128bit:
                     lblWEPNote.Text = Resources.Note13CharactersOr26HexadecimalValues;
                     break;
                 default:

@@ -26,7 +26,7 @@ namespace DraneNix
                 // over the current selection. For example, a 6-character text with 2 characters
                 // selected gives 4.
                 int size = inputString.Length - selectionLength;
-                if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.WEPCKIP_64Bit)
+                if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.Mode_64bit)
                 {
                     // A 64-bit key is 5 ASCII characters or 10 hex digits. The field is full at 10
                     // in either form.
@@ -47,7 +47,7 @@ namespace DraneNix
                     else
                         return false;
                 }
-                else if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.WEPCKIP_128Bit)
+                else if (cboWEPEncLevelGetType() == WEPCKIPSecurityLevel.Mode_128bit)
                 {
                     // A 128-bit key is 13 ASCII characters or 26 hex digits. The field is full at
                     // 26.
@@ -98,12 +98,12 @@ namespace DraneNix
                 case 0:
                     // A slot whose bit is clear in UsageMask is unused and is shown as an empty
                     // key.
-                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsage.Index0) == WEPCKIPUsage.Index0)
+                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsageMask.Password0) == WEPCKIPUsageMask.Password0)
                     {
                         // AlphaMask records whether the slot was entered as ASCII text. If so, the
                         // bytes are turned back into characters. Otherwise they are shown as a hex
                         // string.
-                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlpha.Index0) == WEPCKIPAlpha.Index0)
+                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlphaMask.Password0) == WEPCKIPAlphaMask.Password0)
                             ctblWEPPass.Text = ProfileIO.ResolveASCIIFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password0);
                         else
                             ctblWEPPass.Text = ProfileIO.GetStringFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password0);
@@ -114,15 +114,15 @@ namespace DraneNix
                     }
                     // Only one slot can be Preferred. The radio shows whether it is the slot now
                     // displayed.
-                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Index0)
+                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Password0)
                         rdoWEPPreferred.Checked = true;
                     else
                         rdoWEPPreferred.Checked = false;
                     break;
                 case 1:
-                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsage.Index1) == WEPCKIPUsage.Index1)
+                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsageMask.Password1) == WEPCKIPUsageMask.Password1)
                     {
-                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlpha.Index1) == WEPCKIPAlpha.Index1)
+                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlphaMask.Password1) == WEPCKIPAlphaMask.Password1)
                             ctblWEPPass.Text = ProfileIO.ResolveASCIIFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password1);
                         else
                             ctblWEPPass.Text = ProfileIO.GetStringFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password1);
@@ -131,15 +131,15 @@ namespace DraneNix
                     {
                         ctblWEPPass.Text = String.Empty;
                     }
-                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Index1)
+                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Password1)
                         rdoWEPPreferred.Checked = true;
                     else
                         rdoWEPPreferred.Checked = false;
                     break;
                 case 2:
-                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsage.Index2) == WEPCKIPUsage.Index2)
+                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsageMask.Password2) == WEPCKIPUsageMask.Password2)
                     {
-                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlpha.Index2) == WEPCKIPAlpha.Index2)
+                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlphaMask.Password2) == WEPCKIPAlphaMask.Password2)
                             ctblWEPPass.Text = ProfileIO.ResolveASCIIFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password2);
                         else
                             ctblWEPPass.Text = ProfileIO.GetStringFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password2);
@@ -148,15 +148,15 @@ namespace DraneNix
                     {
                         ctblWEPPass.Text = String.Empty;
                     }
-                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Index2)
+                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Password2)
                         rdoWEPPreferred.Checked = true;
                     else
                         rdoWEPPreferred.Checked = false;
                     break;
                 case 3:
-                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsage.Index3) == WEPCKIPUsage.Index3)
+                    if ((profNet.ProfileNetwork.Security.WEPCKIP.UsageMask & WEPCKIPUsageMask.Password3) == WEPCKIPUsageMask.Password3)
                     {
-                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlpha.Index3) == WEPCKIPAlpha.Index3)
+                        if ((profNet.ProfileNetwork.Security.WEPCKIP.AlphaMask & WEPCKIPAlphaMask.Password3) == WEPCKIPAlphaMask.Password3)
                             ctblWEPPass.Text = ProfileIO.ResolveASCIIFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password3);
                         else
                             ctblWEPPass.Text = ProfileIO.GetStringFromByteArray(profNet.ProfileNetwork.Security.WEPCKIP.Password3);
@@ -165,7 +165,7 @@ namespace DraneNix
                     {
                         ctblWEPPass.Text = String.Empty;
                     }
-                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Index3)
+                    if (profNet.ProfileNetwork.Security.WEPCKIP.Preferred == WEPCKIPPreffered.Password3)
                         rdoWEPPreferred.Checked = true;
                     else
                         rdoWEPPreferred.Checked = false;
@@ -814,14 +814,14 @@ namespace DraneNix
                     // The first check uses an empty password, which is enough for files without
                     // protection.
                     CERT_ERROR_CODES errCode = X509IO.Check8021XCaCert(System.IO.File.ReadAllBytes(openFileDialog1.FileName), tmpValue);
-                    if (errCode == CERT_ERROR_CODES.PasswordProtectedError)
+                    if (errCode == CERT_ERROR_CODES.EXPORT_PASSWORD_REQUIRED)
                     {
                         // A protected CA file is retried with the password of the client
                         // certificate chosen in the selection dialog.
                         tmpValue = m_selCertForm.ReturnCertificate.CertContainer.password;
                         errCode = X509IO.Check8021XCaCert(System.IO.File.ReadAllBytes(openFileDialog1.FileName), tmpValue);
                     }
-                    if (errCode != CERT_ERROR_CODES.CertOK)
+                    if (errCode != CERT_ERROR_CODES.EXPORT_SUCCESS)
                     {
                         MessageBox.Show(DraneNix.Properties.Resources.InvalidCertificate, DraneNix.Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         // A rejected file clears any earlier file-based CA, so an invalid

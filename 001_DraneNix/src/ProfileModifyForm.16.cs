@@ -47,7 +47,7 @@ namespace DraneNix
                 {
                     byte[] bytes = File.ReadAllBytes(selectCert.FileName);
                     ToolLibWc.CERT_ERROR_CODES resultCode = ToolLibWc.X509IO.Check8021XCaCert(bytes, sepw);
-                    if (resultCode != ToolLibWc.CERT_ERROR_CODES.NO_ERROR)
+                    if (resultCode != ToolLibWc.CERT_ERROR_CODES.EXPORT_SUCCESS)
                     {
                         
                         MessageBox.Show(Properties.Resources.InvalidCertificate, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -454,8 +454,8 @@ namespace DraneNix
             // The combo boxes are reset to defaults before the new profile exists, so their change
             // handlers have no current profile to update.
             this.cboAuthenticationSetType(ToolLibWc.AuthenticationTypes.Open);
-            this.cboEncryptionSetType(ToolLibWc.EncryptionTypes.Disabled);
-            this.cbo8021xSetType(ToolLibWc.IEEE8021XTypes.PEAP);
+            this.cboEncryptionSetType(ToolLibWc.EncryptionTypes.None);
+            this.cbo8021xSetType(ToolLibWc.IEEE8021XTypes.PEAP_TLS);
             m_currentProfile = new ProfileInterface("Untitled");
             m_currentProfile.iCreated = DateTime.Now;
             m_currentProfile.isAltered = false;

@@ -18,13 +18,13 @@ namespace DraneNix
     {
       if (this.cboAuthentication.SelectedItem != null)
       {
-        // A missing selection gives OpenSecurity, which matches the reset case in the change
+        // A missing selection gives Open, which matches the reset case in the change
         // handler.
         return ((AuthenticationItemObject)this.cboAuthentication.SelectedItem).ItemObject;
       }
       else
       {
-        return AuthenticationTypes.OpenSecurity;
+        return AuthenticationTypes.Open;
       }
     }
 

@@ -33,19 +33,19 @@ namespace DraneNix
     /// <param name="authLvl">Authorization Levels.</param>
     private void cboAuthorizationSetType(AuthorizationLevels authLvl)
     {
-      if (authLvl == AuthorizationLevels.AuthOpen)
+      if (authLvl == AuthorizationLevels.Mixed)
       {
-        // AuthOpen is listed only while it is the active level. Choosing any other level removes
+        // Mixed is listed only while it is the active level. Choosing any other level removes
         // it, so it cannot be picked again later.
-        if (!this.cboAPsAuthorization.Items.Contains(new AuthorizationItemObject(AuthorizationLevels.AuthOpen)))
+        if (!this.cboAPsAuthorization.Items.Contains(new AuthorizationItemObject(AuthorizationLevels.Mixed)))
         {
-          this.cboAPsAuthorization.Items.Add(new AuthorizationItemObject(AuthorizationLevels.AuthOpen));
+          this.cboAPsAuthorization.Items.Add(new AuthorizationItemObject(AuthorizationLevels.Mixed));
         }
       }
       else
       {
         // Remove also uses a new object, so this depends on value equality as well.
-        this.cboAPsAuthorization.Items.Remove(new AuthorizationItemObject(AuthorizationLevels.AuthOpen));
+        this.cboAPsAuthorization.Items.Remove(new AuthorizationItemObject(AuthorizationLevels.Mixed));
       }
 
       this.cboAPsAuthorization.SelectedItem = new AuthorizationItemObject(authLvl);

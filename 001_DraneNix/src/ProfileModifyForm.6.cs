@@ -138,7 +138,7 @@ namespace DraneNix
             {
                 return this.m_currentProfile.ProfileContainer.DefaultAcl;
             }
-            return AuthorizationLevels.userCanView | AuthorizationLevels.userCanModify;
+            return AuthorizationLevels.Unknown;
         }
 
         private void ProfileModifyForm_Load(object sender, EventArgs e)

@@ -133,15 +133,14 @@ namespace DraneNix
             // created again so they show text in the current language. The insertion order is the
             // display order, and any code that selects by index depends on it.
             cboAuthentication.Items.AddRange(new[] {
-                new AuthenticationItemObject(AuthenticationTypes.None),
+                new AuthenticationItemObject(AuthenticationTypes.Unconfigured),
                 new AuthenticationItemObject(AuthenticationTypes.Open),                
                 new AuthenticationItemObject(AuthenticationTypes.Shared),                
                 new AuthenticationItemObject(AuthenticationTypes.WPA),                
-                new AuthenticationItemObject(AuthenticationTypes.WPANone),                
-                new AuthenticationItemObject(AuthenticationTypes.WPAPSK),                
-                new AuthenticationItemObject(AuthenticationTypes.WPA2PSK),             
+                new AuthenticationItemObject(AuthenticationTypes.WPA_PSK),                
+                new AuthenticationItemObject(AuthenticationTypes.WPA2_PSK),             
                 new AuthenticationItemObject(AuthenticationTypes.WPA2),               
-                new AuthenticationItemObject(AuthenticationTypes.IEEE8021X)});
+                new AuthenticationItemObject(AuthenticationTypes.Legacy_8021X)});
             
             // Networks - Security - Wired Security (WEP Key)
 
@@ -202,9 +201,9 @@ namespace DraneNix
             cboAPsAuthorization.Items.AddRange(new[] { 
                 new AuthorizationItemObject(AuthorizationLevels.Authorized),
                 new AuthorizationItemObject(AuthorizationLevels.Unknown), 
-                new AuthorizationItemObject(AuthorizationLevels.Disallowed),
-                new AuthorizationItemObject(AuthorizationLevels.Rogue),
-                new AuthorizationItemObject(AuthorizationLevels.Interference)});
+                new AuthorizationItemObject(AuthorizationLevels.Unauthorized),
+                new AuthorizationItemObject(AuthorizationLevels.Flagged),
+                new AuthorizationItemObject(AuthorizationLevels.Neighbor)});
 
             //
             // tabAccessPointsView
@@ -334,112 +333,112 @@ namespace DraneNix
             // of their English names, not of the translated text. A new CountryCode has to be
             // added here by hand before it can be chosen.
             cboCountryOptions.Items.Clear();
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Albania));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Algeria));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Argentina));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Armenia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Australia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Austria));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Azerbaijan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Bahrain));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Bangladesh));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Belarus));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Belgium));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Belize));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Bolivia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.BosniaAndHerzegovina));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Brazil));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Brunei));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Bulgaria));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Canada));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Chile));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.China));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Colombia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CostaRica));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Croatia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Cyprus));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Czech_Rep));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Denmark));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Dominican_Rep));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Ecuador));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Egypt));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.El_Salvador));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Estonia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Finland));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.France));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Georgia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Germany));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Greece));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Guatemala));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Honduras));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Hong_Kong));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Hungary));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Iceland));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.India));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Indonesia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Ireland));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Israel));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Italy));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Jamaica));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Japan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Jordan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Kazakhstan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.South_Korea));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Kuwait));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Latvia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Lebanon));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Liechtenstein));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Lithuania));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Luxembourg));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Macau));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Macedonia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Malaysia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Malta));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Mexico));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Monaco));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Morocco));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Nepal));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Netherlands));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Netherlands_Antilles));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.New_Zealand));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Norway));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Oman));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Pakistan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Panama));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Papua_New_Guinea));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Peru));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Philippines));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Poland));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Portugal));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.PuertoRico));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Qatar));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Romania));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Russia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Saudi_Arabia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Serbia_and_Montenegro));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Singapore));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Slovakia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Slovenia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.South_Africa));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Spain));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.SriLanka));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Sweden));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Switzerland));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Taiwan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Thailand));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Trinidad_and_Tobago));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Tunisia));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Turkey));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.UnitedArabEmirates));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Ukraine));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Great_Britain));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.United_States));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Uruguay));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Uzbekistan));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Venezuela));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Vietnam));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Yemen));
-            cboCountryOptions.Items.Add(new CountryObject(CountryCode.Zimbabwe));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ALBANIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ALGERIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ARGENTINA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ARMENIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_AUSTRALIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_AUSTRIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_AZERBAIJAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BAHRAIN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BANGLADESH));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BELARUS));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BELGIUM));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BELIZE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BOLIVIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BOSNIA_HERZ));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BRAZIL));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BRUNEI_DARUSSALAM));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_BULGARIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_CANADA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_CHILE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_CHINA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_COLOMBIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_COSTA_RICA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_CROATIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_CYPRUS));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_CZECH));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_DENMARK));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_DOMINICAN_REPUBLIC));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ECUADOR));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_EGYPT));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_EL_SALVADOR));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ESTONIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_FINLAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_FRANCE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_GEORGIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_GERMANY));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_GREECE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_GUATEMALA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_HONDURAS));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_HONG_KONG));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_HUNGARY));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ICELAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_INDIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_INDONESIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_IRELAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ISRAEL));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ITALY));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_JAMAICA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_JAPAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_JORDAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_KAZAKHSTAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_KOREA_ROC));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_KUWAIT));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_LATVIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_LEBANON));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_LIECHTENSTEIN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_LITHUANIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_LUXEMBOURG));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MACAU));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MACEDONIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MALAYSIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MALTA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MEXICO));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MONACO));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_MOROCCO));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_NEPAL));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_NETHERLANDS));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_NETHERLANDS_ANTILLES));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_NEW_ZEALAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_NORWAY));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_OMAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PAKISTAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PANAMA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PAPUA_NEW_GUINEA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PERU));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PHILIPPINES));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_POLAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PORTUGAL));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_PUERTO_RICO));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_QATAR));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ROMANIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_RUSSIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SAUDI_ARABIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SERBIA_MONTENEGRO));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SINGAPORE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SLOVAKIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SLOVENIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SOUTH_AFRICA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SPAIN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SRI_LANKA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SWEDEN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_SWITZERLAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_TAIWAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_THAILAND));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_TRINIDAD_Y_TOBAGO));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_TUNISIA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_TURKEY));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_UAE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_UKRAINE));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_UNITED_KINGDOM));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_UNITED_STATES));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_URUGUAY));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_UZBEKISTAN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_VENEZUELA));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_VIET_NAM));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_YEMEN));
+            cboCountryOptions.Items.Add(new CountryObject(CountryCode.CTRY_ZIMBABWE));
 
           // All the restore buttons share the Defaults resource, so changing that text changes
           // every one of them.

@@ -22,7 +22,7 @@ namespace DraneNix
       }
       else
       {
-        return IEEE8021XTypes.Disabled;
+        return IEEE8021XTypes.None;
       }
     }
 

@@ -20,9 +20,9 @@ namespace DraneNix
       {
         // Index 0 means 64-bit and index 1 means 128-bit. Any other index, including -1 for no
         // selection, is treated as 64-bit.
-        case 0: return WEPCKIPSecurityLevel.Bits64;
-        case 1: return WEPCKIPSecurityLevel.Bits128;
-        default: return WEPCKIPSecurityLevel.Bits64;
+        case 0: return WEPCKIPSecurityLevel.Mode_64bit;
+        case 1: return WEPCKIPSecurityLevel.Mode_128bit;
+        default: return WEPCKIPSecurityLevel.Mode_64bit;
       }
     }
 
@@ -34,8 +34,8 @@ namespace DraneNix
     {
       switch (secLevel)
       {
-        case WEPCKIPSecurityLevel.Bits64: this.cboWEPEncLevel.SelectedIndex = 0; break;
-        case WEPCKIPSecurityLevel.Bits128: this.cboWEPEncLevel.SelectedIndex = 1; break;
+        case WEPCKIPSecurityLevel.Mode_64bit: this.cboWEPEncLevel.SelectedIndex = 0; break;
+        case WEPCKIPSecurityLevel.Mode_128bit: this.cboWEPEncLevel.SelectedIndex = 1; break;
         // Unknown levels select 64-bit, which matches the getter.
         default: this.cboWEPEncLevel.SelectedIndex = 0; break;
       }

@@ -143,7 +143,7 @@ namespace DraneNix
                     CERT_ERROR_CODES pfxCheckBits = X509IO.Check8021XCert(myCertBytes, securePassToUse);
                     //This loop must exit under the following conditions
                     //Pfx is only module that indicates when a password is required, if that occurs, the user may cancel at any time.
-                    while(pfxCheckBits != CERT_ERROR_CODES.NoError)
+                    while(pfxCheckBits != CERT_ERROR_CODES.EXPORT_SUCCESS)
                     {
                         //Possible RC from X509IO.Check8021XCert
                         switch(pfxCheckBits)
@@ -151,7 +151,7 @@ namespace DraneNix
                             // The loop ends on NoError, on a cancelled password prompt, or on any
                             // other code. Cancelling leaves m_certToReturn, the path and OK
                             // unchanged.
-                            case CERT_ERROR_CODES.PasswordRequired:
+                            case CERT_ERROR_CODES.EXPORT_PASSWORD_REQUIRED:
                             {
                                 PasswordForm passwordForm = new PasswordForm(Resources.PleaseTypeAPasswordToUnlockTheCertificate, "");
                                 passwordForm.PassworldMaxLength = 256;
@@ -172,7 +172,7 @@ namespace DraneNix
                             }
                             // Same prompt as PasswordRequired, after the error message. The user
                             // can retry until the password is accepted or the prompt is cancelled.
-                            case CERT_ERROR_CODES.WrongPassword:
+                            case CERT_ERROR_CODES.EXPORT_INVALID_PASSWORD:
                             {
                                 //Inform the user
                                 MessageBox.Show(Resources.InvalidPassword,
@@ -226,15 +226,15 @@ namespace DraneNix
                             byte[] certDER = null;
                             // An empty second array is passed. On success certDER holds the public
                             // and private key components.
-                            if (X509IO.Prepare8021xCert(myCertBytes, new byte[0], securePassToUse, out certDER) == CERT_ERROR_CODES.NoError)
+                            if (X509IO.Prepare8021xCert(myCertBytes, new byte[0], securePassToUse, out certDER) == CERT_ERROR_CODES.EXPORT_SUCCESS)
                             {
                                 // Public key bytes come first and private key bytes follow at the
                                 // public size offset. For example, 900 and 1200 bytes give a 2100
                                 // byte array with the private key starting at 900.
-                                byte[] returnBytes = new byte[X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CertPubKey, certDER) + X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CertPrivKey, certDER)];
+                                byte[] returnBytes = new byte[X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.USER_CERT, certDER) + X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.PRIVATE_KEY, certDER)];
 
-                                Array.Copy(X509IO.GetCertComponent(CERT_BLOB_COMPONENTS.CertPubKey, certDER), 0, returnBytes, 0, X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CertPubKey, certDER));
-                                Array.Copy(X509IO.GetCertComponent(CERT_BLOB_COMPONENTS.CertPrivKey, certDER), 0, returnBytes, X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CertPubKey, certDER), X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.CertPrivKey, certDER));
+                                Array.Copy(X509IO.GetCertComponent(CERT_BLOB_COMPONENTS.USER_CERT, certDER), 0, returnBytes, 0, X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.USER_CERT, certDER));
+                                Array.Copy(X509IO.GetCertComponent(CERT_BLOB_COMPONENTS.PRIVATE_KEY, certDER), 0, returnBytes, X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.USER_CERT, certDER), X509IO.GetCertComponentSize(CERT_BLOB_COMPONENTS.PRIVATE_KEY, certDER));
 
                                 //Convert
                                 m_certToReturn = X509IO.ReadCertByteArray(returnBytes, securePassToUse, myCertBytes);
@@ -254,21 +254,21 @@ namespace DraneNix
                         CheckCertStatsCode certCompatabilityCode = X509IO.CheckCertCompatibility(m_certToReturn.CertContainer.cert);
                         switch (certCompatabilityCode)
                         {
-                            case CheckCertStatsCode.CHECKCERTSTATS_OK:
+                            case CheckCertStatsCode.SUCCESS:
                             {
                                 btnOK.Enabled = true;
                                 break;
                             }
                             #region Cert Failures
-                            case CheckCertStatsCode.CHECKCERTSTATS_KEYTOOLARGE:
+                            case CheckCertStatsCode.CERT_TOO_LARGE:
                             {
                                 throw new InvalidConstraintException("Certificate key was too large!");
                             }
-                            case CheckCertStatsCode.CHECKCERTSTATS_INVALIDCERT:
+                            case CheckCertStatsCode.COULD_NOT_READ:
                             {
                                 throw new InvalidConstraintException("Unable to read the input certificate");
                             }
-                            case CheckCertStatsCode.CHECKCERTSTATS_TOOLONGCHAIN:
+                            case CheckCertStatsCode.TOO_MANY_CERTS:
                             {
                                 throw new InvalidConstraintException("Certificate chain longer tha maximum supported");
                             }                           
@@ -405,20 +405,20 @@ namespace DraneNix
                     CheckCertStatsCode certCompatabilityCode = X509IO.CheckCertCompatibility(m_certToReturn.CertContainer.cert);
                     switch (certCompatabilityCode)
                     {
-                        case CheckCertStatsCode.CHECKCERTSTATS_OK:
+                        case CheckCertStatsCode.SUCCESS:
                         {
                             break;
                         }
                         #region Cert Failures
-                        case CheckCertStatsCode.CHECKCERTSTATS_KEYTOOLARGE:
+                        case CheckCertStatsCode.CERT_TOO_LARGE:
                         {
                             throw new InvalidConstraintException("Certificate key was too large!");
                         }
-                        case CheckCertStatsCode.CHECKCERTSTATS_INVALIDCERT:
+                        case CheckCertStatsCode.COULD_NOT_READ:
                         {
                             throw new InvalidConstraintException("Unable to read the input certificate");
                         }
-                        case CheckCertStatsCode.CHECKCERTSTATS_TOOLONGCHAIN:
+                        case CheckCertStatsCode.TOO_MANY_CERTS:
                         {
                             throw new InvalidConstraintException("Certificate chain longer tha maximum supported");
                         }

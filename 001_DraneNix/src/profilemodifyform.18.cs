@@ -611,7 +611,7 @@ namespace DraneNix
         {
             if (rdoSetAclUnknown.Checked == true)
             {
-                this.m_currentProfile.ProfileContainer.DefaultAcl = ToolLibWc.AuthorizationLevels.AllowAny;
+                this.m_currentProfile.ProfileContainer.DefaultAcl = ToolLibWc.AuthorizationLevels.Unknown;
                 this.SetCurrentProfileAltered();
             }
         }
@@ -620,7 +620,7 @@ namespace DraneNix
         {
             if (rdoSetAclAuthorized.Checked == true)
             {
-                this.m_currentProfile.ProfileContainer.DefaultAcl = ToolLibWc.AuthorizationLevels.AllowAuthorized;
+                this.m_currentProfile.ProfileContainer.DefaultAcl = ToolLibWc.AuthorizationLevels.Authorized;
                 this.SetCurrentProfileAltered();
             }
         }
