@@ -1,7 +1,7 @@
 namespace CustomControls
 {
     /// <summary>
-    /// Raised with the result of a duplicate check between lists.
+    /// Raised for each comparison while an AdvancedList sorts; a handler may supply the result.
     /// </summary>
     public delegate void AdvancedListCompareEventHandler( object sender, AdvancedListCompareEventArgs e );
 }
