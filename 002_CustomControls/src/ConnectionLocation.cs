@@ -6,6 +6,10 @@ namespace CustomControls
     public enum ConnectionLocation
     {
         Device,
-        Local
+        Local,
+        Waffle = Device,
+        DEVICE = Device,
+        LocalNetwork = Local,
+        LOCAL = Local
     }
 }

@@ -22,7 +22,7 @@ namespace CustomControls
 		private Color			m_colorGradEnd			= SystemColors.ControlDark;
 		private CustomBorderTypeE					m_typeCustomBorder;
 
-		public enum GradientDirection {TopToBottom, LeftToRight};
+		public enum GradientDirection {TopToBottom, LeftToRight, Vertical = TopToBottom, BottomDown = TopToBottom, Horizontal = LeftToRight};
 
 		public CustomPanel()
 		{
@@ -194,8 +194,8 @@ namespace CustomControls
 			{
 				Rectangle rectangle = this.ClientRectangle;
 				// DrawLines draws an open polyline. CB_LEFT draws top, left and bottom and leaves
-				// the right side open. CB_RIGHT leaves the left side open. Any other value draws
-				// all four sides.
+				// the right side open. CB_RIGHT leaves the left side open. None draws nothing, the
+				// kinds after it draw the sides named below, and CB_FULL draws all four sides.
 				if (CustomBorderType == CustomBorderTypeE.CB_LEFT)
 				{
 					Point[] polygon = new Point[4];
@@ -223,6 +223,26 @@ namespace CustomControls
 					polygon[3].X = 0;
 					polygon[3].Y = this.ClientRectangle.Height - 1;
 					e.Graphics.DrawLines(new Pen(this.m_colorCustomBorder), polygon);
+				}
+				else if (CustomBorderType == CustomBorderTypeE.None)
+				{
+				}
+				else if (CustomBorderType == CustomBorderTypeE.Top || CustomBorderType == CustomBorderTypeE.Bottom ||
+					CustomBorderType == CustomBorderTypeE.LeftLineOnly || CustomBorderType == CustomBorderTypeE.RightLineOnly)
+				{
+					// Top leaves the bottom side open, Bottom the top side; the LineOnly kinds draw one side.
+					int r = this.ClientRectangle.Width - 1, b = this.ClientRectangle.Height - 1;
+					using (Pen pen = new Pen(this.m_colorCustomBorder))
+					{
+						if (CustomBorderType != CustomBorderTypeE.RightLineOnly)
+							e.Graphics.DrawLine(pen, 0, 0, 0, b);
+						if (CustomBorderType == CustomBorderTypeE.Top || CustomBorderType == CustomBorderTypeE.Bottom || CustomBorderType == CustomBorderTypeE.RightLineOnly)
+							e.Graphics.DrawLine(pen, r, 0, r, b);
+						if (CustomBorderType == CustomBorderTypeE.Top)
+							e.Graphics.DrawLine(pen, 0, 0, r, 0);
+						if (CustomBorderType == CustomBorderTypeE.Bottom)
+							e.Graphics.DrawLine(pen, 0, b, r, b);
+					}
 				}
 				else
 				{

@@ -106,8 +106,9 @@ namespace CustomControls
                     point = new System.Drawing.Point(Width, 0);
                 }
 
-                System.Drawing.Brush _brush = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(0, 0), 
-                    point, _color1, _color2);
+                // None paints the start colour alone (a gradient with equal end points is invalid).
+                System.Drawing.Brush _brush = m_gradientDirection == GradientDirection.None ? (System.Drawing.Brush)new SolidBrush(_color1) :
+                    new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(0, 0), point, _color1, _color2);
 
                 e.Graphics.FillRectangle(_brush, ClientRectangle);
             }
@@ -121,7 +122,8 @@ namespace CustomControls
         public enum GradientDirection : int
         {
             TopToBottom = 0,
-            LeftToRight = 1
+            LeftToRight = 1,
+            None = 2
         }
     }    
 }
