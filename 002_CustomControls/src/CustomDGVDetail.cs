@@ -1,0 +1,89 @@
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+
+namespace CustomControls
+{
+    /// <summary>
+    /// A DataGridView for detail lists: Sort() applies the last sort again (after the data has
+    /// changed), and ExportToStream writes the visible rows as delimited text.
+    /// </summary>
+    public class CustomDGVDetail : DataGridView
+    {
+        private string m_sortColumnName;
+        private SortOrder m_sortOrder = SortOrder.None;
+
+        public CustomDGVDetail()
+        {
+            DoubleBuffered = true;
+        }
+
+        public CustomDGVDetail(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        protected override void OnSorted(System.EventArgs e)
+        {
+            // Remembered by name: a grid bound anew may have regenerated its columns.
+            if (SortedColumn != null)
+            {
+                m_sortColumnName = SortedColumn.Name;
+                m_sortOrder = SortOrder;
+            }
+            base.OnSorted(e);
+        }
+
+        /// <summary>
+        /// Sorts again by the current (or last) sorted column and direction; without one, the
+        /// order is left as it is.
+        /// </summary>
+        public void Sort()
+        {
+            DataGridViewColumn column = SortedColumn;
+            SortOrder order = SortOrder;
+            if (column == null && m_sortColumnName != null && Columns.Contains(m_sortColumnName))
+            {
+                column = Columns[m_sortColumnName];
+                order = m_sortOrder;
+            }
+            if (column == null || order == SortOrder.None)
+                return;
+            Sort(column, order == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+        }
+
+        /// <summary>
+        /// Writes the title, a blank line, the visible column headers in display order, the
+        /// visible rows (each value followed by delim) and a blank line. The stream is flushed,
+        /// not closed.
+        /// </summary>
+        public void ExportToStream(Stream s, string title, string delim)
+        {
+            StreamWriter sw = new StreamWriter(s);
+            sw.WriteLine(title);
+            sw.Write(sw.NewLine);
+            DataGridViewColumn column = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            while (column != null)
+            {
+                sw.Write(column.HeaderText + delim);
+                column = Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+            }
+            sw.Write(sw.NewLine);
+            foreach (DataGridViewRow row in Rows)
+            {
+                if (!row.Visible || row.IsNewRow)
+                    continue;
+                column = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                while (column != null)
+                {
+                    object value = row.Cells[column.Index].FormattedValue;
+                    sw.Write((value == null ? string.Empty : value.ToString()) + delim);
+                    column = Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+                }
+                sw.Write(sw.NewLine);
+            }
+            sw.Write(sw.NewLine);
+            sw.Flush();
+        }
+    }
+}
