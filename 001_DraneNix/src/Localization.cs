@@ -130,13 +130,13 @@ namespace DraneNix
 				case ToolLibWc.Languages.Japanese:
 					Thread.CurrentThread.CurrentUICulture = m_objJapaneseCulture;
 					break;
-				case ToolLibWc.Languages.Portugese_Brazil:
+				case ToolLibWc.Languages.Portuguese_Brazilian:
 					Thread.CurrentThread.CurrentUICulture = m_objPortugueseBrazil;
 					break;
 				case ToolLibWc.Languages.Russian:
 					Thread.CurrentThread.CurrentUICulture = m_objRussian;
 					break;
-				case ToolLibWc.Languages.Spanish:
+				case ToolLibWc.Languages.Spanish_Latin_American:
 					Thread.CurrentThread.CurrentUICulture = m_objSpanishCulture;
 					break;
 				case ToolLibWc.Languages.Korean:

@@ -375,7 +375,7 @@ namespace DraneNix
 
         private void tsmiToolsLanguage_Click(object sender, EventArgs e)
         {
-            UpdateLanguageHandler ulh = new UpdateLanguageHandler(this.UpdateLanguage);
+            MethodInvoker ulh = new MethodInvoker(this.UpdateLanguage);
             LanguageOptionsForm q = new LanguageOptionsForm(ulh);
             m_loadedWindow = true;
             if (q.ShowDialog(this) == DialogResult.OK)

@@ -17,7 +17,7 @@ namespace DraneNix
         /// <summary>
         /// Process another file event occurred
         /// </summary>
-        public event TransferredEventHandler transferredFile;
+        public event ScannedEventHandler transferredFile;
 
         /// <summary>
         /// Indicates that the application is completely loaded

@@ -200,9 +200,9 @@ namespace DraneNix
                 if (m_profileContainer.IsDoRogueTestNull())
                     m_profileContainer.DoRogueTestSet(true);
 
-                // A profile saved without an access level defaults to the user level.
+                // A profile saved without an access level defaults to Unknown.
                 if (m_profileContainer.IsDefaultAclNull())
-                    m_profileContainer.DefaultAcl = ToolLibWc.AuthorizationLevels.user;
+                    m_profileContainer.DefaultAcl = ToolLibWc.AuthorizationLevels.Unknown;
             }
         }
         

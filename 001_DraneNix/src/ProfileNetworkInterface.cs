@@ -162,11 +162,11 @@ namespace DraneNix
             // an empty string.
             switch (m_network.Security.AuthType)
             {
-                case AuthenticationTypes.IEEE80211OpenUnconfigured:
+                case AuthenticationTypes.Unconfigured:
                     msgEncryption = DraneNix.Properties.Resources.Unconfigured;
                     break;
 
-                case AuthenticationTypes.IEEE80211Open:
+                case AuthenticationTypes.Open:
                     switch (m_network.Security.EncType)
                     {
                         case EncryptionTypes.None:
@@ -177,13 +177,13 @@ namespace DraneNix
                             msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.WEP);
                             break;
 
-                        case EncryptionTypes.WEPExcludeUnencrypted:
-                            // WEPExcludeUnencrypted is shown with the same text as plain WEP.
+                        case EncryptionTypes.AUTO:
+                            // AUTO is shown with the same text as plain WEP.
                             msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.WEP);
                             break;
 
-                        case EncryptionTypes.CKIPMMH:
-                            msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIPMMH);
+                        case EncryptionTypes.CKIP_MMH:
+                            msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIP_MMH);
                             break;
 
                         default:
@@ -191,8 +191,8 @@ namespace DraneNix
                             break;
                     }
 
-                    // The 802.1X suffix is added only for Open, WPAPSK, WPA and CCKM; Shared,
-                    // IEEE8021X, WPANone and WPA2PSK never show it, whatever the EAP type.
+                    // The 802.1X suffix is added only for Open, WPA_PSK, WPA and Auto; Shared,
+                    // Legacy_8021X, WPA2 and WPA2_PSK never show it, whatever the EAP type.
                     if (m_network.Security.EAPType != IEEE8021XTypes.None)
                     {
                         msg8021X = "802.1X";
@@ -200,7 +200,7 @@ namespace DraneNix
                     
                     break;
 
-                case AuthenticationTypes.IEEE80211Shared:
+                case AuthenticationTypes.Shared:
                     switch (m_network.Security.EncType)
                     {
                         case EncryptionTypes.None:
@@ -211,12 +211,12 @@ namespace DraneNix
                             msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.WEP);
                             break;
 
-                        case EncryptionTypes.WEPExcludeUnencrypted:
+                        case EncryptionTypes.AUTO:
                             msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.WEP);
                             break;
 
-                        case EncryptionTypes.CKIPMMH:
-                            msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIPMMH);
+                        case EncryptionTypes.CKIP_MMH:
+                            msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIP_MMH);
                             break;
 
                         default:
@@ -228,7 +228,7 @@ namespace DraneNix
 
 
                 // This case does not check the EAP type, so no 802.1X suffix is added here.
-                case AuthenticationTypes.IEEE8021X:
+                case AuthenticationTypes.Legacy_8021X:
                     switch (m_network.Security.EncType)
                     {
                         case EncryptionTypes.None:
@@ -239,12 +239,12 @@ namespace DraneNix
                             msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.WEP);
                             break;
 
-                        case EncryptionTypes.WEPExcludeUnencrypted:
+                        case EncryptionTypes.AUTO:
                             msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.WEP);
                             break;
 
-                        case EncryptionTypes.CKIPMMH:
-                            msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIPMMH);
+                        case EncryptionTypes.CKIP_MMH:
+                            msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIP_MMH);
                             break;
 
                         default:
@@ -254,16 +254,16 @@ namespace DraneNix
 
                     break;
 
-                // Only TKIP and TKIPAdvanced give text; with WPAPSK and TKIP the result is the
-                // WPAPSK text followed by the TKIP text in brackets.
-                case AuthenticationTypes.WPAPSK:
+                // Only TKIP and AES_CCM give text; with WPA_PSK and TKIP the result is the
+                // WPA_PSK text followed by the TKIP text in brackets.
+                case AuthenticationTypes.WPA_PSK:
                     switch (m_network.Security.EncType)
                     {
                         case EncryptionTypes.TKIP:
-                            msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPAPSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
+                            msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA_PSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
                             break;
-                        case EncryptionTypes.TKIPAdvanced:
-                            msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPAPSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIPAdvanced) + ")";
+                        case EncryptionTypes.AES_CCM:
+                            msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA_PSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.AES_CCM) + ")";
                             break;
                         default:
                             msgEncryption = string.Empty;
@@ -276,14 +276,14 @@ namespace DraneNix
                     }
                     break;
 
-            case AuthenticationTypes.WPANone:
+            case AuthenticationTypes.WPA2:
                 switch (m_network.Security.EncType)
                 {
                     case EncryptionTypes.TKIP:
-                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPANone) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
+                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA2) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
                         break;
-                    case EncryptionTypes.TKIPAdvanced:
-                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPANone) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIPAdvanced) + ")";
+                    case EncryptionTypes.AES_CCM:
+                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA2) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.AES_CCM) + ")";
                         break;
                     default:
                         msgEncryption = string.Empty;
@@ -291,9 +291,9 @@ namespace DraneNix
                 }
                 break;
 
-            case AuthenticationTypes.CCKM:
-                // CCKM always shows the CKIPMMH text, whatever EncType is set.
-                msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIPMMH);
+            case AuthenticationTypes.Auto:
+                // Auto always shows the CKIP_MMH text, whatever EncType is set.
+                msgEncryption = TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.CKIP_MMH);
 
                 if (m_network.Security.EAPType != IEEE8021XTypes.None)
                 {
@@ -307,8 +307,8 @@ namespace DraneNix
                     case EncryptionTypes.TKIP:
                         msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
                         break;
-                    case EncryptionTypes.TKIPAdvanced:
-                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIPAdvanced) + ")";
+                    case EncryptionTypes.AES_CCM:
+                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.AES_CCM) + ")";
                         break;
                     default:
                         msgEncryption = string.Empty;
@@ -321,15 +321,15 @@ namespace DraneNix
                 }
                 break;
 
-            // Any encryption other than TKIP or TKIPAdvanced gives an empty string here.
-            case AuthenticationTypes.WPA2PSK:
+            // Any encryption other than TKIP or AES_CCM gives an empty string here.
+            case AuthenticationTypes.WPA2_PSK:
                 switch (m_network.Security.EncType)
                 {
                     case EncryptionTypes.TKIP:
-                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA2PSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
+                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA2_PSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIP) + ")";
                         break;
-                    case EncryptionTypes.TKIPAdvanced:
-                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA2PSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.TKIPAdvanced) + ")";
+                    case EncryptionTypes.AES_CCM:
+                        msgEncryption = TranslateProfile.TranslateAuthenticationTypes(AuthenticationTypes.WPA2_PSK) + " (" + TranslateProfile.TranslateEncryptoinTypes(EncryptionTypes.AES_CCM) + ")";
                         break;
                     default:
                         msgEncryption = string.Empty;

@@ -319,9 +319,9 @@ namespace DraneNix
 
             // Channels
             Channels c = (Channels)Enum.Parse(typeof(Channels), iParms[1]);
-            // With NONE, all three channel strings are empty rather than null, so callers can test
+            // With NOT_APPLICABLE, all three channel strings are empty rather than null, so callers can test
             // their Length.
-            if (c == Channels.NONE)
+            if (c == Channels.NOT_APPLICABLE)
             {
                 Channel = string.Empty;
                 ChannelLong = string.Empty;

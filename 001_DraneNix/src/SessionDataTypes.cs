@@ -30,16 +30,16 @@ namespace DraneNix
             StatusIndex = (int)iStatus;
             switch (iStatus)
             {
-                case ConnectionStepStatus.OK:
+                case ConnectionStepStatus.CSS_COMPLETED:
                     Status = Properties.Resources.Success;
                     break;
-                case ConnectionStepStatus.ERROR:
+                case ConnectionStepStatus.CSS_FAILED:
                     Status = Properties.Resources.Error;
                     break;
-                case ConnectionStepStatus.NOT_AVAILABLE:
+                case ConnectionStepStatus.CSS_NOT_APPLICABLE:
                     Status = Properties.Resources.NotAvailable;
                     break;
-                // Any status other than OK, ERROR or NOT_AVAILABLE is shown as an empty status
+                // Any status other than CSS_COMPLETED, CSS_FAILED or CSS_NOT_APPLICABLE is shown as an empty status
                 // cell.
                 default:
                     Status = String.Empty;
@@ -202,17 +202,17 @@ namespace DraneNix
 
                 Security = String.Empty;
                 // These collect the distinct WPA and WPA2 ciphers across all entries, in the order
-                // first seen. NOT_AVAILABLE is skipped, so an AP without a cipher adds nothing.
+                // first seen. AP_CIPHER_EMPTY is skipped, so an AP without a cipher adds nothing.
                 List<CipherTypes> tempWpaCiphers = new List<CipherTypes>();
                 List<CipherTypes> tempWpa2Ciphers = new List<CipherTypes>();
                 foreach (CiphersFoundOnAP ciphers in iCiphersFound)
                 {
-                    if ((!tempWpaCiphers.Contains(ciphers.wpaCipher)) && (ciphers.wpaCipher != CipherTypes.NOT_AVAILABLE))
+                    if ((!tempWpaCiphers.Contains(ciphers.wpaCipher)) && (ciphers.wpaCipher != CipherTypes.AP_CIPHER_EMPTY))
                     {
                         tempWpaCiphers.Add(ciphers.wpaCipher);
 
                     }
-                    if ((!tempWpa2Ciphers.Contains(ciphers.wpa2Cipher)) && (ciphers.wpa2Cipher != CipherTypes.NOT_AVAILABLE))
+                    if ((!tempWpa2Ciphers.Contains(ciphers.wpa2Cipher)) && (ciphers.wpa2Cipher != CipherTypes.AP_CIPHER_EMPTY))
                     {
                         tempWpa2Ciphers.Add(ciphers.wpa2Cipher);
 
@@ -240,96 +240,96 @@ namespace DraneNix
 
                 // Each SecurityTypes flag is tested on its own, so a combined value can yield
                 // several entries. Their order in the text follows the order of these checks.
-                if ((iSecurity & SecurityTypes.AES_Enterprise_WPA) == SecurityTypes.AES_Enterprise_WPA)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPS) == SecurityTypes.AP_SEC_WPS)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AES_Enterprise_WPA);
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPS);
                 }
-                if ((iSecurity & SecurityTypes.Open) == SecurityTypes.Open)
+                if ((iSecurity & SecurityTypes.AP_SEC_OPEN) == SecurityTypes.AP_SEC_OPEN)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security = TranslateSession.TranslateSecurityTypes(SecurityTypes.Open);
-                }
-
-                if ((iSecurity & SecurityTypes.WEP) == SecurityTypes.WEP)
-                {
-                    if (Security.Length > 0)
-                    {
-                        Security += "\r\n";
-                    }
-                    Security = TranslateSession.TranslateSecurityTypes(SecurityTypes.WEP);
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_OPEN);
                 }
 
-                if ((iSecurity & SecurityTypes.AES_Enterprise_WPA2) == SecurityTypes.AES_Enterprise_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WEP) == SecurityTypes.AP_SEC_WEP)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security = TranslateSession.TranslateSecurityTypes(SecurityTypes.AES_Enterprise_WPA2);
-                }
-                if ((iSecurity & SecurityTypes.Enterprise_WPA) == SecurityTypes.Enterprise_WPA)
-                {
-
-
-                    if (Security.Length > 0)
-                    {
-                        Security += "\r\n";
-                    }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Enterprise_WPA) + "(" + TempCipherString1 + ")";
-
-
-                }
-                if ((iSecurity & SecurityTypes.Enterprise_WPA2) == SecurityTypes.Enterprise_WPA2)
-                {
-                    if (Security.Length > 0)
-                    {
-                        Security += "\r\n";
-                    }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Enterprise_WPA2) + "(" + TempCipherString1 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WEP);
                 }
 
-                if ((iSecurity & SecurityTypes.Personal_WPA) == SecurityTypes.Personal_WPA )
+                if ((iSecurity & SecurityTypes.AP_SEC_8021x) == SecurityTypes.AP_SEC_8021x)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Personal_WPA) + "(" + TempCipherString1 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_8021x);
+                }
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA_E) == SecurityTypes.AP_SEC_WPA_E)
+                {
+
+
+                    if (Security.Length > 0)
+                    {
+                        Security += "\r\n";
+                    }
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_E) + "(" + TempCipherString1 + ")";
+
+
+                }
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA2_E) == SecurityTypes.AP_SEC_WPA2_E)
+                {
+                    if (Security.Length > 0)
+                    {
+                        Security += "\r\n";
+                    }
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_E) + "(" + TempCipherString2 + ")";
                 }
 
-                if ((iSecurity & SecurityTypes.Personal_WPA2) == SecurityTypes.Personal_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA_P) == SecurityTypes.AP_SEC_WPA_P )
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Personal_WPA2) + "(" + TempCipherString2 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_P) + "(" + TempCipherString1 + ")";
+                }
+
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA2_P) == SecurityTypes.AP_SEC_WPA2_P)
+                {
+                    if (Security.Length > 0)
+                    {
+                        Security += "\r\n";
+                    }
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_P) + "(" + TempCipherString2 + ")";
                 }
 
 
-                if ((iSecurity & SecurityTypes.AES_Personal_WPA2) == SecurityTypes.AES_Personal_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA2_C) == SecurityTypes.AP_SEC_WPA2_C)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AES_Personal_WPA2) + "(" + TempCipherString2 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_C) + "(" + TempCipherString2 + ")";
                 }
 
-                if ((iSecurity & SecurityTypes.TKIP) == SecurityTypes.TKIP)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA_C) == SecurityTypes.AP_SEC_WPA_C)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.TKIP) + "(" + TempCipherString2 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_C) + "(" + TempCipherString1 + ")";
                 }
                 
 
@@ -417,12 +417,12 @@ namespace DraneNix
                 List<CipherTypes> tempWpa2Ciphers = new List<CipherTypes>();
                 foreach (CiphersFoundOnAP ciphers in iCiphersFound)
                 {
-                    if ((!tempWpaCiphers.Contains(ciphers.wpaCipher)) && (ciphers.wpaCipher != CipherTypes.NOT_AVAILABLE))
+                    if ((!tempWpaCiphers.Contains(ciphers.wpaCipher)) && (ciphers.wpaCipher != CipherTypes.AP_CIPHER_EMPTY))
                     {
                         tempWpaCiphers.Add(ciphers.wpaCipher);
 
                     }
-                    if ((!tempWpa2Ciphers.Contains(ciphers.wpa2Cipher)) && (ciphers.wpa2Cipher != CipherTypes.NOT_AVAILABLE))
+                    if ((!tempWpa2Ciphers.Contains(ciphers.wpa2Cipher)) && (ciphers.wpa2Cipher != CipherTypes.AP_CIPHER_EMPTY))
                     {
                         tempWpa2Ciphers.Add(ciphers.wpa2Cipher);
 
@@ -449,41 +449,41 @@ namespace DraneNix
 
                 // Flags are checked one at a time in a fixed order, and each match may add a
                 // CRLF-separated entry.
-                if ((iSecurity & SecurityTypes.AES_Enterprise_WPA) == SecurityTypes.AES_Enterprise_WPA)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPS) == SecurityTypes.AP_SEC_WPS)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AES_Enterprise_WPA);
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPS);
                 }
-                if ((iSecurity & SecurityTypes.Open) == SecurityTypes.Open)
+                if ((iSecurity & SecurityTypes.AP_SEC_OPEN) == SecurityTypes.AP_SEC_OPEN)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security = TranslateSession.TranslateSecurityTypes(SecurityTypes.Open);
-                }
-
-                if ((iSecurity & SecurityTypes.WEP) == SecurityTypes.WEP)
-                {
-                    if (Security.Length > 0)
-                    {
-                        Security += "\r\n";
-                    }
-                    Security = TranslateSession.TranslateSecurityTypes(SecurityTypes.WEP);
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_OPEN);
                 }
 
-                if ((iSecurity & SecurityTypes.AES_Enterprise_WPA2) == SecurityTypes.AES_Enterprise_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WEP) == SecurityTypes.AP_SEC_WEP)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security = TranslateSession.TranslateSecurityTypes(SecurityTypes.AES_Enterprise_WPA2);
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WEP);
                 }
-                if ((iSecurity & SecurityTypes.Enterprise_WPA) == SecurityTypes.Enterprise_WPA)
+
+                if ((iSecurity & SecurityTypes.AP_SEC_8021x) == SecurityTypes.AP_SEC_8021x)
+                {
+                    if (Security.Length > 0)
+                    {
+                        Security += "\r\n";
+                    }
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_8021x);
+                }
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA_E) == SecurityTypes.AP_SEC_WPA_E)
                 {
 
 
@@ -491,54 +491,54 @@ namespace DraneNix
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Enterprise_WPA)+"("+TempCipherString1+")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_E)+"("+TempCipherString1+")";
                     
                     
                 }
-                if ((iSecurity & SecurityTypes.Enterprise_WPA2) == SecurityTypes.Enterprise_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA2_E) == SecurityTypes.AP_SEC_WPA2_E)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Enterprise_WPA2) + "(" + TempCipherString1 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_E) + "(" + TempCipherString2 + ")";
                 }
 
-                if ((iSecurity & SecurityTypes.Personal_WPA) == SecurityTypes.Personal_WPA)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA_P) == SecurityTypes.AP_SEC_WPA_P)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Personal_WPA) + "(" + TempCipherString1 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_P) + "(" + TempCipherString1 + ")";
                 }
 
-                if ((iSecurity & SecurityTypes.Personal_WPA2) == SecurityTypes.Personal_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA2_P) == SecurityTypes.AP_SEC_WPA2_P)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.Personal_WPA2) + "(" + TempCipherString2 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_P) + "(" + TempCipherString2 + ")";
                 }
 
 
-                if ((iSecurity & SecurityTypes.AES_Personal_WPA2) == SecurityTypes.AES_Personal_WPA2)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA2_C) == SecurityTypes.AP_SEC_WPA2_C)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AES_Personal_WPA2) + "(" + TempCipherString2 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_C) + "(" + TempCipherString2 + ")";
                 }
 
-                if ((iSecurity & SecurityTypes.TKIP) == SecurityTypes.TKIP)
+                if ((iSecurity & SecurityTypes.AP_SEC_WPA_C) == SecurityTypes.AP_SEC_WPA_C)
                 {
                     if (Security.Length > 0)
                     {
                         Security += "\r\n";
                     }
-                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.TKIP) + "(" + TempCipherString2 + ")";
+                    Security += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_C) + "(" + TempCipherString1 + ")";
                 }
                 
 

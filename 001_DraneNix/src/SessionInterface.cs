@@ -166,18 +166,18 @@ namespace DraneNix
                         // failed Enum.Parse or Convert.ToInt32.
                         for (int i = 0; i < paramsList.Length; i++)
                         {
-                            if (paramTypesList[i] == AtParamType.aptSSID)
+                            if (paramTypesList[i] == AtParamType.PT_SSID)
                             {
                                 // SSID parameters arrive as hex text and are turned into bytes
                                 // before display translation.
                                 paramsList[i] = TranslateProfile.TranslateSSIDForDisplay(ProfileIO.GetByteArrayfromHexValues(paramsList[i]));
                             }
-                            else if (paramTypesList[i] == AtParamType.aptChannel)
+                            else if (paramTypesList[i] == AtParamType.PT_CHANNEL)
                             {
-                                // Enum.Parse is case-sensitive and throws on an unknown name. NONE
+                                // Enum.Parse is case-sensitive and throws on an unknown name. NOT_APPLICABLE
                                 // is shown as not available.
                                 Channels tempChan = (Channels)Enum.Parse(typeof(Channels), paramsList[i]);
-                                if (tempChan == Channels.NONE)
+                                if (tempChan == Channels.NOT_APPLICABLE)
                                 {
                                     paramsList[i] = Properties.Resources.NotAvailable;
                                 }
@@ -186,7 +186,7 @@ namespace DraneNix
                                     paramsList[i] = TranslateSession.GetChannelNumber(tempChan);
                                 }
                             }
-                            else if (paramTypesList[i] == AtParamType.aptResult)
+                            else if (paramTypesList[i] == AtParamType.PT_RESULT)
                             {
                                 // Codes outside 0 to 4 keep their raw numeric text in the label.
                                 int tempResult = Convert.ToInt32(paramsList[i]);
@@ -211,7 +211,7 @@ namespace DraneNix
                                     paramsList[i] = Properties.Resources.AT_Poor;
                                 }
                             }
-                            else if (paramTypesList[i] == AtParamType.aptConnection || paramTypesList[i] == AtParamType.aptConnThru)
+                            else if (paramTypesList[i] == AtParamType.PT_CONNECTION_DETAILS || paramTypesList[i] == AtParamType.PT_CONNECTION_DETAILS_TARGET_PORT)
                             {
                                 // Fewer than 11 comma-separated fields leaves connDet unchanged.
                                 // When several connection parameters are valid, the last one wins.
@@ -580,7 +580,7 @@ namespace DraneNix
                     int temp_level;
                     // Steps with no status or with empty text get no tree node. They are recorded
                     // with level -1 and appendTreeResult false.
-                    if ((m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.css_notAvailable)
+                    if ((m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.CSS_NOT_APPLICABLE)
                         || m_sessionCont.ConnectionConnectionStepText(csRow).Length == 0)
                     {
                         appendTreeResult = false;
@@ -591,15 +591,15 @@ namespace DraneNix
                         // Image index is 1 for pass, 2 for fail, 3 for poor and 0 for any other
                         // status.
                         int imageIndex = 0;
-                        if (m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.css_pass)
+                        if (m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.CSS_COMPLETED)
                         {
                             imageIndex = 1;
                         }
-                        else if (m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.css_fail)
+                        else if (m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.CSS_FAILED)
                         {
                             imageIndex = 2;
                         }
-                        else if (m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.css_poor)
+                        else if (m_sessionCont.ConnectionConnectionStepStatus(csRow) == ConnectionStepStatus.CSS_WARNING)
                         {
                             imageIndex = 3;
                         }
@@ -1116,10 +1116,10 @@ namespace DraneNix
                 networkBSSIDList = m_sessionCont.NetworkFoundBSSIDList(nfRow);
 
                 networkOperationMode = OperationMode.Infrastructure;
-                networkProtocolsType = WirelessProtocols.dot11;
+                networkProtocolsType = WirelessProtocols.none;
                 networkStrongestSignal = -128;
-                networkNotes = WaffleNotes.NONE;
-                networkSecurityTypes = SecurityTypes.NONE;
+                networkNotes = WaffleNotes.EMPTY;
+                networkSecurityTypes = SecurityTypes.AP_SEC_EMPTY;
                 networkCiphersFound.Clear();
                 networkMixMode = false;
 
@@ -1218,12 +1218,12 @@ namespace DraneNix
                 string name = string.Empty;
                 ssids.Clear();
                 channels.Clear();
-                SecurityTypes paSecurityTypes = SecurityTypes.NONE;
+                SecurityTypes paSecurityTypes = SecurityTypes.AP_SEC_EMPTY;
                 paCipherList.Clear();
                 bool paMixMode = false;
-                WaffleNotes paNotes = WaffleNotes.NONE;
+                WaffleNotes paNotes = WaffleNotes.EMPTY;
                 paAuthorizationLevels.Clear();
-                WirelessProtocols paType = WirelessProtocols.dot11;
+                WirelessProtocols paType = WirelessProtocols.none;
                 int paSignalLast = -128;
                 string paID = ProfileIO.GenerateProfileID();
                 string paCountryCode = string.Empty;

@@ -336,7 +336,7 @@ namespace DraneNix
             {
                 case AuthenticationTypes.Auto:
                     return (Properties.Resources.AuthType_Auto);
-                case AuthenticationTypes.IEEE8021X:
+                case AuthenticationTypes.Legacy_8021X:
                     return (Properties.Resources.AuthType_Legacy_8021X);
                 case AuthenticationTypes.Open:
                     return (Properties.Resources.AuthType_Open);
@@ -350,9 +350,9 @@ namespace DraneNix
                     return (Properties.Resources.AuthType_WPA2);
                 case AuthenticationTypes.WPA2_PSK:
                     return (Properties.Resources.AuthType_WPA2_PSK);
-                // NA is displayed as Unconfigured, so a profile with no authentication chosen
+                // Unconfigured is displayed as Unconfigured, so a profile with no authentication chosen
                 // reads differently from an unrecognized value, which falls to Unknown.
-                case AuthenticationTypes.NA:
+                case AuthenticationTypes.Unconfigured:
                     return (Properties.Resources.Unconfigured);
                 default:
                     return (Properties.Resources.Unknown);
@@ -368,7 +368,7 @@ namespace DraneNix
             // The method name keeps its existing spelling, and callers depend on it.
             switch (enc)
             {
-                case EncryptionTypes.AES_CCMP:
+                case EncryptionTypes.AES_CCM:
                     return (Properties.Resources.EncType_AES_CCMP);
                 case EncryptionTypes.CKIP:
                     return (Properties.Resources.EncType_CKIP);
@@ -378,9 +378,9 @@ namespace DraneNix
                     return (Properties.Resources.EncType_WEP);
                 case EncryptionTypes.None:
                     return (Properties.Resources.EncType_None);
-                // The WPA encryption value returns the same resource as CKIP, so both values
+                // CKIP_MMH returns the same resource as CKIP, so both values
                 // display identical text.
-                case EncryptionTypes.WPA:
+                case EncryptionTypes.CKIP_MMH:
                     return (Properties.Resources.EncType_CKIP);
                 default:
                     return (Properties.Resources.Unknown);
@@ -410,11 +410,11 @@ namespace DraneNix
                     return ("Deutsch");
                 case Languages.Japanese:
                     return ("日本語");
-                case Languages.Portuguese:
+                case Languages.Portuguese_Brazilian:
                     return ("Português (Brasil)");
                 case Languages.Russian:
                     return ("Русский");
-                case Languages.Spanish:
+                case Languages.Spanish_Latin_American:
                     return ("Español (Latinoamericano)");
                 case Languages.Korean:
                     return ("한국어");
@@ -423,7 +423,7 @@ namespace DraneNix
             }
         }
         /// <summary>
-        /// Helper function to translate 802.1X types into strings, e.g., IEEE8021XTypes.IEEE8021XType_EAP_TLS == "EAP-TLS"
+        /// Helper function to translate 802.1X types into strings, e.g., IEEE8021XTypes.EAP_TLS == "EAP-TLS"
         /// </summary>
         /// <param name="ieee">The type</param>
         public static string TranslateIEEE8021Types(IEEE8021XTypes ieee)
@@ -432,35 +432,35 @@ namespace DraneNix
             // including future methods, display as Unknown.
             switch (ieee)
             {
-                case IEEE8021XTypes.IEEE8021XType_EAP_TLS:
+                case IEEE8021XTypes.EAP_TLS:
                     return (Properties.Resources.IEEE8021XType_EAP_TLS);
-                case IEEE8021XTypes.IEEE8021XType_EAP_FAST:
+                case IEEE8021XTypes.EAP_FAST:
                     return (Properties.Resources.IEEE8021XType_EAP_FAST);
-                case IEEE8021XTypes.IEEE8021XType_LEAP:
+                case IEEE8021XTypes.LEAP:
                     return (Properties.Resources.IEEE8021XType_LEAP);
-                case IEEE8021XTypes.IEEE8021XType_PEAP_MD5:
+                case IEEE8021XTypes.PEAP_MD5:
                     return (Properties.Resources.IEEE8021XType_PEAP_MD5);
-                case IEEE8021XTypes.IEEE8021XType_PEAP_GTC:
+                case IEEE8021XTypes.PEAP_GTC:
                     return (Properties.Resources.IEEE8021XType_PEAP_GTC);
-                case IEEE8021XTypes.IEEE8021XType_PEAP_MSCHAP_V2:
+                case IEEE8021XTypes.PEAP_MSCHAP_V2:
                     return (Properties.Resources.IEEE8021XType_PEAP_MSCHAP_V2);
-                case IEEE8021XTypes.IEEE8021XType_PEAP_TLS:
+                case IEEE8021XTypes.PEAP_TLS:
                     return (Properties.Resources.IEEE8021XType_PEAP_TLS);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_PAP:
+                case IEEE8021XTypes.TTLS_PAP:
                     return (Properties.Resources.IEEE8021XType_TTLS_PAP);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_CHAP:
+                case IEEE8021XTypes.TTLS_CHAP:
                     return (Properties.Resources.IEEE8021XType_TTLS_CHAP);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_MSCHAP:
+                case IEEE8021XTypes.TTLS_MSCHAP:
                     return (Properties.Resources.IEEE8021XType_TTLS_MSCHAP);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_MSCHAP_V2:
+                case IEEE8021XTypes.TTLS_MSCHAP_V2:
                     return (Properties.Resources.IEEE8021XType_TTLS_MSCHAP_V2);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_EAP_MD5:
+                case IEEE8021XTypes.TTLS_EAP_MD5:
                     return (Properties.Resources.IEEE8021XType_TTLS_EAP_MD5);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_EAP_GTC:
+                case IEEE8021XTypes.TTLS_EAP_GTC:
                     return (Properties.Resources.IEEE8021XType_TTLS_EAP_GTC);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_EAP_MSCHAP_V2:
+                case IEEE8021XTypes.TTLS_EAP_MSCHAP_V2:
                     return (Properties.Resources.IEEE8021XType_TTLS_EAP_MSCHAP_V2);
-                case IEEE8021XTypes.IEEE8021XType_TTLS_EAP_TLS:
+                case IEEE8021XTypes.TTLS_EAP_TLS:
                     return (Properties.Resources.IEEE8021XType_TTLS_EAP_TLS);
                 // None has its own resource text, so "no 802.1X" reads differently from an
                 // unrecognized method.

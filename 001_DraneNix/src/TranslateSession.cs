@@ -8,22 +8,22 @@ namespace DraneNix {
     {
       switch ( ciphType )
       {
-        case CipherTypes.AesCcmp:
+        case CipherTypes.AP_CIPHER_CCMP:
           return "AES-CCMP";
-        case CipherTypes.Ckip:
+        case CipherTypes.AP_CIPHER_CKIP:
           return "CKIP";
-        case CipherTypes.CkipCmic:
+        case CipherTypes.AP_CIPHER_CKIP_CMIC:
           return "CKIP-CMIC";
-        case CipherTypes.Cmic:
+        case CipherTypes.AP_CIPHER_CMIC:
           return "CMIC";
-        // None is shown as the literal "Empty", not as a localized string.
-        case CipherTypes.None:
+        // AP_CIPHER_EMPTY is shown as the literal "Empty", not as a localized string.
+        case CipherTypes.AP_CIPHER_EMPTY:
           return "Empty";
-        case CipherTypes.Tkip:
+        case CipherTypes.AP_CIPHER_TKIP:
           return "TKIP";
-        case CipherTypes.Wep128:
+        case CipherTypes.AP_CIPHER_WEP104:
           return "WEP128";
-        case CipherTypes.Wep64:
+        case CipherTypes.AP_CIPHER_WEP40:
           return "WEP64";
         default:
           return Properties.Resources.Unknown;
@@ -34,29 +34,29 @@ namespace DraneNix {
     {
       switch ( secType )
       {
-        // Both None and unlisted values give an empty string, while None2 gives the localized
+        // Both AP_SEC_EMPTY and unlisted values give an empty string, while AP_SEC_OPEN gives the localized
         // no-security text.
-        case SecurityTypes.None:
+        case SecurityTypes.AP_SEC_EMPTY:
           return string.Empty;
-        case SecurityTypes.None2:
+        case SecurityTypes.AP_SEC_OPEN:
           return Properties.Resources.NoSecurity;
-        case SecurityTypes.Wep:
+        case SecurityTypes.AP_SEC_WEP:
           return "WEP";
-        case SecurityTypes.Wpa:
+        case SecurityTypes.AP_SEC_WPA_C:
           return "WPA-C";
-        case SecurityTypes.Wpa2:
+        case SecurityTypes.AP_SEC_WPA2_C:
           return "WPA2-C";
-        case SecurityTypes.Wpa2Enterprise:
+        case SecurityTypes.AP_SEC_WPA2_E:
           return "WPA2-E";
-        case SecurityTypes.Wpa2Personal:
+        case SecurityTypes.AP_SEC_WPA2_P:
           return "WPA2-P";
-        case SecurityTypes.WpaEnterprise:
+        case SecurityTypes.AP_SEC_WPA_E:
           return "WPA-E";
-        case SecurityTypes.WpaPersonal:
+        case SecurityTypes.AP_SEC_WPA_P:
           return "WPA-P";
-        case SecurityTypes.Wps:
+        case SecurityTypes.AP_SEC_WPS:
           return "WPS";
-        case SecurityTypes.SecurityRsna:
+        case SecurityTypes.AP_SEC_8021x:
           return "802.1X";
         default:
           return string.Empty;
@@ -66,38 +66,38 @@ namespace DraneNix {
     public static string TranslateWirelessProtocols( WirelessProtocols protos )
     {
       string convertedProtos = string.Empty;
-      if ( protos == WirelessProtocols.Undefined )
+      if ( protos == WirelessProtocols.none )
       {
         return Properties.Resources.NotAvailable;
       }
       // The full set is matched first as a fixed string. Any other mix is built flag by flag
       // below, always in the order a, b, g, n, ac, with commas only between entries.
-      if ( protos == (WirelessProtocols.ProtoA | WirelessProtocols.B | WirelessProtocols.G | WirelessProtocols.N |
-            WirelessProtocols.Ac) )
+      if ( protos == (WirelessProtocols.a | WirelessProtocols.b | WirelessProtocols.g | WirelessProtocols.n |
+            WirelessProtocols.ac) )
       {
         return "a,b,g,n,ac";
       }
 
-      if ( (protos & WirelessProtocols.ProtoA) == WirelessProtocols.ProtoA )
+      if ( (protos & WirelessProtocols.a) == WirelessProtocols.a )
       {
         convertedProtos += convertedProtos.Length > 0 ? ",a" : "a";
       }
 
-      if ( (protos & WirelessProtocols.B) == WirelessProtocols.B )
+      if ( (protos & WirelessProtocols.b) == WirelessProtocols.b )
       {
         convertedProtos += convertedProtos.Length > 0 ? ",b" : "b";
       }
 
-      if ( (protos & WirelessProtocols.G) == WirelessProtocols.G )
+      if ( (protos & WirelessProtocols.g) == WirelessProtocols.g )
       {
         convertedProtos += convertedProtos.Length > 0 ? ",g" : "g";
       }
 
-      if ( (protos & WirelessProtocols.N) == WirelessProtocols.N )
+      if ( (protos & WirelessProtocols.n) == WirelessProtocols.n )
       {
         convertedProtos += convertedProtos.Length > 0 ? ",n" : "n";
       }
-      if ( (protos & WirelessProtocols.Ac) == WirelessProtocols.Ac )
+      if ( (protos & WirelessProtocols.ac) == WirelessProtocols.ac )
       {
         convertedProtos += convertedProtos.Length > 0 ? ",ac" : "ac";
       }
@@ -110,7 +110,7 @@ namespace DraneNix {
     {
       try
       {
-        if ( chan == Channels.ChannelUndefined )
+        if ( chan == Channels.NOT_APPLICABLE )
         {
           return Properties.Resources.NotAvailable;
         }
@@ -128,7 +128,7 @@ namespace DraneNix {
     {
       try
       {
-        if ( chan == Channels.ChannelUndefined )
+        if ( chan == Channels.NOT_APPLICABLE )
         {
           return Properties.Resources.NotAvailable;
         }
@@ -148,7 +148,7 @@ namespace DraneNix {
     {
       try
       {
-        if ( chan == Channels.ChannelUndefined )
+        if ( chan == Channels.NOT_APPLICABLE )
         {
           return Properties.Resources.NotAvailable;
         }
@@ -198,7 +198,7 @@ namespace DraneNix {
     {
       try
       {
-        if ( chan == Channels.ChannelUndefined )
+        if ( chan == Channels.NOT_APPLICABLE )
         {
           return Properties.Resources.NotAvailable;
         }
@@ -219,7 +219,7 @@ namespace DraneNix {
     {
       switch ( opMode )
       {
-        case OperationMode.AdHoc:
+        case OperationMode.Ad_Hoc:
           return Properties.Resources.Ad_Hoc;
         case OperationMode.Infrastructure:
           return Properties.Resources.Infrastructure;
@@ -250,43 +250,43 @@ namespace DraneNix {
     public static List<string> TranslateNotes( WaffleNotes notes )
     {
       List<string> noteList = new List<string>();
-      if ( (notes & WaffleNotes.AccessPointHasUnexpectedCountrySetting) == WaffleNotes.AccessPointHasUnexpectedCountrySetting )
+      if ( (notes & WaffleNotes.UNEXPECTED_COUNTRY_CODE_FROM_AP) == WaffleNotes.UNEXPECTED_COUNTRY_CODE_FROM_AP )
       {
         noteList.Add( Properties.Resources.UnexpectedCountryFromAccessPoint );
       }
       
-      if ( (notes & WaffleNotes.AdHocNetworkDefaultIsNotEncrypted) == WaffleNotes.AdHocNetworkDefaultIsNotEncrypted )
+      if ( (notes & WaffleNotes.AD_HOC_NETWORK_OFTEN_ACCIDENTAL) == WaffleNotes.AD_HOC_NETWORK_OFTEN_ACCIDENTAL )
       {
         noteList.Add( Properties.Resources.ADHOCNetworkOftenAccidental );
       }
 
-      if ( (notes & WaffleNotes.ChannelNotLegalForRegion) == WaffleNotes.ChannelNotLegalForRegion )
+      if ( (notes & WaffleNotes.CHANNEL_IS_NOT_LEGAL_FOR_THIS_COUNTRY) == WaffleNotes.CHANNEL_IS_NOT_LEGAL_FOR_THIS_COUNTRY )
       {
         noteList.Add( Properties.Resources.ChannelIsNotLegalForThisRegion );
       }
 
-      if ( (notes & WaffleNotes.ChannelOverlapsWith1611Radar) == WaffleNotes.ChannelOverlapsWith1611Radar )
+      if ( (notes & WaffleNotes.CHANNEL_MAY_CAUSE_INTERFERENCE) == WaffleNotes.CHANNEL_MAY_CAUSE_INTERFERENCE )
       {
         noteList.Add( Properties.Resources.InterferenceOverlapWithChannels1611 );
       }
 
-      if ( (notes & WaffleNotes.N40NotRecommendedOn24Frequency) == WaffleNotes.N40NotRecommendedOn24Frequency )
+      if ( (notes & WaffleNotes.N_GREENFIELD_IS_INADVISABLE_ON_24GHZ) == WaffleNotes.N_GREENFIELD_IS_INADVISABLE_ON_24GHZ )
       {
         noteList.Add( Properties.Resources.N40IsNotRecommendedOn24GHz );
       }
 
-      if ((notes & WaffleNotes.NetworkHasMixedSecurityTypes) == WaffleNotes.NetworkHasMixedSecurityTypes)
+      if ((notes & WaffleNotes.NETWORK_HAS_MIXED_SECURITY_TYPES) == WaffleNotes.NETWORK_HAS_MIXED_SECURITY_TYPES)
       {
         noteList.Add( Properties.Resources.NetworkHasMixedSecurityTypes );
       }
       
-      if ((notes & WaffleNotes.SuperGoodAcronymForAirForceSpacees) == WaffleNotes.SuperGoodAcronymForAirForceSpacees)
+      if ((notes & WaffleNotes.THIS_SSID_IS_OFTEN_A_VIRUS) == WaffleNotes.THIS_SSID_IS_OFTEN_A_VIRUS)
       {
         noteList.Add( Properties.Resources.ADHOCNetworkOftenAccidental );
       }
 
-      if ( (notes & WaffleNotes.SomeNAccessPointsIgnore80211aBGDevices) ==
-           WaffleNotes.SomeNAccessPointsIgnore80211aBGDevices )
+      if ( (notes & WaffleNotes.THIS_N_AP_IGNORES_80211ABG_DEVICES) ==
+           WaffleNotes.THIS_N_AP_IGNORES_80211ABG_DEVICES )
       {
         noteList.Add( Properties.Resources.ThisNAccessPointIgnores80211aBGDevices );
       }

@@ -165,18 +165,18 @@ namespace DraneNix
             SecurityFoundList = string.Empty;
             List<CipherTypes> wpaCiphers = new List<CipherTypes>();
             List<CipherTypes> wpa2Ciphers = new List<CipherTypes>();
-            // Each cipher is kept once per family and in the order first seen, and Unknown ciphers
+            // Each cipher is kept once per family and in the order first seen, and AP_CIPHER_EMPTY ciphers
             // are left out, so repeated reports from the AP do not repeat a name in the text.
             foreach (CiphersFoundOnAP cipher in iCiphersFound)
             {
                 if (!wpaCiphers.Contains(cipher.wpaCipher)
-                    && cipher.wpaCipher != CipherTypes.Unknown)
+                    && cipher.wpaCipher != CipherTypes.AP_CIPHER_EMPTY)
                 {
                     wpaCiphers.Add(cipher.wpaCipher);
                 }
 
                 if (!wpa2Ciphers.Contains(cipher.wpa2Cipher)
-                    && cipher.wpa2Cipher != CipherTypes.Unknown)
+                    && cipher.wpa2Cipher != CipherTypes.AP_CIPHER_EMPTY)
                 {
                     wpa2Ciphers.Add(cipher.wpa2Cipher);
                 }
@@ -198,9 +198,9 @@ namespace DraneNix
             wpa2cipherList = wpa2cipherList.TrimEnd(',');
 
             // The flags are tested in a fixed order, and that order sets the order of the text.
-            // Each test needs every bit of the flag to be set, so for combined flags such as
-            // WPAAndWPA2 the single WPA and WPA2 entries can appear after it as well.
-            if ((iSecTypes & SecurityTypes.WPAAndWPA2) == SecurityTypes.WPAAndWPA2)
+            // Each member is a single bit (ToolLibWc.SecurityTypes), so every set flag adds one entry
+            // of its own.
+            if ((iSecTypes & SecurityTypes.AP_SEC_OPEN) == SecurityTypes.AP_SEC_OPEN)
             {
                 // Both strings grow together, but only SecurityFound is checked for a separator.
                 // The shorter form gets "; " between entries and the list form gets a line break.
@@ -210,41 +210,41 @@ namespace DraneNix
                     SecurityFoundList += "\r\n";
                 }
 #pragma warning disable 612, 618
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAAndWPA2);
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAAndWPA2);
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_OPEN);
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_OPEN);
 #pragma warning restore 612, 618
             }
-            if ((iSecTypes & SecurityTypes.WPA2) == SecurityTypes.WPA2)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WEP) == SecurityTypes.AP_SEC_WEP)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2);
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2);
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WEP);
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WEP);
             }
-            if ((iSecTypes & SecurityTypes.WPA) == SecurityTypes.WPA)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPS) == SecurityTypes.AP_SEC_WPS)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA);
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA);
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPS);
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPS);
             }
-            if ((iSecTypes & SecurityTypes.VOWLAN) == SecurityTypes.VOWLAN)
+            if ((iSecTypes & SecurityTypes.AP_SEC_8021x) == SecurityTypes.AP_SEC_8021x)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.VOWLAN);
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.VOWLAN);
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_8021x);
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_8021x);
             }
-            if ((iSecTypes & SecurityTypes.WPAPersonal) == SecurityTypes.WPAPersonal)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPA_P) == SecurityTypes.AP_SEC_WPA_P)
             {
                 if (SecurityFound.Length > 0)
                 {
@@ -253,58 +253,58 @@ namespace DraneNix
                 }
                 // Personal, Enterprise and Unknown WPA modes show the WPA cipher list, and the
                 // WPA2 modes further down show the WPA2 list. An empty list still produces "()".
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAPersonal) + "(" + wpaCipherList + ")";
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAPersonal) + "(" + wpaCipherList + ")";
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_P) + "(" + wpaCipherList + ")";
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_P) + "(" + wpaCipherList + ")";
             }
-            if ((iSecTypes & SecurityTypes.WPAEnterprise) == SecurityTypes.WPAEnterprise)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPA_E) == SecurityTypes.AP_SEC_WPA_E)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAEnterprise) + "(" + wpaCipherList + ")";
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAEnterprise) + "(" + wpaCipherList + ")";
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_E) + "(" + wpaCipherList + ")";
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_E) + "(" + wpaCipherList + ")";
             }
-            if ((iSecTypes & SecurityTypes.WPAUnknown) == SecurityTypes.WPAUnknown)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPA_C) == SecurityTypes.AP_SEC_WPA_C)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAUnknown) + "(" + wpaCipherList + ")";
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPAUnknown) + "(" + wpaCipherList + ")";
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_C) + "(" + wpaCipherList + ")";
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA_C) + "(" + wpaCipherList + ")";
             }
-            if ((iSecTypes & SecurityTypes.WPA2Personal) == SecurityTypes.WPA2Personal)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPA2_P) == SecurityTypes.AP_SEC_WPA2_P)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2Personal) + "(" + wpa2cipherList + ")";
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2Personal) + "(" + wpa2cipherList + ")";
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_P) + "(" + wpa2cipherList + ")";
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_P) + "(" + wpa2cipherList + ")";
             }
-            if ((iSecTypes & SecurityTypes.WPA2Enterprise) == SecurityTypes.WPA2Enterprise)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPA2_E) == SecurityTypes.AP_SEC_WPA2_E)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2Enterprise) + "(" + wpa2cipherList + ")";
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2Enterprise) + "(" + wpa2cipherList + ")";
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_E) + "(" + wpa2cipherList + ")";
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_E) + "(" + wpa2cipherList + ")";
             }
-            if ((iSecTypes & SecurityTypes.WPA2Unknown) == SecurityTypes.WPA2Unknown)
+            if ((iSecTypes & SecurityTypes.AP_SEC_WPA2_C) == SecurityTypes.AP_SEC_WPA2_C)
             {
                 if (SecurityFound.Length > 0)
                 {
                     SecurityFound += "; ";
                     SecurityFoundList += "\r\n";
                 }
-                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2Unknown) + "(" + wpa2cipherList + ")";
-                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.WPA2Unknown) + "(" + wpa2cipherList + ")";
+                SecurityFound += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_C) + "(" + wpa2cipherList + ")";
+                SecurityFoundList += TranslateSession.TranslateSecurityTypes(SecurityTypes.AP_SEC_WPA2_C) + "(" + wpa2cipherList + ")";
             }
 
             Authorization = TranslateProfile.TranslateAuthorizationLevels(iAuthorization);
