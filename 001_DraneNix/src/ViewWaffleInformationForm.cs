@@ -106,7 +106,7 @@ namespace DraneNix
                             // The device went away during the read, so this handler re-enters with
                             // false to show the disconnected state. That branch never calls back
                             // here, so it recurses only once.
-                            this.DraneNixion_IsPresentChanged(null, false, ConnectionChangeInfo.Changed);
+                            this.DraneNixion_IsPresentChanged(null, false, ConnectionChangeInfo.None);
                         }
                         else
                         {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
@@ -14,6 +15,13 @@ namespace DetectLibWc
         private static string m_openFileMsg = string.Empty;
 
         protected static Timer m_arrivalTimer = new Timer();
+
+        // Mono delivers no WM_DEVICECHANGE: a timer on the thread that handles the window messages
+        // looks for the device instead and runs the same arrival and departure checks.
+        [ThreadStatic]
+        private static Timer m_devicePollTimer;
+        [ThreadStatic]
+        private static bool m_devicePollFound;
 
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
         protected struct DEV_BROADCAST_HDR
@@ -40,6 +48,20 @@ namespace DetectLibWc
             DraneNixion.Instance.CheckNewArrival();
         }
 
+        private static void devicePollEvent(object sender, EventArgs e)
+        {
+            DriveInfo devDriver;
+            bool found = UsbLibTools.FindAck("0F7E", "005E", out devDriver);
+
+            // Only a change counts, as with the arrival and removal messages.
+            if (found && !m_devicePollFound)
+                DraneNixion.Instance.CheckNewArrival();
+            else if (!found && m_devicePollFound)
+                DraneNixion.Instance.WaffleScan(false);
+
+            m_devicePollFound = found;
+        }
+
         /// <summary>
         /// Determines message type and handles the processing
         /// </summary>
@@ -48,6 +70,16 @@ namespace DetectLibWc
         {
             try
             {
+                if (m_devicePollTimer == null && Type.GetType("Mono.Runtime") != null)
+                {
+                    DriveInfo devDriver;
+                    m_devicePollFound = UsbLibTools.FindAck("0F7E", "005E", out devDriver);
+                    m_devicePollTimer = new Timer();
+                    m_devicePollTimer.Interval = 1000;
+                    m_devicePollTimer.Tick += new EventHandler(devicePollEvent);
+                    m_devicePollTimer.Start();
+                }
+
                 char c;
 
                 switch (m.Msg)
