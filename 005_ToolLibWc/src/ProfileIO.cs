@@ -145,7 +145,7 @@ namespace ToolLibWc
         {
             IntPtr ptr = Marshal.SecureStringToBSTR(ss);
 
-            string str = Marshal.PtrToStringAuto(ptr);
+            string str = Marshal.PtrToStringBSTR(ptr);
             Marshal.ZeroFreeBSTR(ptr);
             return str;
         }
