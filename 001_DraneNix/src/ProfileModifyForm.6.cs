@@ -129,8 +129,8 @@ namespace DraneNix
        
 
         /// <summary>
-        /// The profile's default ACL is used when a profile exists. Otherwise users get view and
-        /// modify rights.
+        /// The profile's default ACL is used when a profile exists. Otherwise new entries are
+        /// Unknown.
         /// </summary>
         private AuthorizationLevels GetDefaultAuthorizationLevels()
         {
