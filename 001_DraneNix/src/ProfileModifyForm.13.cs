@@ -26,7 +26,6 @@ namespace DraneNix
         private ConfirmReplaceOption AddNewAP(ProfileAccessPoint inputPAP, bool overwrite, bool overwriteAll, bool checkExisting)
         {
             cdgvAccessPoints.ClearSelection();
-            ProfileAPInterface papInt = new ProfileAPInterface(m_currentProfile.ProfileContainer, inputPAP);
 
             // Check to see if an existing entry already has this MAC.
             // If it does, prompt the user before overwriting the authorization.
@@ -46,7 +45,7 @@ namespace DraneNix
                             // Point to the newly overwritten entry.
                             SelectAPEntry(profAPInt);
                             SetCurrentProfileAltered();
-                            UpdateAccessPoint(papInt);
+                            UpdateAccessPoint(profAPInt);
                             if (overwriteAll)
                             {
                                 return ConfirmReplaceOption.YesToAll;
@@ -103,6 +102,9 @@ namespace DraneNix
             }
             else
             {
+                // The interface commits a new row into the profile as it is built, so it is built
+                // only here, once the entry is known to be added.
+                ProfileAPInterface papInt = new ProfileAPInterface(m_currentProfile.ProfileContainer, inputPAP);
                 m_currentProfile.AccessPoints.Add(papInt);
                 SetCurrentProfileAltered();
                 SelectAPEntry(papInt);

@@ -540,14 +540,20 @@ namespace DraneNix
         /// </summary>
         private void PingsDelete()
         {
+            // The selected targets are collected first: removing one from the bound list changes
+            // the grid's rows while they are being walked.
+            List<ProfilePingInterface> toDelete = new List<ProfilePingInterface>();
             foreach (DataGridViewRow toDelPing in cdgvConnectivity.Rows)
             {
                 if (toDelPing.Selected)
                 {
-                    ProfilePingInterface gridObj = (ProfilePingInterface)toDelPing.DataBoundItem;
-                    m_currentProfile.Pings.Remove(gridObj);
-                    gridObj.Remove();
+                    toDelete.Add((ProfilePingInterface)toDelPing.DataBoundItem);
                 }
+            }
+            foreach (ProfilePingInterface gridObj in toDelete)
+            {
+                m_currentProfile.Pings.Remove(gridObj);
+                gridObj.Remove();
             }
             SetCurrentProfileAltered();
             if (cdgvConnectivity.Rows.Count > 0 && cdgvConnectivity.SelectedRows.Count == 0)
