@@ -250,7 +250,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Waffle information.
+        ///   Looks up a localized string similar to Waffle Information.
         /// </summary>
         internal static string AirCheckInformation {
             get {
@@ -286,7 +286,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Waffle settings.
+        ///   Looks up a localized string similar to Waffle Settings.
         /// </summary>
         internal static string AirCheckSettings {
             get {
@@ -295,7 +295,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Waffle software.
+        ///   Looks up a localized string similar to Waffle Software.
         /// </summary>
         internal static string AirCheckSoftware {
             get {
@@ -313,7 +313,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Waffle vendor lookup file.
+        ///   Looks up a localized string similar to Waffle Vendor Lookup File.
         /// </summary>
         internal static string AirCheckVendorLookupFile {
             get {
@@ -322,7 +322,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Air quality thresholds.
+        ///   Looks up a localized string similar to Air Quality Thresholds.
         /// </summary>
         internal static string AirQualityThresholds {
             get {
@@ -331,7 +331,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to All details.
+        ///   Looks up a localized string similar to All Details.
         /// </summary>
         internal static string All_Details {
             get {
@@ -340,7 +340,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Alternative 802.1X identity:.
+        ///   Looks up a localized string similar to Alternative ID:.
         /// </summary>
         internal static string AlternativeID_8021x_Colon {
             get {
@@ -367,7 +367,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Access points with a signal level below this value are not l....
+        ///   Looks up a localized string similar to APs will not be listed when signal level is less than this v....
         /// </summary>
         internal static string ApsNotListedLessThanThisValue {
             get {
@@ -502,7 +502,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to AP coverage level.
+        ///   Looks up a localized string similar to Network coverage level.
         /// </summary>
         internal static string AtCoverageLevel {
             get {
@@ -691,7 +691,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Average time.
+        ///   Looks up a localized string similar to Average Time.
         /// </summary>
         internal static string AverageTime {
             get {
@@ -719,7 +719,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Browse the local user certificate store.
+        ///   Looks up a localized string similar to Browse local user certificate store.
         /// </summary>
         internal static string BrowseLocalUserCertificateStore {
             get {
@@ -827,7 +827,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Change password.
+        ///   Looks up a localized string similar to Change Password.
         /// </summary>
         internal static string ChangePassword {
             get {
@@ -908,7 +908,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Check server certificate (CA cert):.
+        ///   Looks up a localized string similar to Check Server Certificate (CA Cert):.
         /// </summary>
         internal static string CheckServerCertificate_CACert_Colon {
             get {
@@ -935,7 +935,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Clear password.
+        ///   Looks up a localized string similar to Clear Password.
         /// </summary>
         internal static string ClearPassword {
             get {
@@ -1025,7 +1025,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Confirm password:.
+        ///   Looks up a localized string similar to Confirm Password:.
         /// </summary>
         internal static string ConfirmPassword_Colon {
             get {
@@ -1106,7 +1106,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Connectivity tests.
+        ///   Looks up a localized string similar to Connectivity Tests.
         /// </summary>
         internal static string ConnectivityTests {
             get {
@@ -2213,7 +2213,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Date / Time:.
+        ///   Looks up a localized string similar to Date/Time:.
         /// </summary>
         internal static string DateTime_Colon {
             get {
@@ -2222,7 +2222,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Default gateway.
+        ///   Looks up a localized string similar to Default Gateway.
         /// </summary>
         internal static string Default_Gateway {
             get {
@@ -2231,7 +2231,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Default connectivity test targets.
+        ///   Looks up a localized string similar to Default Connectivity Test Targets.
         /// </summary>
         internal static string DefaultConnectivityTestTargets {
             get {
@@ -2240,7 +2240,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Default gateway:.
+        ///   Looks up a localized string similar to Default Gateway:.
         /// </summary>
         internal static string DefaultGateway_colon {
             get {
@@ -2285,7 +2285,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Device authorization.
+        ///   Looks up a localized string similar to Device Authorization.
         /// </summary>
         internal static string DeviceAuthorization {
             get {
@@ -2303,7 +2303,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DHCP server.
+        ///   Looks up a localized string similar to DHCP Server.
         /// </summary>
         internal static string DHCPServer {
             get {
@@ -2330,7 +2330,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Connect to the network and run the connectivity tests during....
+        ///   Looks up a localized string similar to Enable Autotest connections.
         /// </summary>
         internal static string DoHealthConnectionDescription {
             get {
@@ -2348,7 +2348,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Do not disconnect the USB connection while the file is being....
+        ///   Looks up a localized string similar to Do not disconnect the USB connection while file is transferr....
         /// </summary>
         internal static string DoNotDisconnectTheUSBConnectionWhile {
             get {
@@ -2366,7 +2366,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Check for rogue (unauthorized) access points during the auto....
+        ///   Looks up a localized string similar to Enable Rogue Access Point Test.
         /// </summary>
         internal static string DoRogueTestDescription {
             get {
@@ -2438,7 +2438,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Elapsed time.
+        ///   Looks up a localized string similar to Elapsed Time.
         /// </summary>
         internal static string ElapsedTime {
             get {
@@ -2465,7 +2465,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Enable signal level filtering.
+        ///   Looks up a localized string similar to Enable Signal Level Filtering.
         /// </summary>
         internal static string EnableSignalLevelFiltering {
             get {
@@ -2474,7 +2474,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Enable SSID filtering.
+        ///   Looks up a localized string similar to Enable SSID Filtering.
         /// </summary>
         internal static string EnableSSIDFiltering {
             get {
@@ -2492,7 +2492,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Encryption level:.
+        ///   Looks up a localized string similar to Encryption Level:.
         /// </summary>
         internal static string EncryptionLevel_Colon {
             get {
@@ -2546,7 +2546,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Ensure the Waffle wireless LAN tester is plugged into the US....
+        ///   Looks up a localized string similar to Ensure the Waffle Wireless LAN Tester is plugged into the US....
         /// </summary>
         internal static string EnsureTheAirCheckWirelessLANTesterIs {
             get {
@@ -2654,7 +2654,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Expiration date.
+        ///   Looks up a localized string similar to Expiration Date.
         /// </summary>
         internal static string ExpirationDate {
             get {
@@ -2891,7 +2891,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Host name:.
+        ///   Looks up a localized string similar to Hostname:.
         /// </summary>
         internal static string HostName_Colon {
             get {
@@ -2927,7 +2927,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 802.1X options:.
+        ///   Looks up a localized string similar to 802.1X Options:.
         /// </summary>
         internal static string IEEE8021XOptions_Colon {
             get {
@@ -3107,7 +3107,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Interference minimum signal level.
+        ///   Looks up a localized string similar to Interference Minimum Signal level.
         /// </summary>
         internal static string InterferenceMinSigLevel {
             get {
@@ -3125,7 +3125,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Access points with a signal level below this value are not c....
+        ///   Looks up a localized string similar to Minimum signal level for an Access Point to be counted in In....
         /// </summary>
         internal static string InterferencMinSigLevelDescription {
             get {
@@ -3179,7 +3179,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to IP address:.
+        ///   Looks up a localized string similar to IP Address:.
         /// </summary>
         internal static string IPAddress_Colon {
             get {
@@ -3188,7 +3188,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to IP / Host name.
+        ///   Looks up a localized string similar to IP/Hostname.
         /// </summary>
         internal static string IPHostName {
             get {
@@ -3197,7 +3197,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to IP / Host name:.
+        ///   Looks up a localized string similar to IP/HostName:.
         /// </summary>
         internal static string IPHostName_Colon {
             get {
@@ -3206,7 +3206,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Issued by.
+        ///   Looks up a localized string similar to Issued By.
         /// </summary>
         internal static string IssuedBy {
             get {
@@ -3224,7 +3224,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Issued to.
+        ///   Looks up a localized string similar to Issued To.
         /// </summary>
         internal static string IssuedTo {
             get {
@@ -3251,7 +3251,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Key index:.
+        ///   Looks up a localized string similar to Key Index:.
         /// </summary>
         internal static string KeyIndex_Colon {
             get {
@@ -3350,7 +3350,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to A locked profile can be opened on the tester, but it can onl....
+        ///   Looks up a localized string similar to Locked profiles require a password to be entered to change t....
         /// </summary>
         internal static string LockedProfileTitle {
             get {
@@ -3404,7 +3404,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Manual (static).
+        ///   Looks up a localized string similar to Manual (Static).
         /// </summary>
         internal static string ManualStatic {
             get {
@@ -3449,7 +3449,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Maximum time.
+        ///   Looks up a localized string similar to Maximum Time.
         /// </summary>
         internal static string MaximumTime {
             get {
@@ -3512,7 +3512,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Minimum time.
+        ///   Looks up a localized string similar to Minimum Time.
         /// </summary>
         internal static string MinimumTime {
             get {
@@ -3539,7 +3539,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Modify profile.
+        ///   Looks up a localized string similar to Modify Profile.
         /// </summary>
         internal static string ModifyProfile {
             get {
@@ -3584,7 +3584,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Minimum number of access points covering the network:.
+        ///   Looks up a localized string similar to Minimum number of Access Points required to pass the coverag....
         /// </summary>
         internal static string NetCovApsLevelLabel {
             get {
@@ -3611,7 +3611,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Network quality thresholds.
+        ///   Looks up a localized string similar to Network Quality Thresholds.
         /// </summary>
         internal static string NetworkQualityThresholds {
             get {
@@ -3746,7 +3746,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No security.
+        ///   Looks up a localized string similar to No Security.
         /// </summary>
         internal static string NoSecurity {
             get {
@@ -3773,7 +3773,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Note: 13 characters or 26 hexadecimal values.
+        ///   Looks up a localized string similar to (Note: 13 characters or 26 hexadecimal values).
         /// </summary>
         internal static string Note13CharactersOr26HexadecimalValues {
             get {
@@ -3782,7 +3782,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Note: 5 characters or 10 hexadecimal values.
+        ///   Looks up a localized string similar to (Note: 5 characters or 10 hexadecimal values).
         /// </summary>
         internal static string Note5CharactersOr10HexadecimalValues {
             get {
@@ -3791,7 +3791,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Note: 8-63 characters or 64 hexadecimal values.
+        ///   Looks up a localized string similar to (Note: 8-63 characters or 64 hexadecimal values).
         /// </summary>
         internal static string Note863CharactersOr64HexadecimalValues {
             get {
@@ -3890,7 +3890,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Note: passwords are case sensitive..
+        ///   Looks up a localized string similar to Note: Passwords are case-insensitive and should only use cha....
         /// </summary>
         internal static string PasswordNote_PasswordsAre {
             get {
@@ -4151,7 +4151,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Profile security:.
+        ///   Looks up a localized string similar to Profile Security:.
         /// </summary>
         internal static string ProfileSecurity_Colon {
             get {
@@ -4169,7 +4169,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Radio version:.
+        ///   Looks up a localized string similar to Radio Version:.
         /// </summary>
         internal static string RadioVersion_Colon {
             get {
@@ -4358,7 +4358,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Retry rate level.
+        ///   Looks up a localized string similar to Packet retry rate level.
         /// </summary>
         internal static string RetryRateLevel {
             get {
@@ -4439,7 +4439,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Secure profile.
+        ///   Looks up a localized string similar to Secure Profile.
         /// </summary>
         internal static string SecureProfile {
             get {
@@ -4466,7 +4466,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Security options.
+        ///   Looks up a localized string similar to Security Options.
         /// </summary>
         internal static string SecurityOptions {
             get {
@@ -4484,7 +4484,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select a certificate.
+        ///   Looks up a localized string similar to Select a Certificate.
         /// </summary>
         internal static string SelectACertificate {
             get {
@@ -4520,7 +4520,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select file....
+        ///   Looks up a localized string similar to Select File....
         /// </summary>
         internal static string SelectFileDotDotDot {
             get {
@@ -4529,7 +4529,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select to include in the autotest.
+        ///   Looks up a localized string similar to Select to include in AutoTest.
         /// </summary>
         internal static string SelectToIncludeInAutoTest {
             get {
@@ -4547,7 +4547,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Serial number:.
+        ///   Looks up a localized string similar to Serial Number:.
         /// </summary>
         internal static string Serial_Number_Colon {
             get {
@@ -4610,7 +4610,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Authorized.
+        ///   Looks up a localized string similar to Set authorization status to "Authorized".
         /// </summary>
         internal static string SetAclAuthorized {
             get {
@@ -4619,7 +4619,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Set the ACL status of newly found access points to:.
+        ///   Looks up a localized string similar to Sets the default authorization (ACL) status of discovered ac....
         /// </summary>
         internal static string SetAclTitle {
             get {
@@ -4628,7 +4628,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Unknown.
+        ///   Looks up a localized string similar to Set authorization status to "Unknown".
         /// </summary>
         internal static string SetAclUnknown {
             get {
@@ -4673,7 +4673,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Signal thresholds.
+        ///   Looks up a localized string similar to Signal Thresholds.
         /// </summary>
         internal static string SignalThresholds {
             get {
@@ -4682,7 +4682,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Signal-to-noise level.
+        ///   Looks up a localized string similar to S/N level.
         /// </summary>
         internal static string SNLevel {
             get {
@@ -4700,7 +4700,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Software version:.
+        ///   Looks up a localized string similar to Software Version:.
         /// </summary>
         internal static string Software_Version_Colon {
             get {
@@ -4781,7 +4781,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Subnet mask:.
+        ///   Looks up a localized string similar to Subnet Mask:.
         /// </summary>
         internal static string SubnetMask_Colon {
             get {
@@ -4862,7 +4862,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to A session file with this name already exists..
+        ///   Looks up a localized string similar to The following file already exists:.
         /// </summary>
         internal static string The_file_exists {
             get {
@@ -5051,7 +5051,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Tx rate level.
+        ///   Looks up a localized string similar to Tx Rate level.
         /// </summary>
         internal static string TxRateLevel {
             get {
@@ -5240,7 +5240,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Update from file....
+        ///   Looks up a localized string similar to Update from local file.
         /// </summary>
         internal static string UpdateFromFile {
             get {
@@ -5267,7 +5267,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to USB version:.
+        ///   Looks up a localized string similar to USB Version:.
         /// </summary>
         internal static string USBVersion_Colon {
             get {
@@ -5276,7 +5276,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Use the included certificate authority.
+        ///   Looks up a localized string similar to Use the included Certificate Authority.
         /// </summary>
         internal static string UsedIncludedCertificateAuthority {
             get {
@@ -5285,7 +5285,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to User name:.
+        ///   Looks up a localized string similar to Username:.
         /// </summary>
         internal static string Username_Colon {
             get {
@@ -5312,7 +5312,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to User signal strength offset setting.
+        ///   Looks up a localized string similar to Use user signal strength offset.
         /// </summary>
         internal static string UserSignalStrengthOffsetSetting {
             get {
@@ -5516,7 +5516,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Vendor lookup file.
+        ///   Looks up a localized string similar to Vendor Lookup File.
         /// </summary>
         internal static string VendorLookupFile {
             get {
@@ -5606,7 +5606,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Which certificate do you want to use?.
+        ///   Looks up a localized string similar to Which certificate do you want to use with this network?.
         /// </summary>
         internal static string WhichCertificateDoYouWant {
             get {
@@ -5615,7 +5615,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Wireless network key.
+        ///   Looks up a localized string similar to Wireless Network Key.
         /// </summary>
         internal static string WirelessNetworkKey {
             get {
@@ -5624,7 +5624,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Wireless security password:.
+        ///   Looks up a localized string similar to Wireless Security Password:.
         /// </summary>
         internal static string WirelessSecurityPassword_Colon {
             get {
@@ -5669,7 +5669,7 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Yes to All.
+        ///   Looks up a localized string similar to Yes To All.
         /// </summary>
         internal static string YesToAll {
             get {
