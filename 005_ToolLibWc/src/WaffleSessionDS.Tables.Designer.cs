@@ -4608,11 +4608,11 @@ namespace ToolLibWc {
             
             private global::System.Data.DataColumn columnSSIDLength;
             
+            private global::System.Data.DataColumn columnIPDHCP;
+            
             private global::System.Data.DataColumn columnEncrypted;
             
             private global::System.Data.DataColumn columnEncrypted2;
-            
-            private global::System.Data.DataColumn columnIPDHCP;
             
             private global::System.Data.DataColumn columnNetwork_Id;
             
@@ -4669,6 +4669,14 @@ namespace ToolLibWc {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn IPDHCPColumn {
+                get {
+                    return this.columnIPDHCP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn EncryptedColumn {
                 get {
                     return this.columnEncrypted;
@@ -4680,14 +4688,6 @@ namespace ToolLibWc {
             public global::System.Data.DataColumn Encrypted2Column {
                 get {
                     return this.columnEncrypted2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn IPDHCPColumn {
-                get {
-                    return this.columnIPDHCP;
                 }
             }
             
@@ -4757,9 +4757,9 @@ namespace ToolLibWc {
             internal void InitVars() {
                 this.columnSSID = base.Columns["SSID"];
                 this.columnSSIDLength = base.Columns["SSIDLength"];
+                this.columnIPDHCP = base.Columns["IPDHCP"];
                 this.columnEncrypted = base.Columns["Encrypted"];
                 this.columnEncrypted2 = base.Columns["Encrypted2"];
-                this.columnIPDHCP = base.Columns["IPDHCP"];
                 this.columnNetwork_Id = base.Columns["Network_Id"];
                 this.columnProfile_Id = base.Columns["Profile_Id"];
             }
@@ -4771,12 +4771,12 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSSID);
                 this.columnSSIDLength = new global::System.Data.DataColumn("SSIDLength", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSSIDLength);
+                this.columnIPDHCP = new global::System.Data.DataColumn("IPDHCP", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPDHCP);
                 this.columnEncrypted = new global::System.Data.DataColumn("Encrypted", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEncrypted);
                 this.columnEncrypted2 = new global::System.Data.DataColumn("Encrypted2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEncrypted2);
-                this.columnIPDHCP = new global::System.Data.DataColumn("IPDHCP", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIPDHCP);
                 this.columnNetwork_Id = new global::System.Data.DataColumn("Network_Id", typeof(int), null, global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.columnNetwork_Id);
                 this.columnProfile_Id = new global::System.Data.DataColumn("Profile_Id", typeof(int), null, global::System.Data.MappingType.Hidden);
@@ -4897,6 +4897,22 @@ namespace ToolLibWc {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public bool IPDHCP {
+                get {
+                    try {
+                        return ((bool)(this[this.tableNetwork.IPDHCPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IPDHCP\' in table \'Network\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetwork.IPDHCPColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public string Encrypted {
                 get {
                     try {
@@ -4924,22 +4940,6 @@ namespace ToolLibWc {
                 }
                 set {
                     this[this.tableNetwork.Encrypted2Column] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public bool IPDHCP {
-                get {
-                    try {
-                        return ((bool)(this[this.tableNetwork.IPDHCPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IPDHCP\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.IPDHCPColumn] = value;
                 }
             }
             
@@ -4996,6 +4996,18 @@ namespace ToolLibWc {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public bool IsIPDHCPNull() {
+                return this.IsNull(this.tableNetwork.IPDHCPColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void SetIPDHCPNull() {
+                this[this.tableNetwork.IPDHCPColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public bool IsEncryptedNull() {
                 return this.IsNull(this.tableNetwork.EncryptedColumn);
             }
@@ -5016,18 +5028,6 @@ namespace ToolLibWc {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void SetEncrypted2Null() {
                 this[this.tableNetwork.Encrypted2Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public bool IsIPDHCPNull() {
-                return this.IsNull(this.tableNetwork.IPDHCPColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void SetIPDHCPNull() {
-                this[this.tableNetwork.IPDHCPColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
