@@ -110,15 +110,16 @@ namespace CustomControls
 
         #region IBindingListView
 
+        // No filter is supported. Mono's BindingSource sets and removes an empty filter on every
+        // list it is given (without asking SupportsFiltering), so "no filter" is accepted.
         string IBindingListView.Filter
         {
-            get { throw new NotSupportedException(); }
-            set { throw new NotSupportedException(); }
+            get { return null; }
+            set { if (string.IsNullOrEmpty(value) == false) throw new NotSupportedException(); }
         }
 
         void IBindingListView.RemoveFilter()
         {
-            throw new NotSupportedException();
         }
 
         ListSortDescriptionCollection IBindingListView.SortDescriptions

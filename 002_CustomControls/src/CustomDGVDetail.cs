@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
@@ -62,23 +63,23 @@ namespace CustomControls
             StreamWriter sw = new StreamWriter(s);
             sw.WriteLine(title);
             sw.Write(sw.NewLine);
-            DataGridViewColumn column = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            while (column != null)
-            {
+            // Visible columns in display order (Mono's GetFirstColumn/GetNextColumn find none).
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in Columns)
+                if (c.Visible)
+                    columns.Add(c);
+            columns.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            foreach (DataGridViewColumn column in columns)
                 sw.Write(column.HeaderText + delim);
-                column = Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
-            }
             sw.Write(sw.NewLine);
             foreach (DataGridViewRow row in Rows)
             {
                 if (!row.Visible || row.IsNewRow)
                     continue;
-                column = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                while (column != null)
+                foreach (DataGridViewColumn column in columns)
                 {
                     object value = row.Cells[column.Index].FormattedValue;
                     sw.Write((value == null ? string.Empty : value.ToString()) + delim);
-                    column = Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
                 }
                 sw.Write(sw.NewLine);
             }
