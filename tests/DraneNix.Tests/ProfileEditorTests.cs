@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security;
+using System.Windows.Forms;
+using ToolLibWc;
+using Xunit;
+
+namespace DraneNix.Tests
+{
+    public class ProfileEditorTests
+    {
+        const string SecurePass = "SECUR1TY";
+        const string LockPass = "L0CKED";
+
+        static SecureString Key(string text)
+        {
+            return ProfileIO.GetAESKeyFromSecureStringASCII(ProfileIO.GetSecureStringFromString(text));
+        }
+
+        // The base profile saved with custom secure and lock passwords, as the device would hold it.
+        static FileInfo WriteProfile(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "pmform-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            ProfileContainer pc = new ProfileContainer(new FileInfo(Path.Combine("data", "profile", "BASE.ACP")));
+            pc.LockPasswordSet(Key(LockPass), false);
+            pc.SecurePasswordSet(Key(SecurePass), true);
+            FileInfo fi = new FileInfo(Path.Combine(dir, name));
+            using (FileStream fs = fi.Create())
+                Assert.True(pc.WriteProfile(fs, true));
+            return fi;
+        }
+
+        // Answers modal dialogs in order as they appear while the form runs; unexpected ones are
+        // cancelled. Each answered dialog is recorded as "Type:Title".
+        sealed class Dialogs : IDisposable
+        {
+            readonly Queue<Action<Form>> m_answers = new Queue<Action<Form>>();
+            readonly HashSet<Form> m_done = new HashSet<Form>();
+            public readonly List<string> Seen = new List<string>();
+
+            public Dialogs() { Application.Idle += OnIdle; }
+            public Dialogs Then(Action<Form> answer) { m_answers.Enqueue(answer); return this; }
+            public void Dispose() { Application.Idle -= OnIdle; }
+
+            void OnIdle(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible || m_done.Contains(f))
+                        continue;
+                    m_done.Add(f);
+                    // A dialog shown again (the password prompt repeats) is answered again.
+                    f.VisibleChanged += (s, a) => { if (!f.Visible) m_done.Remove(f); };
+                    Seen.Add(f.GetType().Name + ":" + f.Text);
+                    Action<Form> answer = m_answers.Count > 0 ? m_answers.Dequeue() : (x => x.DialogResult = DialogResult.Cancel);
+                    answer(f);
+                }
+            }
+        }
+
+        static Action<Form> Password(string text)
+        {
+            return f =>
+            {
+                f.Controls.Find("ctblsPassword", true)[0].Text = text;
+                f.DialogResult = DialogResult.OK;
+            };
+        }
+
+        static T Get<T>(object o, string field)
+        {
+            return (T)o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        static ProfileModifyForm Open(FileInfo fi)
+        {
+            ProfileInterface pi = new ProfileInterface(new ProfileContainer(fi), false);
+            ProfileModifyForm form = new ProfileModifyForm(fi.Directory, pi);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+
+        static ProfileModifyForm OpenWithPasswords(FileInfo fi, Dialogs d)
+        {
+            d.Then(Password(SecurePass)).Then(Password(LockPass));
+            return Open(fi);
+        }
+
+        static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+
+        static ProfileNetworkInterface FindNetwork(ProfileInterface pi, string ssid)
+        {
+            return pi.Networks.FirstOrDefault(n => n.SSID == ssid);
+        }
+
+        static void Select(DataGridView grid, Func<object, bool> which)
+        {
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows)
+                if (which(row.DataBoundItem))
+                    row.Selected = true;
+        }
+
+        [Fact]
+        public void OpeningAskForPasswordsUntilRightOnesAreGiven()
+        {
+            FileInfo fi = WriteProfile("OPEN.ACP");
+            using (Dialogs d = new Dialogs().Then(Password("WRONG1")).Then(Password(SecurePass)).Then(Password(LockPass)))
+            {
+                ProfileModifyForm form = Open(fi);
+                Assert.Equal(3, d.Seen.Count);
+                Assert.True(form.Visible);
+                Assert.NotNull(Get<ProfileInterface>(form, "m_currentProfile"));
+                form.Close();
+            }
+        }
+            [Fact]
+        public void NetworksAreAddedEditedAndDeletedAndADuplicateSsidIsRefused()
+        {
+            FileInfo fi = WriteProfile("NETS.ACP");
+            using (Dialogs d = new Dialogs())
+            {
+                ProfileModifyForm form = OpenWithPasswords(fi, d);
+                ProfileInterface pi = Get<ProfileInterface>(form, "m_currentProfile");
+                TabControl tabs = Get<TabControl>(form, "tctlNetworks");
+                Control ssid = Get<Control>(form, "ctblNetworksSSID");
+                int before = pi.Networks.Count;
+
+                // WPA2-PSK network with a passphrase.
+                Click(form, "btnNetworksAdd_Click");
+                ssid.Text = "WpaNet";
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksSecurity");
+                Get<ComboBox>(form, "cboAuthentication").SelectedItem = new AuthenticationItemObject(AuthenticationTypes.WPA2_PSK);
+                Get<Control>(form, "ctblWPAPassword").Text = "correct horse";
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksGeneral");
+
+                // Shared-key WEP network with a 64-bit ASCII key.
+                Click(form, "btnNetworksAdd_Click");
+                ssid.Text = "WepNet";
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksSecurity");
+                Get<ComboBox>(form, "cboAuthentication").SelectedItem = new AuthenticationItemObject(AuthenticationTypes.Shared);
+                Get<ComboBox>(form, "cboEncryption").SelectedItem = new EncryptionItemObject(EncryptionTypes.WEP);
+                Get<ComboBox>(form, "cboWEPEncLevel").SelectedIndex = 0;
+                Get<Control>(form, "ctblWEPPass").Text = "abcde";
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksGeneral");
+
+                // A third network renamed to an existing SSID cannot leave its Name tab.
+                Click(form, "btnNetworksAdd_Click");
+                ssid.Text = "WpaNet";
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksSecurity");
+                Assert.Same(Get<TabPage>(form, "tabNetworksGeneral"), tabs.SelectedTab);
+                Click(form, "btnNetworksDelete_Click");
+
+                // Rename the WPA network.
+                Select(Get<DataGridView>(form, "cdgvNetworks"), o => ((ProfileNetworkInterface)o).SSID == "WpaNet");
+                ssid.Text = "WpaNet2";
+
+                Assert.Equal(before + 2, pi.Networks.Count);
+                ProfileNetworkInterface wpa = FindNetwork(pi, "WpaNet2");
+                Assert.Equal(AuthenticationTypes.WPA2_PSK, wpa.ProfileNetwork.Security.AuthType);
+                Assert.Equal("correct horse", wpa.ProfileNetwork.Security.WPA.Password);
+                Assert.Equal(32, wpa.ProfileNetwork.Security.WPA.Passkey.Length);
+                ProfileNetworkInterface wep = FindNetwork(pi, "WepNet");
+                Assert.Equal(AuthenticationTypes.Shared, wep.ProfileNetwork.Security.AuthType);
+                Assert.Equal(EncryptionTypes.WEP, wep.ProfileNetwork.Security.EncType);
+                Assert.Equal("abcde", System.Text.Encoding.ASCII.GetString(wep.ProfileNetwork.Security.WEPCKIP.Password0));
+                Assert.True(pi.isAltered);
+
+                // Save As under a new name (the extension is added), then reopen that file.
+                d.Then(SaveAs(Path.Combine(fi.DirectoryName, "COPY")));
+                Click(form, "saveAsToolStripMenuItem_Click");
+                Assert.False(pi.isAltered);
+                form.Close();
+
+                form = OpenWithPasswords(new FileInfo(Path.Combine(fi.DirectoryName, "COPY.ACP")), d);
+                pi = Get<ProfileInterface>(form, "m_currentProfile");
+                Assert.Equal(before + 2, pi.Networks.Count);
+                wpa = FindNetwork(pi, "WpaNet2");
+                Assert.Equal(AuthenticationTypes.WPA2_PSK, wpa.ProfileNetwork.Security.AuthType);
+                Assert.Equal("correct horse", wpa.ProfileNetwork.Security.WPA.Password);
+                Assert.Equal("abcde", System.Text.Encoding.ASCII.GetString(FindNetwork(pi, "WepNet").ProfileNetwork.Security.WEPCKIP.Password0));
+                form.Close();
+            }
+        }
+
+        // Fills the file name of the (Mono) save dialog and presses Save.
+        static Action<Form> SaveAs(string path)
+        {
+            return f =>
+            {
+                List<Control> all = new List<Control>();
+                Action<Control> walk = null;
+                walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
+                walk(f);
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+        }
+    }
+}
