@@ -197,7 +197,7 @@ namespace DraneNix.Tests
             }
         }
 
-        // Fills the file name of the (Mono) save dialog and presses Save.
+        // Fills the file name of the (Mono) file dialog and presses Save or Open.
         static Action<Form> SaveAs(string path)
         {
             return f =>
@@ -207,7 +207,69 @@ namespace DraneNix.Tests
                 walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
                 walk(f);
                 all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+        }
+            [Fact]
+        public void AccessPointsAreEditedAndGoThroughAnAclFile()
+        {
+            FileInfo fi = WriteProfile("APS.ACP");
+            string acl = Path.Combine(fi.DirectoryName, "list.acl");
+            using (Dialogs d = new Dialogs())
+            {
+                ProfileModifyForm form = OpenWithPasswords(fi, d);
+                ProfileInterface pi = Get<ProfileInterface>(form, "m_currentProfile");
+                DataGridView grid = Get<DataGridView>(form, "cdgvAccessPoints");
+                int before = pi.AccessPoints.Count;
+
+                Click(form, "btnAPsAdd_Click");
+                Get<Control>(form, "ctblAPsBSSID").Text = "00:11:22:AA:BB:01";
+                Get<Control>(form, "ctblAPsName").Text = "Lobby";
+                Get<ComboBox>(form, "cboAPsAuthorization").SelectedItem = new AuthorizationItemObject(AuthorizationLevels.Authorized);
+                Click(form, "btnAPsAdd_Click");
+                Get<Control>(form, "ctblAPsBSSID").Text = "00:11:22:AA:BB:02";
+                Get<Control>(form, "ctblAPsName").Text = "Cafe";
+                Get<ComboBox>(form, "cboAPsAuthorization").SelectedItem = new AuthorizationItemObject(AuthorizationLevels.Flagged);
+                Assert.Equal(before + 2, pi.AccessPoints.Count);
+
+                d.Then(SaveAs(acl));
+                Click(form, "btnAPsExport_Click");
+                string[] lines = File.ReadAllLines(acl);
+                Assert.Contains("001122AABB01 authorized Lobby", lines);
+                Assert.Contains("001122AABB02 flagged Cafe", lines);
+
+                // Delete both, then bring them back from the file.
+                Select(grid, o => ((ProfileAPInterface)o).Name == "Lobby" || ((ProfileAPInterface)o).Name == "Cafe");
+                Click(form, "btnAPsDelete_Click");
+                Assert.Equal(before, pi.AccessPoints.Count);
+                d.Then(OpenFile(acl));
+                Click(form, "btnAPsImport_Click");
+                Assert.Equal(before + 2, pi.AccessPoints.Count);
+                ProfileAPInterface lobby = pi.AccessPoints.Single(a => a.Name == "Lobby");
+                Assert.Equal(AuthorizationLevels.Authorized, lobby.ProfileAccessPoint.Auth);
+                Assert.Equal(AuthorizationLevels.Flagged, pi.AccessPoints.Single(a => a.Name == "Cafe").ProfileAccessPoint.Auth);
+
+                // Importing again finds both entries present: keeping them adds nothing to the profile.
+                int rows = pi.ProfileContainer.AccessPointAllRows.Count;
+                d.Then(OpenFile(acl)).Then(Press("btnNo")).Then(Press("btnNo"));
+                Click(form, "btnAPsImport_Click");
+                Assert.Equal(before + 2, pi.AccessPoints.Count);
+                Assert.Equal(rows, pi.ProfileContainer.AccessPointAllRows.Count);
+                pi.isAltered = false;
+                form.Close();
+            }
+        }
+
+        static Action<Form> Press(string button)
+        {
+            return f => ((Button)f.Controls.Find(button, true)[0]).PerformClick();
+        }
+
+        static Action<Form> OpenFile(string path)
+        {
+            return f =>
+            {
+                SaveAs(path)(f);
             };
         }
     }
