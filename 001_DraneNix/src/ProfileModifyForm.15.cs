@@ -541,7 +541,9 @@ namespace DraneNix
         private void PingsDelete()
         {
             // The selected targets are collected first: removing one from the bound list changes
-            // the grid's rows while they are being walked.
+            // the grid's rows while they are being walked. As in AccessPointDelete, the selection
+            // handler is detached meanwhile, since rows still selected may have lost their item.
+            cdgvConnectivity.SelectionChanged -= cdgvConnectivity_SelectionChanged;
             List<ProfilePingInterface> toDelete = new List<ProfilePingInterface>();
             foreach (DataGridViewRow toDelPing in cdgvConnectivity.Rows)
             {
@@ -558,6 +560,8 @@ namespace DraneNix
             SetCurrentProfileAltered();
             if (cdgvConnectivity.Rows.Count > 0 && cdgvConnectivity.SelectedRows.Count == 0)
                 cdgvConnectivity.Rows[cdgvConnectivity.Rows.Count - 1].Selected = true;
+            cdgvConnectivity.SelectionChanged += cdgvConnectivity_SelectionChanged;
+            cdgvConnectivity_SelectionChanged(null, new EventArgs());
         }
         private void btnConnectivityDelete_Click(object sender, EventArgs e)
         {

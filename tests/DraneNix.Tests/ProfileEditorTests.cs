@@ -272,5 +272,66 @@ namespace DraneNix.Tests
                 SaveAs(path)(f);
             };
         }
+            [Fact]
+        public void PingsSettingsAndPasswordsAreSavedAndReopened()
+        {
+            FileInfo fi = WriteProfile("SETS.ACP");
+            using (Dialogs d = new Dialogs())
+            {
+                ProfileModifyForm form = OpenWithPasswords(fi, d);
+                ProfileInterface pi = Get<ProfileInterface>(form, "m_currentProfile");
+
+                // A host name target; a port out of range is refused with a message.
+                Click(form, "btnConnectivityAdd_Click");
+                Get<RadioButton>(form, "rdoConnectivityTargetName").Checked = true;
+                Get<Control>(form, "ctblConnectivityHostname").Text = "intranet.example";
+                Control port = Get<Control>(form, "ctblTcpPort");
+                port.Text = "8080";
+                d.Then(f => f.DialogResult = DialogResult.OK);
+                port.Text = "70000";
+                Assert.Equal("MessageBoxForm:error", d.Seen.Last());
+                ProfilePingInterface ping = pi.Pings.Single(p => p.Target == "intranet.example");
+                Assert.Equal(8080, ping.ProfilePing.Port);
+
+                // Two targets selected together are both deleted.
+                foreach (string name in new[] { "old1.example", "old2.example" })
+                {
+                    Click(form, "btnConnectivityAdd_Click");
+                    Get<Control>(form, "ctblConnectivityHostname").Text = name;
+                }
+                Select(Get<DataGridView>(form, "cdgvConnectivity"), o => ((ProfilePingInterface)o).Target.StartsWith("old"));
+                Click(form, "btnConnectivityDelete_Click");
+                Assert.DoesNotContain(pi.Pings, p => p.Target.StartsWith("old"));
+
+                Get<NumericUpDown>(form, "nudSignalLevelGreen").Value = -61;
+                CheckBox probes = Get<CheckBox>(form, "chk80211EnableTxProbes");
+                bool txProbes = !probes.Checked;
+                probes.Checked = txProbes;
+                Get<RadioButton>(form, "rdoSetAclAuthorized").Checked = true;
+
+                Get<Control>(form, "ctblsChangePassword").Text = "NEWSECURE";
+                Get<Control>(form, "ctblsChangePasswordConfirm").Text = "NEWSECURE";
+                Click(form, "btnPasswordChangeSet_Click");
+                Get<Control>(form, "ctblsNetworkChangePassword").Text = "NEWLOCK";
+                Get<Control>(form, "ctblsNetworkChangePasswordConfirm").Text = "NEWLOCK";
+                Click(form, "btnNetworkPasswordChangeSet_Click");
+
+                Click(form, "saveToolStripMenuItem_Click");
+                Assert.False(pi.isAltered);
+                form.Close();
+
+                d.Then(Password("NEWSECURE")).Then(Password("NEWLOCK"));
+                int seen = d.Seen.Count;
+                form = Open(fi);
+                Assert.Equal(seen + 2, d.Seen.Count);
+                pi = Get<ProfileInterface>(form, "m_currentProfile");
+                Assert.NotNull(pi);
+                Assert.Equal(8080, pi.Pings.Single(p => p.Target == "intranet.example").ProfilePing.Port);
+                Assert.Equal(-61, Get<NumericUpDown>(form, "nudSignalLevelGreen").Value);
+                Assert.Equal(txProbes, Get<CheckBox>(form, "chk80211EnableTxProbes").Checked);
+                Assert.True(Get<RadioButton>(form, "rdoSetAclAuthorized").Checked);
+                form.Close();
+            }
+        }
     }
 }
