@@ -333,5 +333,30 @@ namespace DraneNix.Tests
                 form.Close();
             }
         }
+            [Fact]
+        public void ClosingWithUnsavedChangesAsksFirst()
+        {
+            FileInfo fi = WriteProfile("CLOSE.ACP");
+            using (Dialogs d = new Dialogs())
+            {
+                ProfileModifyForm form = OpenWithPasswords(fi, d);
+                CheckBox group = Get<CheckBox>(form, "chk80211GroupVirtualAPs");
+                bool grouping = !group.Checked;
+                group.Checked = grouping;
+
+                // Cancel keeps the editor open; Yes saves and closes.
+                d.Then(f => f.DialogResult = DialogResult.Cancel);
+                form.Close();
+                Assert.Equal("MessageBoxForm:Save", d.Seen.Last());
+                Assert.False(form.IsDisposed);
+                d.Then(f => f.DialogResult = DialogResult.Yes);
+                form.Close();
+                Assert.True(form.IsDisposed);
+
+                form = OpenWithPasswords(fi, d);
+                Assert.Equal(grouping, Get<CheckBox>(form, "chk80211GroupVirtualAPs").Checked);
+                form.Close();
+            }
+        }
     }
 }
