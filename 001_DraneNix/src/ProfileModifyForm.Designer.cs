@@ -763,9 +763,9 @@ namespace DraneNix
             // 
             this.cboAPsAuthorization.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboAPsAuthorization.FormattingEnabled = true;
-            this.cboAPsAuthorization.Location = new System.Drawing.Point(134, 24);
+            this.cboAPsAuthorization.Location = new System.Drawing.Point(142, 24);
             this.cboAPsAuthorization.Name = "cboAPsAuthorization";
-            this.cboAPsAuthorization.Size = new System.Drawing.Size(140, 21);
+            this.cboAPsAuthorization.Size = new System.Drawing.Size(132, 21);
             this.cboAPsAuthorization.TabIndex = 65;
             this.cboAPsAuthorization.SelectedIndexChanged += new System.EventHandler(this.cboAPsAuthorization_SelectedIndexChanged);
             // 
