@@ -421,9 +421,10 @@ namespace DraneNix { // AirCheckManager project
                         default:
                             return NetworkSecurityOption.NotUsed;
                     }
-                // WPA2 shares the WPA-EAP mapping. An 802.1X type of None gives
-                // NotUsed here.
+                // WPA2 and legacy 802.1X (dynamic WEP, as ProfileNetworkInterface shows it) share the
+                // WPA-EAP mapping. An 802.1X type of None gives NotUsed here.
                 case AuthenticationTypes.WPA2:
+                case AuthenticationTypes.Legacy_8021X:
                     switch (cbo8021xGetType())
                     {
                         case IEEE8021XTypes.TTLS_CHAP:
