@@ -70,6 +70,7 @@ namespace DraneNix.Tests
             {
                 Assert.True(sc.LoadSession());
                 sc.WriteProfile(ms);
+                Assert.Equal("Profile", System.Xml.Linq.XDocument.Load(ms).Root.Name.LocalName);
                 ProfileContainer pc = new ProfileContainer(ms);
                 Assert.Equal("5A1B2C3D4E5F60718293A4B5C6D7E8F9", pc.ProfileProfileIDGet());
                 Assert.Equal("Lobby", pc.AccessPointNameGet(pc.AccessPointAllRows.Single()));
