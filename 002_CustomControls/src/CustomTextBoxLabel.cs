@@ -142,11 +142,23 @@ namespace CustomControls
         /// <summary>Places the inner box(es) in the area inside border and padding.</summary>
         protected virtual void LayoutInside(Rectangle rect)
         {
-            if (ctbli.Multiline)
-                ctbli.Bounds = rect;
+            PlaceInside(ctbli, rect);
+        }
+
+        /// <summary>
+        /// A multi-line box fills the area; a single-line box gets its preferred height (at most
+        /// the area's) and is centred vertically.
+        /// </summary>
+        protected static void PlaceInside(TextBox box, Rectangle rect)
+        {
+            box.AutoSize = false;
+            if (box.Multiline)
+                box.Bounds = rect;
             else
-                // A single-line box keeps its font height and is centred vertically.
-                ctbli.SetBounds(rect.X, rect.Y + Math.Max(0, (rect.Height - ctbli.Height) / 2), rect.Width, 0, BoundsSpecified.X | BoundsSpecified.Y | BoundsSpecified.Width);
+            {
+                int h = Math.Min(box.PreferredHeight, rect.Height);
+                box.Bounds = new Rectangle(rect.X, rect.Y + (rect.Height - h) / 2, rect.Width, h);
+            }
         }
 
         #endregion

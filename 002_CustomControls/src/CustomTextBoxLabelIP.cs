@@ -73,9 +73,7 @@ namespace CustomControls
             int w = Math.Max(0, (rect.Width - 3 * dot) / 4);
             for (int i = 0; i < 4; i++)
             {
-                var box = octets[i];
-                box.SetBounds(rect.X + i * (w + dot), rect.Y + Math.Max(0, (rect.Height - box.Height) / 2), w, 0,
-                    BoundsSpecified.X | BoundsSpecified.Y | BoundsSpecified.Width);
+                PlaceInside(octets[i], new Rectangle(rect.X + i * (w + dot), rect.Y, w, rect.Height));
             }
             Invalidate();
         }
