@@ -334,5 +334,41 @@ namespace DraneNix.Properties {
                 this["ConnectionDetailWindowMaximum"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("360")]
+        public int ProfileManagerSplitterDist {
+            get {
+                return ((int)(this["ProfileManagerSplitterDist"]));
+            }
+            set {
+                this["ProfileManagerSplitterDist"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ProfileManagerLocalColumnSettings {
+            get {
+                return ((string)(this["ProfileManagerLocalColumnSettings"]));
+            }
+            set {
+                this["ProfileManagerLocalColumnSettings"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ProfileManagerDeviceColumnSettings {
+            get {
+                return ((string)(this["ProfileManagerDeviceColumnSettings"]));
+            }
+            set {
+                this["ProfileManagerDeviceColumnSettings"] = value;
+            }
+        }
     }
 }

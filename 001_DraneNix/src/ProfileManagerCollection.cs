@@ -466,10 +466,10 @@ namespace DraneNix
             //Store the profiles to write
             AdvancedList<ProfileInterface> profilesToWrite = new AdvancedList<ProfileInterface>();
 
-            // The foreach casts every element to ProfileInterface. SelProfNames.Contains compares
+            // Folders in the list are skipped. SelProfNames.Contains compares
             // names with exact, case-sensitive matching, unlike the lookup methods, which ignore
             // case.
-            foreach (ProfileInterface pInt in m_pmObjects)
+            foreach (ProfileInterface pInt in m_pmObjects.OfType<ProfileInterface>())
             {
                 if (SelProfNames.Contains(pInt.Name))
                 {
