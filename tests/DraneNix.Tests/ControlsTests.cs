@@ -152,6 +152,27 @@ namespace DraneNix.Tests
         }
 
         [Fact]
+        public void TextBoxLabelPassesKeyPressOnSoHandlersCanRejectCharacters()
+        {
+            var box = new CustomTextBoxLabel(new Container()) { ReadOnly = false, Width = 200 };
+            var changed = 0;
+            box.ContentsChanged += (s, e) => changed++;
+            // As ProfileModifyForm's KeyPress handlers do: digits are refused.
+            box.KeyPress += (s, e) => e.Handled = char.IsDigit(e.KeyChar);
+            using (var form = Show(box))
+            {
+                // Each character goes to the inner box as the WM_CHAR a keystroke makes.
+                Control inner = box.Controls[0];
+                var wndProc = typeof(TextBox).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                inner.Focus();
+                foreach (char c in "a1b")
+                    wndProc.Invoke(inner, new object[] { Message.Create(inner.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+                Assert.Equal("ab", box.Text);
+            }
+            Assert.Equal(2, changed);
+        }
+
+        [Fact]
         public void ResourceBitmapsLoad()
         {
             var rm = new ResourceManager("CustomControls.Properties.Resources", typeof(CustomPanel).Assembly);
