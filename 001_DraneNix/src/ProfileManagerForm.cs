@@ -50,8 +50,6 @@ namespace DraneNix
             m_deviceProfiles = new ProfileManagerCollection(DraneNixion.Instance.PathToProfiles, true, this);
             m_localProfiles.loadingChange += new ProfileManagerCollectionLoadChange(Profiles_loadingChange);
             m_deviceProfiles.loadingChange += new ProfileManagerCollectionLoadChange(Profiles_loadingChange);
-            cdgvLocalProfiles.DataSource = m_localProfiles.PMObjects;
-            cdgvDeviceProfiles.DataSource = m_deviceProfiles.PMObjects;
 
             DraneNixion.Instance.IsPresentChanged += new ConnectionChangeEventHandler(DraneNixion_IsPresentChanged);
             Disposed += delegate { DraneNixion.Instance.IsPresentChanged -= new ConnectionChangeEventHandler(DraneNixion_IsPresentChanged); };
@@ -59,6 +57,8 @@ namespace DraneNix
 
         private void ProfileManagerForm_Load(object sender, EventArgs e)
         {
+            cdgvLocalProfiles.DataSource = new ProfileManagerObjectSource(m_localProfiles.PMObjects);
+            cdgvDeviceProfiles.DataSource = new ProfileManagerObjectSource(m_deviceProfiles.PMObjects);
             LoadColumnSettings(cdgvLocalProfiles, Settings.Default.ProfileManagerLocalColumnSettings);
             LoadColumnSettings(cdgvDeviceProfiles, Settings.Default.ProfileManagerDeviceColumnSettings);
             if (Settings.Default.ProfileManagerSplitterDist > scProfiles.Panel1MinSize
@@ -396,7 +396,7 @@ namespace DraneNix
         }
         #endregion
 
-        #region Layout settings
+        #region Layout settings and binding
         private static string GetColumnSettings(DataGridView grid)
         {
             List<ColumnSetting> colSettings = new List<ColumnSetting>();
@@ -426,6 +426,29 @@ namespace DraneNix
                         }
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Binds a list of ProfileManagerObjects by that type's properties. Mono's binding takes
+        /// the properties of the first row's own type instead (a FolderInterface or a
+        /// ProfileInterface, each with more properties, in another order), which would put the
+        /// columns on the wrong properties as soon as the first row is of another kind.
+        /// </summary>
+        private class ProfileManagerObjectSource : BindingSource
+        {
+            public ProfileManagerObjectSource(AdvancedList<ProfileManagerObject> list)
+            {
+                DataSource = list;
+            }
+
+            public override PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+            {
+                if (listAccessors == null || listAccessors.Length == 0)
+                {
+                    return TypeDescriptor.GetProperties(typeof(ProfileManagerObject));
+                }
+                return base.GetItemProperties(listAccessors);
             }
         }
         #endregion
