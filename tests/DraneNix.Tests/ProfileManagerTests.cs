@@ -30,9 +30,9 @@ namespace DraneNix.Tests
             m_device = Path.Combine(m_root, "device");
             Directory.CreateDirectory(Path.Combine(m_local, "Sub"));
             Directory.CreateDirectory(Path.Combine(m_device, "PROFILES"));
-            WriteProfile(m_local, "ALPHA");
-            WriteProfile(m_local, "BETA");
-            WriteProfile(Path.Combine(m_device, "PROFILES"), "ONE");
+            WriteProfile(m_local, "ALPHA", new DateTime(2025, 12, 31));
+            WriteProfile(m_local, "BETA", new DateTime(2026, 1, 2));
+            WriteProfile(Path.Combine(m_device, "PROFILES"), "ONE", DateTime.Now);
             m_oldLocal = LocalConnection.Instance.PathToProfiles;
             LocalConnection.Instance.PathToProfiles = new DirectoryInfo(m_local);
         }
@@ -48,9 +48,10 @@ namespace DraneNix.Tests
         }
 
         // A profile from the base file with custom security and lock passwords.
-        private static void WriteProfile(string dir, string name)
+        private static void WriteProfile(string dir, string name, DateTime created)
         {
             ProfileContainer pc = new ProfileContainer(new FileInfo(Path.Combine("data", "profile", "BASE.ACP")));
+            pc.ProfileDataCreatedSet(created);
             pc.LockPasswordSet(Secure("L0ck-Pass"), false);
             pc.SecurePasswordSet(Secure("Secur1ty-Pass"), true);
             using (FileStream fs = new FileStream(Path.Combine(dir, name + ".ACP"), FileMode.Create))
@@ -138,7 +139,10 @@ namespace DraneNix.Tests
         public void LocalProfiles_ListedDuplicatedRenamedAndDeleted()
         {
             ShowForm();
-            Assert.Equal(new[] { "ALPHA", "BETA", "Sub" }, Names("cdgvLocalProfiles"));
+            // Sorted by creation as dates (the folder is new), not as the text of the dates.
+            DataGridView grid = Field<DataGridView>("cdgvLocalProfiles");
+            grid.Sort(grid.Columns[1], System.ComponentModel.ListSortDirection.Ascending);
+            Assert.Equal(new[] { "ALPHA", "BETA", "Sub" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
 
             string offered = null;
             Select("cdgvLocalProfiles", "ALPHA");
