@@ -34,7 +34,7 @@ namespace DraneNix
         {
             if (profContainer.PingGet(pingRow, out m_ping) == false)
             {
-                throw new Exception("Error in ProfileAPInterface: Cannot create a new Profile Ping Interface when the given ping row does not exist within the profile container");
+                throw new Exception("Error in ProfilePingInterface: Cannot create a new Profile Ping Interface when the given ping row does not exist within the profile container");
             }
 
             m_ping.ValueChanged += new EventHandler(m_ping_ValueChanged);

@@ -150,7 +150,7 @@ namespace DraneNix
                         }
                         catch (Exception)
                         {
-                            tempAps = ap.Vendor + ":" + ap.MAC;
+                            tempAps += ap.Vendor + ":" + ap.MAC;
                         }
                     }
                     else
