@@ -170,7 +170,7 @@ namespace DraneNix
 
         public bool IsRootNode()
         {
-            return (ParentRef > -1);
+            return (ParentRef == -1);
         }
 
         public bool IsLeafNode()
