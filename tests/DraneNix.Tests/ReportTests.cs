@@ -18,6 +18,11 @@ namespace DraneNix.Tests
             return new SessionInterface(sc);
         }
 
+        static string SampleDir
+        {
+            get { return Path.Combine(Path.GetDirectoryName(typeof(ReportTests).Assembly.Location), "Sample"); }
+        }
+
         static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -26,7 +31,7 @@ namespace DraneNix.Tests
         [Fact]
         public void OkShowsTheReportOfEachCheckedSession()
         {
-            string sampleDir = Path.Combine(Path.GetDirectoryName(typeof(ReportTests).Assembly.Location), "Sample");
+            string sampleDir = SampleDir;
             // The autotest sample with the connection test failing on its top row (Ref 3) while its
             // ping row passes: the overall result is the top rows' worst.
             string xml = File.ReadAllText(Path.Combine(sampleDir, "AutoTest Sample.ACS"))
@@ -81,10 +86,39 @@ namespace DraneNix.Tests
                 Assert.NotEmpty(session.SessionAccessPointList);
                 Assert.Same(session.SessionConnectionList, pages["ReportConnectionSummary/DraneNix_SessionConnectionList"]);
                 Assert.Equal(session.SessionConnectionList[0].PingResultList.Count, ((IList)pages["ReportTcpPingTest/DraneNix_PingResultList"]).Count);
+                object atRows;
+                pages.TryGetValue("ReportAutotestSummary/DraneNix_SessionAtTrViewList", out atRows);
                 SessionReportDetails details = ((AdvancedList<SessionReportDetails>)pages[session.SessionDetailsName + "/DraneNix_SessionReportDetailsList"])[0];
                 Assert.True(details.ShowDetails);
                 Assert.Equal(i == 1, details.ContainsAutotest);
                 Assert.Equal(i == 1 ? 4 : 0, details.AutotestResult);
+                // The connection test's detail rows (AP name, channel, steps) come after the session's rows.
+                Assert.Equal(i == 1 ? session.SessionAtTrViewList.Count + 9 : 0, ((IList)atRows ?? new int[0]).Count);
+            }
+        }
+
+        [Fact]
+        public void SessionListColumnSettingsCarryOverToTheNextWindow()
+        {
+            AdvancedList<SessionInterface> sessions = new AdvancedList<SessionInterface>();
+            sessions.Add(Load(Path.Combine(SampleDir, "Sample.ACS")));
+            sessions.Add(Load(Path.Combine(SampleDir, "Client Sample.ACS")));
+            string saved;
+            using (ReportExportForm form = new ReportExportForm(sessions))
+            {
+                // The default setting is empty and leaves the designer layout.
+                form.CDGVSessionListColumnSettings = "";
+                CustomDGVDetail grid = Find<CustomDGVDetail>(form, "cdgvSessionList");
+                grid.Columns["colLocation"].Visible = false;
+                grid.Sort(grid.Columns["colName"], System.ComponentModel.ListSortDirection.Ascending);
+                saved = form.CDGVSessionListColumnSettings;
+            }
+            using (ReportExportForm form = new ReportExportForm(sessions))
+            {
+                form.CDGVSessionListColumnSettings = saved;
+                CustomDGVDetail grid = Find<CustomDGVDetail>(form, "cdgvSessionList");
+                Assert.False(grid.Columns["colLocation"].Visible);
+                Assert.Equal(new object[] { "Client Sample", "Sample" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colName"].Value));
             }
         }
     }
