@@ -35,8 +35,9 @@ namespace DraneNix.Tests
         [Fact]
         public void SessionInterfaceGivesTheGridRowsWithTranslatedText()
         {
-            // The sample with the Guest AP (A3) set to open + WEP and carrying two notes.
-            string xml = File.ReadAllText(Sample("Sample.ACS"));
+            // The sample with the Office APs on WPA2-Enterprise and the Guest AP (A3) set to
+            // open + WEP and carrying two notes.
+            string xml = File.ReadAllText(Sample("Sample.ACS")).Replace("<SecurityTypes>64</SecurityTypes>", "<SecurityTypes>128</SecurityTypes>");
             int a3 = xml.IndexOf("<AT_ID>A3</AT_ID>");
             string guest = xml.Substring(a3).Replace("<Notes>0</Notes>", "<Notes>132</Notes>")
                 .Replace("<SecurityTypes>1</SecurityTypes>", "<SecurityTypes>3</SecurityTypes>");
@@ -55,13 +56,13 @@ namespace DraneNix.Tests
                 Assert.Equal("6", lobby.Channel);
                 Assert.Equal("6 (2.437" + R("GHz") + ")", lobby.ChannelLong);
                 Assert.Equal("b,g", lobby.Protocols);
-                Assert.Equal("WPA2-P(AES-CCMP)", lobby.SecurityFound);
+                Assert.Equal("WPA2-E(AES-CCMP)", lobby.SecurityFound);
                 Assert.Equal(1, lobby.AssociatedStationsCount);
                 SessionAccessPoint guestAp = si.SessionAccessPointList.Single(a => a.AT_ID == "A3");
                 Assert.Equal(R("NoSecurity") + "\r\nWEP", guestAp.SecurityFoundList);
                 Assert.Equal(R("ADHOCNetworkOftenAccidental") + "\r\n" + R("ChannelIsNotLegalForThisRegion"), guestAp.NotesList);
 
-                Assert.Equal(new[] { "WPA2-P(AES-CCMP)", R("NoSecurity") + "\r\nWEP" }, si.SessionNetworkList.Select(n => n.Security));
+                Assert.Equal(new[] { "WPA2-E(AES-CCMP)", R("NoSecurity") + "\r\nWEP" }, si.SessionNetworkList.Select(n => n.Security));
                 Assert.Equal("a,b,g,n", si.SessionNetworkList[0].Type);
                 Assert.Equal(R("ACL_Mixed"), si.SessionPhysicalAPList.Single(p => p.Name == "Hall").Security);
 
@@ -164,6 +165,28 @@ namespace DraneNix.Tests
             Assert.Equal(new[] { R("DHCP"), R("Static") }, pi.Networks.Select(n => n.IPConfig));
             Assert.Equal(R("AuthType_WPA2_PSK") + " (" + R("EncType_AES_CCMP") + ")", pi.Networks[0].Security);
             Assert.Equal(R("EncType_WEP"), pi.Networks[1].Security);
+        }
+
+        [Fact]
+        public void NetworkSecurityTextFollowsAuthenticationEncryptionAndEap()
+        {
+            ProfileContainer pc = new ProfileContainer(new FileInfo(Path.Combine("data", "profile", "BASE.ACP")));
+            var cases = new[]
+            {
+                Tuple.Create(AuthenticationTypes.Open, EncryptionTypes.WEP, IEEE8021XTypes.EAP_TLS, R("EncType_WEP") + ", 802.1X"),
+                Tuple.Create(AuthenticationTypes.Legacy_8021X, EncryptionTypes.WEP, IEEE8021XTypes.LEAP, R("EncType_WEP")),
+                Tuple.Create(AuthenticationTypes.WPA, EncryptionTypes.TKIP, IEEE8021XTypes.PEAP_MSCHAP_V2, R("AuthType_WPA") + " (" + R("EncType_TKIP") + "), 802.1X"),
+                Tuple.Create(AuthenticationTypes.Unconfigured, EncryptionTypes.None, IEEE8021XTypes.None, R("Unconfigured")),
+            };
+            foreach (var c in cases)
+            {
+                ProfileNetwork pn = new ProfileNetwork();
+                pn.SSID = Encoding.ASCII.GetBytes("Net");
+                pn.Security.AuthType = c.Item1;
+                pn.Security.EncType = c.Item2;
+                pn.Security.EAPType = c.Item3;
+                Assert.Equal(c.Item4, new ProfileNetworkInterface(pc, pn).Security);
+            }
         }
     }
 }
