@@ -10,9 +10,7 @@ using System.Security;
 
 using System.IO;
 
-using System.DirectoryServices;
 
-using SMath.Security.Cryptography;
 
 
 
@@ -25,7 +23,6 @@ using System.Runtime.InteropServices;
 
 namespace DraneNix
 {
-    [Guid("04A47644-7AAC-49C7-94E9-1B9DA2FDC60F")]//New GUID, 4/27/2012, only when you intend to breaking changes to external API
     public partial class ProfileModifyForm : Form
     {
         
@@ -50,7 +47,7 @@ namespace DraneNix
                 {
                     byte[] bytes = File.ReadAllBytes(selectCert.FileName);
                     ToolLibWc.CERT_ERROR_CODES resultCode = ToolLibWc.X509IO.Check8021XCaCert(bytes, sepw);
-                    if (resultCode != ToolLibWc.CERT_ERROR_CODES.NO_ERROR)
+                    if (resultCode != ToolLibWc.CERT_ERROR_CODES.EXPORT_SUCCESS)
                     {
                         
                         MessageBox.Show(Properties.Resources.InvalidCertificate, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -457,8 +454,8 @@ namespace DraneNix
             // The combo boxes are reset to defaults before the new profile exists, so their change
             // handlers have no current profile to update.
             this.cboAuthenticationSetType(ToolLibWc.AuthenticationTypes.Open);
-            this.cboEncryptionSetType(ToolLibWc.EncryptionTypes.Disabled);
-            this.cbo8021xSetType(ToolLibWc.IEEE8021XTypes.PEAP);
+            this.cboEncryptionSetType(ToolLibWc.EncryptionTypes.None);
+            this.cbo8021xSetType(ToolLibWc.IEEE8021XTypes.PEAP_TLS);
             m_currentProfile = new ProfileInterface("Untitled");
             m_currentProfile.iCreated = DateTime.Now;
             m_currentProfile.isAltered = false;

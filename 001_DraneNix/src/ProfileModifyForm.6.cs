@@ -9,11 +9,8 @@ using System.IO;
 
 using CustomControls;
 using ToolLibWc;
-using ToolLibWc.IPConfigWrapper;
 using DraneNix.Properties;
-using ToolLibWc.Extensions;
 using System.Security.Cryptography.X509Certificates;
-using Microsoft.Reporting.WinForms;
 using System.Security;
 using System.Security.Policy;
 using System.Security.Cryptography;
@@ -132,8 +129,8 @@ namespace DraneNix
        
 
         /// <summary>
-        /// The profile's default ACL is used when a profile exists. Otherwise users get view and
-        /// modify rights.
+        /// The profile's default ACL is used when a profile exists. Otherwise new entries are
+        /// Unknown.
         /// </summary>
         private AuthorizationLevels GetDefaultAuthorizationLevels()
         {
@@ -141,7 +138,7 @@ namespace DraneNix
             {
                 return this.m_currentProfile.ProfileContainer.DefaultAcl;
             }
-            return AuthorizationLevels.userCanView | AuthorizationLevels.userCanModify;
+            return AuthorizationLevels.Unknown;
         }
 
         private void ProfileModifyForm_Load(object sender, EventArgs e)
