@@ -90,7 +90,6 @@ namespace DraneNix.Tests
             return form;
         }
 
-
         static ProfileModifyForm OpenWithPasswords(FileInfo fi, Dialogs d)
         {
             d.Then(Password(SecurePass)).Then(Password(LockPass));
@@ -115,6 +114,25 @@ namespace DraneNix.Tests
                     row.Selected = true;
         }
 
+        // Fills the file name of the (Mono) file dialog and presses Save or Open.
+        static Action<Form> FileDialog(string path)
+        {
+            return f =>
+            {
+                List<Control> all = new List<Control>();
+                Action<Control> walk = null;
+                walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
+                walk(f);
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+        }
+
+        static Action<Form> Press(string button)
+        {
+            return f => ((Button)f.Controls.Find(button, true)[0]).PerformClick();
+        }
+
         [Fact]
         public void OpeningAskForPasswordsUntilRightOnesAreGiven()
         {
@@ -122,13 +140,17 @@ namespace DraneNix.Tests
             using (Dialogs d = new Dialogs().Then(Password("WRONG1")).Then(Password(SecurePass)).Then(Password(LockPass)))
             {
                 ProfileModifyForm form = Open(fi);
+                // The wrong password brings the same prompt back; then the lock password is asked.
                 Assert.Equal(3, d.Seen.Count);
+                Assert.Equal(d.Seen[0], d.Seen[1]);
+                Assert.NotEqual(d.Seen[1], d.Seen[2]);
                 Assert.True(form.Visible);
                 Assert.NotNull(Get<ProfileInterface>(form, "m_currentProfile"));
                 form.Close();
             }
         }
-            [Fact]
+
+        [Fact]
         public void NetworksAreAddedEditedAndDeletedAndADuplicateSsidIsRefused()
         {
             FileInfo fi = WriteProfile("NETS.ACP");
@@ -181,7 +203,7 @@ namespace DraneNix.Tests
                 Assert.True(pi.isAltered);
 
                 // Save As under a new name (the extension is added), then reopen that file.
-                d.Then(SaveAs(Path.Combine(fi.DirectoryName, "COPY")));
+                d.Then(FileDialog(Path.Combine(fi.DirectoryName, "COPY")));
                 Click(form, "saveAsToolStripMenuItem_Click");
                 Assert.False(pi.isAltered);
                 form.Close();
@@ -197,20 +219,7 @@ namespace DraneNix.Tests
             }
         }
 
-        // Fills the file name of the (Mono) file dialog and presses Save or Open.
-        static Action<Form> SaveAs(string path)
-        {
-            return f =>
-            {
-                List<Control> all = new List<Control>();
-                Action<Control> walk = null;
-                walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
-                walk(f);
-                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            };
-        }
-            [Fact]
+        [Fact]
         public void AccessPointsAreEditedAndGoThroughAnAclFile()
         {
             FileInfo fi = WriteProfile("APS.ACP");
@@ -232,7 +241,7 @@ namespace DraneNix.Tests
                 Get<ComboBox>(form, "cboAPsAuthorization").SelectedItem = new AuthorizationItemObject(AuthorizationLevels.Flagged);
                 Assert.Equal(before + 2, pi.AccessPoints.Count);
 
-                d.Then(SaveAs(acl));
+                d.Then(FileDialog(acl));
                 Click(form, "btnAPsExport_Click");
                 string[] lines = File.ReadAllLines(acl);
                 Assert.Contains("001122AABB01 authorized Lobby", lines);
@@ -242,7 +251,7 @@ namespace DraneNix.Tests
                 Select(grid, o => ((ProfileAPInterface)o).Name == "Lobby" || ((ProfileAPInterface)o).Name == "Cafe");
                 Click(form, "btnAPsDelete_Click");
                 Assert.Equal(before, pi.AccessPoints.Count);
-                d.Then(OpenFile(acl));
+                d.Then(FileDialog(acl));
                 Click(form, "btnAPsImport_Click");
                 Assert.Equal(before + 2, pi.AccessPoints.Count);
                 ProfileAPInterface lobby = pi.AccessPoints.Single(a => a.Name == "Lobby");
@@ -251,7 +260,7 @@ namespace DraneNix.Tests
 
                 // Importing again finds both entries present: keeping them adds nothing to the profile.
                 int rows = pi.ProfileContainer.AccessPointAllRows.Count;
-                d.Then(OpenFile(acl)).Then(Press("btnNo")).Then(Press("btnNo"));
+                d.Then(FileDialog(acl)).Then(Press("btnNo")).Then(Press("btnNo"));
                 Click(form, "btnAPsImport_Click");
                 Assert.Equal(before + 2, pi.AccessPoints.Count);
                 Assert.Equal(rows, pi.ProfileContainer.AccessPointAllRows.Count);
@@ -260,19 +269,7 @@ namespace DraneNix.Tests
             }
         }
 
-        static Action<Form> Press(string button)
-        {
-            return f => ((Button)f.Controls.Find(button, true)[0]).PerformClick();
-        }
-
-        static Action<Form> OpenFile(string path)
-        {
-            return f =>
-            {
-                SaveAs(path)(f);
-            };
-        }
-            [Fact]
+        [Fact]
         public void PingsSettingsAndPasswordsAreSavedAndReopened()
         {
             FileInfo fi = WriteProfile("SETS.ACP");
@@ -333,7 +330,8 @@ namespace DraneNix.Tests
                 form.Close();
             }
         }
-            [Fact]
+
+        [Fact]
         public void ClosingWithUnsavedChangesAsksFirst()
         {
             FileInfo fi = WriteProfile("CLOSE.ACP");
