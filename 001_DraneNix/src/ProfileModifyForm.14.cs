@@ -364,7 +364,7 @@ namespace DraneNix { // AirCheckManager project
                         default:
                             return NetworkSecurityOption.NotUsed;
                     }
-                // Shared and AutoSwitch authentication are meaningful only with WEP. Any other
+                // Shared and Auto authentication are meaningful only with WEP. Any other
                 // encryption gives NotUsed, and that fails validation.
                 case AuthenticationTypes.Shared:
                     EncryptionTypes encType = cboEncryptionGetType();

@@ -89,7 +89,7 @@ namespace DraneNix
               });
           this.cbo8021x.Items.Clear();
           this.cbo8021x.Items.AddRange(new object[] { new IEEE8021XItemObject(IEEE8021XTypes.None) });
-          // WPAPSK defaults to AES, while WPA2PSK below defaults to TKIP; both offer AES and TKIP.
+          // WPA_PSK defaults to AES, while WPA2_PSK below defaults to TKIP; both offer AES and TKIP.
           this.cboEncryptionSetType(EncryptionTypes.AES_CCM);
           this.cbo8021xSetType(IEEE8021XTypes.None);
           this.cbo8021x.Enabled = false;
