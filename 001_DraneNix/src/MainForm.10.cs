@@ -1,6 +1,5 @@
 namespace DraneNix
 {
-  using Aga.Controls.Tree;
   using CustomControls;
   using DetectLibWc;
   using System;

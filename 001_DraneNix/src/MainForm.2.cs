@@ -314,9 +314,9 @@ namespace DraneNix
             }
 
             this.UpdateLanguage();
-            if (this.ak != null)
+            if (this.LoadComplete != null)
             {
-                this.ak(this, new EventArgs());
+                this.LoadComplete(this, new EventArgs());
             }
             this.HookupEvents();
             DraneNixion.Instance.WaffleScan(true);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using CustomControls;
 using DetectLibWc;
+using ConnectionLocation = CustomControls.ConnectionLocation;
 
 namespace DraneNix
 {

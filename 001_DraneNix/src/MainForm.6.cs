@@ -661,7 +661,7 @@ namespace DraneNix
 
         private void DraneNixionChanged(object sender, bool isConnected, ConnectionChangeInfo info)
         {
-            if (!isConnected && info == ConnectionChangeInfo.VersionIncompatible)
+            if (!isConnected && info == ConnectionChangeInfo.NotCompatible)
             {
                 MessageBox.Show(Resources.ThisVersionACMIsNotCompatibleWithDevice,
                     Resources.Error,

@@ -4,7 +4,6 @@ namespace DraneNix
 
     using DetectLibWc;
 
-    using Microsoft.Reporting.WinForms;
 
     using System;
     using System.ComponentModel;
@@ -12,6 +11,7 @@ namespace DraneNix
     using System.IO;
     using System.Threading;
     using System.Windows.Forms;
+    using ConnectionLocation = CustomControls.ConnectionLocation;
 
     using Timer = System.Threading.Timer;
 

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using CustomControls;
 using DetectLibWc;
 using ToolLibWc;
+using ConnectionLocation = CustomControls.ConnectionLocation;
 
 namespace DraneNix
 {

@@ -9,6 +9,7 @@ using CustomControls;
 using ToolLibWc;
 using DetectLibWc;
 using DraneNix.Properties;
+using ConnectionLocation = CustomControls.ConnectionLocation;
 
 namespace DraneNix
 {

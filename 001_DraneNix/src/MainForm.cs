@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -23,6 +24,82 @@ namespace DraneNix
         /// Indicates that the application is completely loaded
         /// </summary>
         public event EventHandler LoadComplete;
+
+        #region Members
+
+        /// <summary>
+        /// Width the window is created with, before the saved size is applied on load.
+        /// </summary>
+        private const int DEFAULT_WINDOW_SIZE = 0x430;
+
+        /// <summary>
+        /// Folder under the user's documents folder that holds the local sessions when no folder
+        /// has been saved. It is appended to the documents path, so it starts with a separator.
+        /// </summary>
+        private const string DEFAULT_DOCUMENT_FOLDER = "\\Sessions";
+
+        /// <summary>
+        /// Time in milliseconds a running session loader is waited for before a new load or
+        /// refresh is dropped.
+        /// </summary>
+        private const int LOAD_FILE_TIMEOUT_MS = 2000;
+
+        /// <summary>
+        /// Registered window message a second instance sends a file path with.
+        /// </summary>
+        private uint m_msg;
+
+        private ProfileManagerForm m_pmform;
+        private AutotestForm m_atform;
+
+        // Contents of the detail grids; the binding sources stay on these instances.
+        private AdvancedList<SessionDetails> m_sessionDetailsDisplayed;
+        private AdvancedList<SessionAccessPoint> m_sessionAccessPointsDisplayed;
+        private AdvancedList<SessionClient> m_sessionClientsDisplayed;
+        private AdvancedList<SessionClient> m_sessionAssocClientsDisplayed;
+        private AdvancedList<SessionChannelData> m_sessionChannelDataDisplayed;
+        private AdvancedList<SessionConnection> m_sessionConnectionDisplayed;
+
+        private bool m_localDirectoryChanged;
+        private bool m_firstSessionLoadWaffle;
+        private bool m_firstSessionLoadLocal;
+        /// <summary>
+        /// True while a modal window is open; a handed-over file is not opened then.
+        /// </summary>
+        private bool m_loadedWindow;
+
+        // Sessions still to be loaded into each navigator; -1 when no load is counting.
+        private int m_localSessionsLeft;
+        private int m_deviceSessionsLeft;
+
+        /// <summary>
+        /// File path handed over by another running copy of the program.
+        /// </summary>
+        private string m_otherProcFile;
+
+        // Files given on the command line or handed over.
+        private FileInfo m_sessionFromFile;
+        private FileInfo m_profilesFromFile;
+
+        private Thread m_loadDeviceSessionThread;
+        private Thread m_loadLocalSessionThread;
+
+        /// <summary>
+        /// Screen rectangle of the column header of the navigator the context menu opens over.
+        /// </summary>
+        private System.Drawing.Rectangle m_sessionNavHeaderRect;
+
+        private StatusStripStates m_statusStripState;
+
+        [DllImport("user32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool GetWindowRect(IntPtr hWnd, out RECT lpRect);
+
+        [DllImport("user32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool EnumChildWindows(IntPtr hWndParent, EnumWinCallBack lpEnumFunc, IntPtr lParam);
+
+        #endregion
 
         /// <summary>
         /// Indicates that the application is completely loaded
@@ -553,6 +630,25 @@ namespace DraneNix
         /// </summary>
         private readonly ListViewGroup m_lvgSession = new ListViewGroup("Sessions");
         #endregion
+
+        /// <summary>
+        /// Shows the autotest tab while the autotest view holds results of the checked sessions,
+        /// and hides it otherwise.
+        /// </summary>
+        private void tvAutotest_DataBindingComplete()
+        {
+            if (m_atform.HasData())
+            {
+                if (!tctlDetails.TabPages.Contains(tabPageAutotest))
+                {
+                    tctlDetails.TabPages.Add(tabPageAutotest);
+                }
+            }
+            else if (tctlDetails.TabPages.Contains(tabPageAutotest))
+            {
+                tctlDetails.TabPages.Remove(tabPageAutotest);
+            }
+        }
 
 
     }
