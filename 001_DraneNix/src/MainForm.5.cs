@@ -53,12 +53,12 @@ namespace DraneNix
             // cursors and the status text are shared, so they are reset under a lock.
             if (scanComplete == true)
             {
-                if (cLocation == ConnectionLocation.DEVICE)
+                if (cLocation == ConnectionLocation.Device)
                 {
                     pboxDeviceLoad.Visible = false;
                     lvwDeviceNav.Cursor = Cursors.Default;
                 }
-                if (cLocation == ConnectionLocation.LOCAL)
+                if (cLocation == ConnectionLocation.Local)
                 {
                     pboxLocalLoad.Visible = false;
                     btnLocalSessionNavChangeDir.Enabled = true;
@@ -82,12 +82,12 @@ namespace DraneNix
             }
             else
             {
-                if (cLocation == ConnectionLocation.DEVICE)
+                if (cLocation == ConnectionLocation.Device)
                 {
                     pboxDeviceLoad.Visible = true;
                     lvwDeviceNav.Cursor = Cursors.AppStarting;
                 }
-                if (cLocation == ConnectionLocation.LOCAL)
+                if (cLocation == ConnectionLocation.Local)
                 {
                     pboxLocalLoad.Visible = true;
                     btnLocalSessionNavChangeDir.Enabled = false;
@@ -106,19 +106,19 @@ namespace DraneNix
 
         private void PopulateSessionToNav(SessionInterface sessInt, ConnectionLocation location, bool allChecked)
         {
-            if (location == ConnectionLocation.DEVICE)
+            if (location == ConnectionLocation.Device)
             {
                 // Every session item counts as scanned, for progress against AvailFiles.
                 ++DraneNixion.Instance.ScannedFiles;
             }
-            if (location == ConnectionLocation.LOCAL)
+            if (location == ConnectionLocation.Local)
             {
                 ++LocalConnection.Instance.ScannedFiles;
             }
 
             #region Waffle
 
-            if (location == ConnectionLocation.DEVICE)
+            if (location == ConnectionLocation.Device)
             {
                 // Create the item node
                 ListViewItem lviSession;
@@ -157,7 +157,7 @@ namespace DraneNix
 
             #region Local
 
-            if (location == ConnectionLocation.LOCAL)
+            if (location == ConnectionLocation.Local)
             {
                 // Create the item node
                 ListViewItem lviSession;
@@ -188,11 +188,11 @@ namespace DraneNix
 
         private void PopulateDirectoryToNav(DirectoryInfo dInfo, ConnectionLocation location)
         {
-            if (location == ConnectionLocation.DEVICE)
+            if (location == ConnectionLocation.Device)
             {
                 ++DraneNixion.Instance.ScannedFiles;
             }
-            if (location == ConnectionLocation.LOCAL)
+            if (location == ConnectionLocation.Local)
             {
                 ++LocalConnection.Instance.ScannedFiles;
 
@@ -236,7 +236,7 @@ namespace DraneNix
             SessionExistsForm frmSessionExists;
             MethodInvoker invoker = null;
 
-            if (location == ConnectionLocation.DEVICE)
+            if (location == ConnectionLocation.Device)
             {
                 DraneNixion.Instance.AvailFiles = lviList.Count;
                 DraneNixion.Instance.ScannedFiles = 0;
@@ -434,11 +434,11 @@ namespace DraneNix
                 // refreshed first and then this one.
                 if (sameLocation == false)
                 {
-                    Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.LOCAL);
+                    Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.Local);
                 }
-                Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.DEVICE);
+                Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.Device);
             }
-            if (location == ConnectionLocation.LOCAL)
+            if (location == ConnectionLocation.Local)
             {
                 // The local branch does not reset ScannedFiles, unlike the device branch, and it
                 // does no free-space check before moving or copying.
@@ -523,9 +523,9 @@ namespace DraneNix
 
                 if (sameLocation == false)
                 {
-                    Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.DEVICE);
+                    Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.Device);
                 }
-                Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.LOCAL);
+                Invoke(new RefreshSessionDelegate(RefreshSessionNav), CustomControls.ConnectionLocation.Local);
             }
         }
 

@@ -134,7 +134,7 @@ namespace DraneNix
                     break;
                 }
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 // On the device side only session files can be renamed. A selected folder falls
                 // through to the break below.
@@ -171,7 +171,7 @@ namespace DraneNix
                                     File.Move(((SessionInterface)lvi.Tag).SessionContainerObj.InputFullFilename,
                                     DraneNixion.Instance.PathToSessions + @"\" + reNameFileWindow.UserEnteredText + ".ACS");
 
-                                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                                    RefreshSessionNav(ConnectionLocation.Device);
                                     break;
                                 }
                                 catch (NullReferenceException)
@@ -217,7 +217,7 @@ namespace DraneNix
                     RefreshSessionNav(ConnectionLocation.Local);
                 }
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 try
                 {
@@ -227,7 +227,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace DraneNix
             {
                 lvwLocalNav.PasteItems();
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 lvwDeviceNav.PasteItems();
             }
@@ -273,7 +273,7 @@ namespace DraneNix
                     RefreshSessionNav(ConnectionLocation.Local);
                 }
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 try
                 {
@@ -283,7 +283,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
         }
@@ -365,7 +365,7 @@ namespace DraneNix
                     tsmiEditPaste.Enabled = false;
                 }
             }
-            else if (location == ConnectionLocation.Aircheck)
+            else if (location == ConnectionLocation.Device)
             {
                 if (hasFocus == true)
                 {
@@ -412,7 +412,7 @@ namespace DraneNix
         {
             if (lvwDeviceNav.Cursor != Cursors.Default)
             { return; }
-            RefreshSessionNav(ConnectionLocation.Aircheck);
+            RefreshSessionNav(ConnectionLocation.Device);
 
             if (lvwLocalNav.Cursor != Cursors.Default)
             { return; }
@@ -439,7 +439,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
             else if (lvwLocalNav.Focused)
@@ -472,7 +472,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
             else if (lvwLocalNav.Focused)
@@ -511,7 +511,7 @@ namespace DraneNix
         /// </summary>
         private void lvwDeviceNav_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lvwNavs_focusChanged(ConnectionLocation.Aircheck, true);
+            lvwNavs_focusChanged(ConnectionLocation.Device, true);
         }
 
         private void lvwLocalNav_SelectedIndexChanged(object sender, EventArgs e)

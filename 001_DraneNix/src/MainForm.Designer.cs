@@ -863,6 +863,7 @@ namespace DraneNix {
 			// 
 			// tspTop
 			// 
+			this.tspTop.AutoSize = false;
 			this.tspTop.Controls.Add(this.mnuMainMenu);
 			this.tspTop.Controls.Add(this.ctsMainStrip);
 			this.tspTop.Dock = System.Windows.Forms.DockStyle.Top;
@@ -899,6 +900,7 @@ namespace DraneNix {
 			this.ctsMainStrip.Location = new System.Drawing.Point(3, 24);
 			this.ctsMainStrip.Name = "ctsMainStrip";
 			this.ctsMainStrip.Size = new System.Drawing.Size(300, 25);
+			this.ctsMainStrip.Stretch = true;
 			this.ctsMainStrip.TabIndex = 1;
 			this.ctsMainStrip.Text = "";
 			// 
@@ -1667,7 +1669,7 @@ namespace DraneNix {
 			// lblSDDetails
 			// 
 			this.lblSDDetails.AutoSize = true;
-			this.lblSDDetails.Location = new System.Drawing.Point(3, 42);
+			this.lblSDDetails.Location = new System.Drawing.Point(3, 46);
 			this.lblSDDetails.Name = "lblSDDetails";
 			this.lblSDDetails.Size = new System.Drawing.Size(60, 13);
 			this.lblSDDetails.TabIndex = 1;
@@ -1711,7 +1713,7 @@ namespace DraneNix {
 			this.SessionDetailsBlankDataGridViewTextBoxColumn});
 			this.cdgvSessionDetails.DataSource = this.bsSessionDetails;
 			this.cdgvSessionDetails.GridColor = System.Drawing.SystemColors.ControlLight;
-			this.cdgvSessionDetails.Location = new System.Drawing.Point(3, 58);
+			this.cdgvSessionDetails.Location = new System.Drawing.Point(3, 66);
 			this.cdgvSessionDetails.Margin = new System.Windows.Forms.Padding(2);
 			this.cdgvSessionDetails.Name = "cdgvSessionDetails";
 			this.cdgvSessionDetails.ReadOnly = true;
@@ -1720,7 +1722,7 @@ namespace DraneNix {
 			this.cdgvSessionDetails.RowTemplate.Height = 20;
 			this.cdgvSessionDetails.RowTemplate.ReadOnly = true;
 			this.cdgvSessionDetails.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.cdgvSessionDetails.Size = new System.Drawing.Size(730, 223);
+			this.cdgvSessionDetails.Size = new System.Drawing.Size(730, 215);
 			this.cdgvSessionDetails.TabIndex = 2;
 			this.cdgvSessionDetails.SelectionChanged += new System.EventHandler(this.cdgvSessionDetails_SelectionChanged);
 			this.cdgvSessionDetails.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.cdgvSessionDetails_CellMouseUp);
@@ -1839,7 +1841,7 @@ namespace DraneNix {
 			this.grpSDSession.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpSDSession.Location = new System.Drawing.Point(3, 285);
 			this.grpSDSession.Name = "grpSDSession";
-			this.grpSDSession.Size = new System.Drawing.Size(212, 87);
+			this.grpSDSession.Size = new System.Drawing.Size(200, 87);
 			this.grpSDSession.TabIndex = 3;
 			this.grpSDSession.TabStop = false;
 			this.grpSDSession.Text = "";
@@ -1862,7 +1864,7 @@ namespace DraneNix {
 			this.ctblSDSessionName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDSessionName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDSessionName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDSessionName.Location = new System.Drawing.Point(100, 18);
+			this.ctblSDSessionName.Location = new System.Drawing.Point(108, 18);
 			this.ctblSDSessionName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDSessionName.MaxLength = 32767;
 			this.ctblSDSessionName.Mulitline = false;
@@ -1872,7 +1874,7 @@ namespace DraneNix {
 			this.ctblSDSessionName.ReadOnly = true;
 			this.ctblSDSessionName.SelectionLength = 0;
 			this.ctblSDSessionName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDSessionName.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDSessionName.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDSessionName.TabIndex = 1;
 			this.ctblSDSessionName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDSessionName.UseSystemPasswordChar = false;
@@ -1896,7 +1898,7 @@ namespace DraneNix {
 			this.ctblSDSessionDateTime.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDSessionDateTime.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDSessionDateTime.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDSessionDateTime.Location = new System.Drawing.Point(100, 39);
+			this.ctblSDSessionDateTime.Location = new System.Drawing.Point(108, 39);
 			this.ctblSDSessionDateTime.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDSessionDateTime.MaxLength = 32767;
 			this.ctblSDSessionDateTime.Mulitline = false;
@@ -1906,7 +1908,7 @@ namespace DraneNix {
 			this.ctblSDSessionDateTime.ReadOnly = true;
 			this.ctblSDSessionDateTime.SelectionLength = 0;
 			this.ctblSDSessionDateTime.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDSessionDateTime.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDSessionDateTime.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDSessionDateTime.TabIndex = 3;
 			this.ctblSDSessionDateTime.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDSessionDateTime.UseSystemPasswordChar = false;
@@ -1930,7 +1932,7 @@ namespace DraneNix {
 			this.ctblSDSessionDuration.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDSessionDuration.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDSessionDuration.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDSessionDuration.Location = new System.Drawing.Point(100, 60);
+			this.ctblSDSessionDuration.Location = new System.Drawing.Point(108, 60);
 			this.ctblSDSessionDuration.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDSessionDuration.MaxLength = 32767;
 			this.ctblSDSessionDuration.Mulitline = false;
@@ -1940,7 +1942,7 @@ namespace DraneNix {
 			this.ctblSDSessionDuration.ReadOnly = true;
 			this.ctblSDSessionDuration.SelectionLength = 0;
 			this.ctblSDSessionDuration.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDSessionDuration.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDSessionDuration.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDSessionDuration.TabIndex = 5;
 			this.ctblSDSessionDuration.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDSessionDuration.UseSystemPasswordChar = false;
@@ -1954,7 +1956,7 @@ namespace DraneNix {
 			this.grpSDProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpSDProfile.Location = new System.Drawing.Point(3, 376);
 			this.grpSDProfile.Name = "grpSDProfile";
-			this.grpSDProfile.Size = new System.Drawing.Size(212, 45);
+			this.grpSDProfile.Size = new System.Drawing.Size(200, 45);
 			this.grpSDProfile.TabIndex = 4;
 			this.grpSDProfile.TabStop = false;
 			this.grpSDProfile.Text = "";
@@ -1977,7 +1979,7 @@ namespace DraneNix {
 			this.ctblSDProfileName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDProfileName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDProfileName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDProfileName.Location = new System.Drawing.Point(100, 18);
+			this.ctblSDProfileName.Location = new System.Drawing.Point(108, 18);
 			this.ctblSDProfileName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDProfileName.MaxLength = 32767;
 			this.ctblSDProfileName.Mulitline = false;
@@ -1987,7 +1989,7 @@ namespace DraneNix {
 			this.ctblSDProfileName.ReadOnly = true;
 			this.ctblSDProfileName.SelectionLength = 0;
 			this.ctblSDProfileName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDProfileName.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDProfileName.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDProfileName.TabIndex = 1;
 			this.ctblSDProfileName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDProfileName.UseSystemPasswordChar = false;
@@ -2011,9 +2013,9 @@ namespace DraneNix {
 			this.grpSDDevice.Controls.Add(this.lblSDDeviceInternalRegion);
 			this.grpSDDevice.Controls.Add(this.ctblSDDeviceInternalRegion);
 			this.grpSDDevice.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpSDDevice.Location = new System.Drawing.Point(219, 285);
+			this.grpSDDevice.Location = new System.Drawing.Point(207, 285);
 			this.grpSDDevice.Name = "grpSDDevice";
-			this.grpSDDevice.Size = new System.Drawing.Size(428, 108);
+			this.grpSDDevice.Size = new System.Drawing.Size(404, 108);
 			this.grpSDDevice.TabIndex = 5;
 			this.grpSDDevice.TabStop = false;
 			this.grpSDDevice.Text = "";
@@ -2036,7 +2038,7 @@ namespace DraneNix {
 			this.ctblSDDeviceMAC.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceMAC.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceMAC.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceMAC.Location = new System.Drawing.Point(100, 18);
+			this.ctblSDDeviceMAC.Location = new System.Drawing.Point(108, 18);
 			this.ctblSDDeviceMAC.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceMAC.MaxLength = 32767;
 			this.ctblSDDeviceMAC.Mulitline = false;
@@ -2046,7 +2048,7 @@ namespace DraneNix {
 			this.ctblSDDeviceMAC.ReadOnly = true;
 			this.ctblSDDeviceMAC.SelectionLength = 0;
 			this.ctblSDDeviceMAC.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceMAC.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceMAC.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceMAC.TabIndex = 1;
 			this.ctblSDDeviceMAC.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceMAC.UseSystemPasswordChar = false;
@@ -2070,7 +2072,7 @@ namespace DraneNix {
 			this.ctblSDDeviceSerial.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceSerial.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceSerial.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceSerial.Location = new System.Drawing.Point(100, 39);
+			this.ctblSDDeviceSerial.Location = new System.Drawing.Point(108, 39);
 			this.ctblSDDeviceSerial.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceSerial.MaxLength = 32767;
 			this.ctblSDDeviceSerial.Mulitline = false;
@@ -2080,7 +2082,7 @@ namespace DraneNix {
 			this.ctblSDDeviceSerial.ReadOnly = true;
 			this.ctblSDDeviceSerial.SelectionLength = 0;
 			this.ctblSDDeviceSerial.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceSerial.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceSerial.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceSerial.TabIndex = 3;
 			this.ctblSDDeviceSerial.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceSerial.UseSystemPasswordChar = false;
@@ -2104,7 +2106,7 @@ namespace DraneNix {
 			this.ctblSDDeviceSoftVer.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceSoftVer.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceSoftVer.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceSoftVer.Location = new System.Drawing.Point(100, 60);
+			this.ctblSDDeviceSoftVer.Location = new System.Drawing.Point(108, 60);
 			this.ctblSDDeviceSoftVer.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceSoftVer.MaxLength = 32767;
 			this.ctblSDDeviceSoftVer.Mulitline = false;
@@ -2114,7 +2116,7 @@ namespace DraneNix {
 			this.ctblSDDeviceSoftVer.ReadOnly = true;
 			this.ctblSDDeviceSoftVer.SelectionLength = 0;
 			this.ctblSDDeviceSoftVer.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceSoftVer.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceSoftVer.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceSoftVer.TabIndex = 5;
 			this.ctblSDDeviceSoftVer.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceSoftVer.UseSystemPasswordChar = false;
@@ -2138,7 +2140,7 @@ namespace DraneNix {
 			this.ctblSDDeviceRadioVer.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceRadioVer.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceRadioVer.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceRadioVer.Location = new System.Drawing.Point(100, 81);
+			this.ctblSDDeviceRadioVer.Location = new System.Drawing.Point(108, 81);
 			this.ctblSDDeviceRadioVer.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceRadioVer.MaxLength = 32767;
 			this.ctblSDDeviceRadioVer.Mulitline = false;
@@ -2148,7 +2150,7 @@ namespace DraneNix {
 			this.ctblSDDeviceRadioVer.ReadOnly = true;
 			this.ctblSDDeviceRadioVer.SelectionLength = 0;
 			this.ctblSDDeviceRadioVer.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceRadioVer.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceRadioVer.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceRadioVer.TabIndex = 7;
 			this.ctblSDDeviceRadioVer.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceRadioVer.UseSystemPasswordChar = false;
@@ -2157,7 +2159,7 @@ namespace DraneNix {
 			// lblSDFUSBVer
 			// 
 			this.lblSDFUSBVer.AutoSize = true;
-			this.lblSDFUSBVer.Location = new System.Drawing.Point(224, 20);
+			this.lblSDFUSBVer.Location = new System.Drawing.Point(212, 20);
 			this.lblSDFUSBVer.Name = "lblSDFUSBVer";
 			this.lblSDFUSBVer.Size = new System.Drawing.Size(85, 13);
 			this.lblSDFUSBVer.TabIndex = 8;
@@ -2172,7 +2174,7 @@ namespace DraneNix {
 			this.ctblSDDeviceUSBVer.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceUSBVer.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceUSBVer.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceUSBVer.Location = new System.Drawing.Point(316, 18);
+			this.ctblSDDeviceUSBVer.Location = new System.Drawing.Point(312, 18);
 			this.ctblSDDeviceUSBVer.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceUSBVer.MaxLength = 32767;
 			this.ctblSDDeviceUSBVer.Mulitline = false;
@@ -2182,7 +2184,7 @@ namespace DraneNix {
 			this.ctblSDDeviceUSBVer.ReadOnly = true;
 			this.ctblSDDeviceUSBVer.SelectionLength = 0;
 			this.ctblSDDeviceUSBVer.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceUSBVer.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceUSBVer.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceUSBVer.TabIndex = 9;
 			this.ctblSDDeviceUSBVer.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceUSBVer.UseSystemPasswordChar = false;
@@ -2191,7 +2193,7 @@ namespace DraneNix {
 			// lblSDDeviceUIRegion
 			// 
 			this.lblSDDeviceUIRegion.AutoSize = true;
-			this.lblSDDeviceUIRegion.Location = new System.Drawing.Point(224, 41);
+			this.lblSDDeviceUIRegion.Location = new System.Drawing.Point(212, 41);
 			this.lblSDDeviceUIRegion.Name = "lblSDDeviceUIRegion";
 			this.lblSDDeviceUIRegion.Size = new System.Drawing.Size(85, 13);
 			this.lblSDDeviceUIRegion.TabIndex = 10;
@@ -2206,7 +2208,7 @@ namespace DraneNix {
 			this.ctblSDDeviceUIRegion.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceUIRegion.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceUIRegion.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceUIRegion.Location = new System.Drawing.Point(316, 39);
+			this.ctblSDDeviceUIRegion.Location = new System.Drawing.Point(312, 39);
 			this.ctblSDDeviceUIRegion.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceUIRegion.MaxLength = 32767;
 			this.ctblSDDeviceUIRegion.Mulitline = false;
@@ -2216,7 +2218,7 @@ namespace DraneNix {
 			this.ctblSDDeviceUIRegion.ReadOnly = true;
 			this.ctblSDDeviceUIRegion.SelectionLength = 0;
 			this.ctblSDDeviceUIRegion.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceUIRegion.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceUIRegion.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceUIRegion.TabIndex = 11;
 			this.ctblSDDeviceUIRegion.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceUIRegion.UseSystemPasswordChar = false;
@@ -2225,7 +2227,7 @@ namespace DraneNix {
 			// lblSDDeviceInternalRegion
 			// 
 			this.lblSDDeviceInternalRegion.AutoSize = true;
-			this.lblSDDeviceInternalRegion.Location = new System.Drawing.Point(224, 62);
+			this.lblSDDeviceInternalRegion.Location = new System.Drawing.Point(212, 62);
 			this.lblSDDeviceInternalRegion.Name = "lblSDDeviceInternalRegion";
 			this.lblSDDeviceInternalRegion.Size = new System.Drawing.Size(85, 13);
 			this.lblSDDeviceInternalRegion.TabIndex = 12;
@@ -2240,7 +2242,7 @@ namespace DraneNix {
 			this.ctblSDDeviceInternalRegion.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSDDeviceInternalRegion.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSDDeviceInternalRegion.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSDDeviceInternalRegion.Location = new System.Drawing.Point(316, 60);
+			this.ctblSDDeviceInternalRegion.Location = new System.Drawing.Point(312, 60);
 			this.ctblSDDeviceInternalRegion.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSDDeviceInternalRegion.MaxLength = 32767;
 			this.ctblSDDeviceInternalRegion.Mulitline = false;
@@ -2250,7 +2252,7 @@ namespace DraneNix {
 			this.ctblSDDeviceInternalRegion.ReadOnly = true;
 			this.ctblSDDeviceInternalRegion.SelectionLength = 0;
 			this.ctblSDDeviceInternalRegion.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSDDeviceInternalRegion.Size = new System.Drawing.Size(104, 16);
+			this.ctblSDDeviceInternalRegion.Size = new System.Drawing.Size(84, 16);
 			this.ctblSDDeviceInternalRegion.TabIndex = 13;
 			this.ctblSDDeviceInternalRegion.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSDDeviceInternalRegion.UseSystemPasswordChar = false;
@@ -2262,9 +2264,9 @@ namespace DraneNix {
 			this.grpSDOpenProfile.Controls.Add(this.btnSDProfileView);
 			this.grpSDOpenProfile.Controls.Add(this.btnSDAddNewNetworks);
 			this.grpSDOpenProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpSDOpenProfile.Location = new System.Drawing.Point(219, 397);
+			this.grpSDOpenProfile.Location = new System.Drawing.Point(207, 397);
 			this.grpSDOpenProfile.Name = "grpSDOpenProfile";
-			this.grpSDOpenProfile.Size = new System.Drawing.Size(428, 53);
+			this.grpSDOpenProfile.Size = new System.Drawing.Size(404, 53);
 			this.grpSDOpenProfile.TabIndex = 6;
 			this.grpSDOpenProfile.TabStop = false;
 			this.grpSDOpenProfile.Text = "";
@@ -2274,7 +2276,7 @@ namespace DraneNix {
 			this.btnSDProfileView.Enabled = false;
 			this.btnSDProfileView.Location = new System.Drawing.Point(8, 18);
 			this.btnSDProfileView.Name = "btnSDProfileView";
-			this.btnSDProfileView.Size = new System.Drawing.Size(412, 23);
+			this.btnSDProfileView.Size = new System.Drawing.Size(184, 23);
 			this.btnSDProfileView.TabIndex = 0;
 			this.btnSDProfileView.Text = "";
 			this.btnSDProfileView.UseVisualStyleBackColor = true;
@@ -2283,9 +2285,9 @@ namespace DraneNix {
 			// btnSDAddNewNetworks
 			// 
 			this.btnSDAddNewNetworks.Enabled = false;
-			this.btnSDAddNewNetworks.Location = new System.Drawing.Point(8, 18);
+			this.btnSDAddNewNetworks.Location = new System.Drawing.Point(212, 18);
 			this.btnSDAddNewNetworks.Name = "btnSDAddNewNetworks";
-			this.btnSDAddNewNetworks.Size = new System.Drawing.Size(412, 23);
+			this.btnSDAddNewNetworks.Size = new System.Drawing.Size(184, 23);
 			this.btnSDAddNewNetworks.TabIndex = 1;
 			this.btnSDAddNewNetworks.Text = "";
 			this.btnSDAddNewNetworks.UseVisualStyleBackColor = true;
@@ -2293,10 +2295,10 @@ namespace DraneNix {
 			// 
 			// btnSDExport
 			// 
-			this.btnSDExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnSDExport.Location = new System.Drawing.Point(636, 285);
+			this.btnSDExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnSDExport.Location = new System.Drawing.Point(623, 40);
 			this.btnSDExport.Name = "btnSDExport";
-			this.btnSDExport.Size = new System.Drawing.Size(95, 23);
+			this.btnSDExport.Size = new System.Drawing.Size(110, 23);
 			this.btnSDExport.TabIndex = 7;
 			this.btnSDExport.Text = "";
 			this.btnSDExport.UseVisualStyleBackColor = true;
@@ -2371,7 +2373,7 @@ namespace DraneNix {
 			// lblAPDetails
 			// 
 			this.lblAPDetails.AutoSize = true;
-			this.lblAPDetails.Location = new System.Drawing.Point(3, 42);
+			this.lblAPDetails.Location = new System.Drawing.Point(3, 46);
 			this.lblAPDetails.Name = "lblAPDetails";
 			this.lblAPDetails.Size = new System.Drawing.Size(60, 13);
 			this.lblAPDetails.TabIndex = 1;
@@ -2426,7 +2428,7 @@ namespace DraneNix {
 			this.APBlankDataGridViewTextBoxColumn});
 			this.cdgvAccessPoints.DataSource = this.bsAccessPoints;
 			this.cdgvAccessPoints.GridColor = System.Drawing.SystemColors.ControlLight;
-			this.cdgvAccessPoints.Location = new System.Drawing.Point(3, 58);
+			this.cdgvAccessPoints.Location = new System.Drawing.Point(3, 66);
 			this.cdgvAccessPoints.Margin = new System.Windows.Forms.Padding(2);
 			this.cdgvAccessPoints.Name = "cdgvAccessPoints";
 			this.cdgvAccessPoints.ReadOnly = true;
@@ -2435,7 +2437,7 @@ namespace DraneNix {
 			this.cdgvAccessPoints.RowTemplate.Height = 20;
 			this.cdgvAccessPoints.RowTemplate.ReadOnly = true;
 			this.cdgvAccessPoints.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.cdgvAccessPoints.Size = new System.Drawing.Size(730, 126);
+			this.cdgvAccessPoints.Size = new System.Drawing.Size(730, 118);
 			this.cdgvAccessPoints.TabIndex = 2;
 			this.cdgvAccessPoints.SelectionChanged += new System.EventHandler(this.cdgvAccessPoints_SelectionChanged);
 			this.cdgvAccessPoints.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.cdgvAccessPoints_CellFormatting);
@@ -2667,7 +2669,7 @@ namespace DraneNix {
 			this.grpAPInfo.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpAPInfo.Location = new System.Drawing.Point(3, 188);
 			this.grpAPInfo.Name = "grpAPInfo";
-			this.grpAPInfo.Size = new System.Drawing.Size(428, 192);
+			this.grpAPInfo.Size = new System.Drawing.Size(404, 192);
 			this.grpAPInfo.TabIndex = 3;
 			this.grpAPInfo.TabStop = false;
 			this.grpAPInfo.Text = "";
@@ -2690,7 +2692,7 @@ namespace DraneNix {
 			this.ctblAPInfoName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoName.Location = new System.Drawing.Point(100, 18);
+			this.ctblAPInfoName.Location = new System.Drawing.Point(108, 18);
 			this.ctblAPInfoName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoName.MaxLength = 32767;
 			this.ctblAPInfoName.Mulitline = false;
@@ -2700,7 +2702,7 @@ namespace DraneNix {
 			this.ctblAPInfoName.ReadOnly = true;
 			this.ctblAPInfoName.SelectionLength = 0;
 			this.ctblAPInfoName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoName.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoName.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoName.TabIndex = 1;
 			this.ctblAPInfoName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoName.UseSystemPasswordChar = false;
@@ -2724,7 +2726,7 @@ namespace DraneNix {
 			this.ctblAPInfoVendor.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoVendor.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoVendor.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoVendor.Location = new System.Drawing.Point(100, 39);
+			this.ctblAPInfoVendor.Location = new System.Drawing.Point(108, 39);
 			this.ctblAPInfoVendor.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoVendor.MaxLength = 32767;
 			this.ctblAPInfoVendor.Mulitline = false;
@@ -2734,7 +2736,7 @@ namespace DraneNix {
 			this.ctblAPInfoVendor.ReadOnly = true;
 			this.ctblAPInfoVendor.SelectionLength = 0;
 			this.ctblAPInfoVendor.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoVendor.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoVendor.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoVendor.TabIndex = 3;
 			this.ctblAPInfoVendor.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoVendor.UseSystemPasswordChar = false;
@@ -2758,7 +2760,7 @@ namespace DraneNix {
 			this.ctblAPInfoMAC.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoMAC.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoMAC.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoMAC.Location = new System.Drawing.Point(100, 60);
+			this.ctblAPInfoMAC.Location = new System.Drawing.Point(108, 60);
 			this.ctblAPInfoMAC.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoMAC.MaxLength = 32767;
 			this.ctblAPInfoMAC.Mulitline = false;
@@ -2768,7 +2770,7 @@ namespace DraneNix {
 			this.ctblAPInfoMAC.ReadOnly = true;
 			this.ctblAPInfoMAC.SelectionLength = 0;
 			this.ctblAPInfoMAC.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoMAC.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoMAC.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoMAC.TabIndex = 5;
 			this.ctblAPInfoMAC.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoMAC.UseSystemPasswordChar = false;
@@ -2792,7 +2794,7 @@ namespace DraneNix {
 			this.ctblAPInfoSSID.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoSSID.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoSSID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoSSID.Location = new System.Drawing.Point(100, 81);
+			this.ctblAPInfoSSID.Location = new System.Drawing.Point(108, 81);
 			this.ctblAPInfoSSID.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoSSID.MaxLength = 32767;
 			this.ctblAPInfoSSID.Mulitline = false;
@@ -2802,7 +2804,7 @@ namespace DraneNix {
 			this.ctblAPInfoSSID.ReadOnly = true;
 			this.ctblAPInfoSSID.SelectionLength = 0;
 			this.ctblAPInfoSSID.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoSSID.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoSSID.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoSSID.TabIndex = 7;
 			this.ctblAPInfoSSID.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoSSID.UseSystemPasswordChar = false;
@@ -2826,7 +2828,7 @@ namespace DraneNix {
 			this.ctblAPInfoBSSID.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoBSSID.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoBSSID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoBSSID.Location = new System.Drawing.Point(100, 102);
+			this.ctblAPInfoBSSID.Location = new System.Drawing.Point(108, 102);
 			this.ctblAPInfoBSSID.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoBSSID.MaxLength = 32767;
 			this.ctblAPInfoBSSID.Mulitline = false;
@@ -2836,7 +2838,7 @@ namespace DraneNix {
 			this.ctblAPInfoBSSID.ReadOnly = true;
 			this.ctblAPInfoBSSID.SelectionLength = 0;
 			this.ctblAPInfoBSSID.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoBSSID.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoBSSID.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoBSSID.TabIndex = 9;
 			this.ctblAPInfoBSSID.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoBSSID.UseSystemPasswordChar = false;
@@ -2860,7 +2862,7 @@ namespace DraneNix {
 			this.ctblAPInfoAuthorization.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoAuthorization.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoAuthorization.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoAuthorization.Location = new System.Drawing.Point(100, 123);
+			this.ctblAPInfoAuthorization.Location = new System.Drawing.Point(108, 123);
 			this.ctblAPInfoAuthorization.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoAuthorization.MaxLength = 32767;
 			this.ctblAPInfoAuthorization.Mulitline = false;
@@ -2870,7 +2872,7 @@ namespace DraneNix {
 			this.ctblAPInfoAuthorization.ReadOnly = true;
 			this.ctblAPInfoAuthorization.SelectionLength = 0;
 			this.ctblAPInfoAuthorization.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoAuthorization.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoAuthorization.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoAuthorization.TabIndex = 11;
 			this.ctblAPInfoAuthorization.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoAuthorization.UseSystemPasswordChar = false;
@@ -2894,7 +2896,7 @@ namespace DraneNix {
 			this.ctblAPInfoMode.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoMode.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoMode.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoMode.Location = new System.Drawing.Point(100, 144);
+			this.ctblAPInfoMode.Location = new System.Drawing.Point(108, 144);
 			this.ctblAPInfoMode.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoMode.MaxLength = 32767;
 			this.ctblAPInfoMode.Mulitline = false;
@@ -2904,7 +2906,7 @@ namespace DraneNix {
 			this.ctblAPInfoMode.ReadOnly = true;
 			this.ctblAPInfoMode.SelectionLength = 0;
 			this.ctblAPInfoMode.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoMode.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoMode.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoMode.TabIndex = 13;
 			this.ctblAPInfoMode.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoMode.UseSystemPasswordChar = false;
@@ -2928,7 +2930,7 @@ namespace DraneNix {
 			this.ctblAPInfoType.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoType.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoType.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoType.Location = new System.Drawing.Point(100, 165);
+			this.ctblAPInfoType.Location = new System.Drawing.Point(108, 165);
 			this.ctblAPInfoType.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoType.MaxLength = 32767;
 			this.ctblAPInfoType.Mulitline = false;
@@ -2938,7 +2940,7 @@ namespace DraneNix {
 			this.ctblAPInfoType.ReadOnly = true;
 			this.ctblAPInfoType.SelectionLength = 0;
 			this.ctblAPInfoType.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoType.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoType.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoType.TabIndex = 15;
 			this.ctblAPInfoType.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoType.UseSystemPasswordChar = false;
@@ -2947,7 +2949,7 @@ namespace DraneNix {
 			// lblAPInfoChannel
 			// 
 			this.lblAPInfoChannel.AutoSize = true;
-			this.lblAPInfoChannel.Location = new System.Drawing.Point(224, 20);
+			this.lblAPInfoChannel.Location = new System.Drawing.Point(212, 20);
 			this.lblAPInfoChannel.Name = "lblAPInfoChannel";
 			this.lblAPInfoChannel.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoChannel.TabIndex = 16;
@@ -2962,7 +2964,7 @@ namespace DraneNix {
 			this.ctblAPInfoChannel.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoChannel.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoChannel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoChannel.Location = new System.Drawing.Point(316, 18);
+			this.ctblAPInfoChannel.Location = new System.Drawing.Point(312, 18);
 			this.ctblAPInfoChannel.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoChannel.MaxLength = 32767;
 			this.ctblAPInfoChannel.Mulitline = false;
@@ -2972,7 +2974,7 @@ namespace DraneNix {
 			this.ctblAPInfoChannel.ReadOnly = true;
 			this.ctblAPInfoChannel.SelectionLength = 0;
 			this.ctblAPInfoChannel.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoChannel.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoChannel.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoChannel.TabIndex = 17;
 			this.ctblAPInfoChannel.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoChannel.UseSystemPasswordChar = false;
@@ -2981,7 +2983,7 @@ namespace DraneNix {
 			// lblAPInfoBondChannel
 			// 
 			this.lblAPInfoBondChannel.AutoSize = true;
-			this.lblAPInfoBondChannel.Location = new System.Drawing.Point(224, 41);
+			this.lblAPInfoBondChannel.Location = new System.Drawing.Point(212, 41);
 			this.lblAPInfoBondChannel.Name = "lblAPInfoBondChannel";
 			this.lblAPInfoBondChannel.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoBondChannel.TabIndex = 18;
@@ -2996,7 +2998,7 @@ namespace DraneNix {
 			this.ctblAPInfoBondChannel.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoBondChannel.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoBondChannel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoBondChannel.Location = new System.Drawing.Point(316, 39);
+			this.ctblAPInfoBondChannel.Location = new System.Drawing.Point(312, 39);
 			this.ctblAPInfoBondChannel.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoBondChannel.MaxLength = 32767;
 			this.ctblAPInfoBondChannel.Mulitline = false;
@@ -3006,7 +3008,7 @@ namespace DraneNix {
 			this.ctblAPInfoBondChannel.ReadOnly = true;
 			this.ctblAPInfoBondChannel.SelectionLength = 0;
 			this.ctblAPInfoBondChannel.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoBondChannel.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoBondChannel.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoBondChannel.TabIndex = 19;
 			this.ctblAPInfoBondChannel.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoBondChannel.UseSystemPasswordChar = false;
@@ -3015,7 +3017,7 @@ namespace DraneNix {
 			// lblAPInfoClientCount
 			// 
 			this.lblAPInfoClientCount.AutoSize = true;
-			this.lblAPInfoClientCount.Location = new System.Drawing.Point(224, 62);
+			this.lblAPInfoClientCount.Location = new System.Drawing.Point(212, 62);
 			this.lblAPInfoClientCount.Name = "lblAPInfoClientCount";
 			this.lblAPInfoClientCount.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoClientCount.TabIndex = 20;
@@ -3030,7 +3032,7 @@ namespace DraneNix {
 			this.ctblAPInfoClientCount.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoClientCount.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoClientCount.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoClientCount.Location = new System.Drawing.Point(316, 60);
+			this.ctblAPInfoClientCount.Location = new System.Drawing.Point(312, 60);
 			this.ctblAPInfoClientCount.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoClientCount.MaxLength = 32767;
 			this.ctblAPInfoClientCount.Mulitline = false;
@@ -3040,7 +3042,7 @@ namespace DraneNix {
 			this.ctblAPInfoClientCount.ReadOnly = true;
 			this.ctblAPInfoClientCount.SelectionLength = 0;
 			this.ctblAPInfoClientCount.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoClientCount.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoClientCount.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoClientCount.TabIndex = 21;
 			this.ctblAPInfoClientCount.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoClientCount.UseSystemPasswordChar = false;
@@ -3049,7 +3051,7 @@ namespace DraneNix {
 			// lblAPInfoReportedClients
 			// 
 			this.lblAPInfoReportedClients.AutoSize = true;
-			this.lblAPInfoReportedClients.Location = new System.Drawing.Point(224, 83);
+			this.lblAPInfoReportedClients.Location = new System.Drawing.Point(212, 83);
 			this.lblAPInfoReportedClients.Name = "lblAPInfoReportedClients";
 			this.lblAPInfoReportedClients.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoReportedClients.TabIndex = 22;
@@ -3064,7 +3066,7 @@ namespace DraneNix {
 			this.ctblAPInfoReportedClients.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoReportedClients.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoReportedClients.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoReportedClients.Location = new System.Drawing.Point(316, 81);
+			this.ctblAPInfoReportedClients.Location = new System.Drawing.Point(312, 81);
 			this.ctblAPInfoReportedClients.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoReportedClients.MaxLength = 32767;
 			this.ctblAPInfoReportedClients.Mulitline = false;
@@ -3074,7 +3076,7 @@ namespace DraneNix {
 			this.ctblAPInfoReportedClients.ReadOnly = true;
 			this.ctblAPInfoReportedClients.SelectionLength = 0;
 			this.ctblAPInfoReportedClients.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoReportedClients.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoReportedClients.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoReportedClients.TabIndex = 23;
 			this.ctblAPInfoReportedClients.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoReportedClients.UseSystemPasswordChar = false;
@@ -3083,7 +3085,7 @@ namespace DraneNix {
 			// lblAPInfoFirstHeard
 			// 
 			this.lblAPInfoFirstHeard.AutoSize = true;
-			this.lblAPInfoFirstHeard.Location = new System.Drawing.Point(224, 104);
+			this.lblAPInfoFirstHeard.Location = new System.Drawing.Point(212, 104);
 			this.lblAPInfoFirstHeard.Name = "lblAPInfoFirstHeard";
 			this.lblAPInfoFirstHeard.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoFirstHeard.TabIndex = 24;
@@ -3098,7 +3100,7 @@ namespace DraneNix {
 			this.ctblAPInfoFirstHeard.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoFirstHeard.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoFirstHeard.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoFirstHeard.Location = new System.Drawing.Point(316, 102);
+			this.ctblAPInfoFirstHeard.Location = new System.Drawing.Point(312, 102);
 			this.ctblAPInfoFirstHeard.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoFirstHeard.MaxLength = 32767;
 			this.ctblAPInfoFirstHeard.Mulitline = false;
@@ -3108,7 +3110,7 @@ namespace DraneNix {
 			this.ctblAPInfoFirstHeard.ReadOnly = true;
 			this.ctblAPInfoFirstHeard.SelectionLength = 0;
 			this.ctblAPInfoFirstHeard.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoFirstHeard.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoFirstHeard.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoFirstHeard.TabIndex = 25;
 			this.ctblAPInfoFirstHeard.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoFirstHeard.UseSystemPasswordChar = false;
@@ -3117,7 +3119,7 @@ namespace DraneNix {
 			// lblAPInfoSuppRates
 			// 
 			this.lblAPInfoSuppRates.AutoSize = true;
-			this.lblAPInfoSuppRates.Location = new System.Drawing.Point(224, 125);
+			this.lblAPInfoSuppRates.Location = new System.Drawing.Point(212, 125);
 			this.lblAPInfoSuppRates.Name = "lblAPInfoSuppRates";
 			this.lblAPInfoSuppRates.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoSuppRates.TabIndex = 26;
@@ -3132,7 +3134,7 @@ namespace DraneNix {
 			this.ctblAPInfoSuppRates.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoSuppRates.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoSuppRates.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoSuppRates.Location = new System.Drawing.Point(316, 123);
+			this.ctblAPInfoSuppRates.Location = new System.Drawing.Point(312, 123);
 			this.ctblAPInfoSuppRates.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoSuppRates.MaxLength = 32767;
 			this.ctblAPInfoSuppRates.Mulitline = false;
@@ -3142,7 +3144,7 @@ namespace DraneNix {
 			this.ctblAPInfoSuppRates.ReadOnly = true;
 			this.ctblAPInfoSuppRates.SelectionLength = 0;
 			this.ctblAPInfoSuppRates.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoSuppRates.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoSuppRates.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoSuppRates.TabIndex = 27;
 			this.ctblAPInfoSuppRates.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoSuppRates.UseSystemPasswordChar = false;
@@ -3151,7 +3153,7 @@ namespace DraneNix {
 			// lblAPInfoMeruApID
 			// 
 			this.lblAPInfoMeruApID.AutoSize = true;
-			this.lblAPInfoMeruApID.Location = new System.Drawing.Point(224, 146);
+			this.lblAPInfoMeruApID.Location = new System.Drawing.Point(212, 146);
 			this.lblAPInfoMeruApID.Name = "lblAPInfoMeruApID";
 			this.lblAPInfoMeruApID.Size = new System.Drawing.Size(85, 13);
 			this.lblAPInfoMeruApID.TabIndex = 28;
@@ -3166,7 +3168,7 @@ namespace DraneNix {
 			this.ctblAPInfoMeruApID.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPInfoMeruApID.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPInfoMeruApID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPInfoMeruApID.Location = new System.Drawing.Point(316, 144);
+			this.ctblAPInfoMeruApID.Location = new System.Drawing.Point(312, 144);
 			this.ctblAPInfoMeruApID.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPInfoMeruApID.MaxLength = 32767;
 			this.ctblAPInfoMeruApID.Mulitline = false;
@@ -3176,7 +3178,7 @@ namespace DraneNix {
 			this.ctblAPInfoMeruApID.ReadOnly = true;
 			this.ctblAPInfoMeruApID.SelectionLength = 0;
 			this.ctblAPInfoMeruApID.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPInfoMeruApID.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPInfoMeruApID.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPInfoMeruApID.TabIndex = 29;
 			this.ctblAPInfoMeruApID.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPInfoMeruApID.UseSystemPasswordChar = false;
@@ -3190,9 +3192,9 @@ namespace DraneNix {
 			this.grpAPSignal.Controls.Add(this.lblAPSignalSNR);
 			this.grpAPSignal.Controls.Add(this.ctblAPSignalSNR);
 			this.grpAPSignal.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpAPSignal.Location = new System.Drawing.Point(435, 188);
+			this.grpAPSignal.Location = new System.Drawing.Point(411, 188);
 			this.grpAPSignal.Name = "grpAPSignal";
-			this.grpAPSignal.Size = new System.Drawing.Size(212, 66);
+			this.grpAPSignal.Size = new System.Drawing.Size(200, 66);
 			this.grpAPSignal.TabIndex = 4;
 			this.grpAPSignal.TabStop = false;
 			this.grpAPSignal.Text = "";
@@ -3215,7 +3217,7 @@ namespace DraneNix {
 			this.ctblAPSignalSignal.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPSignalSignal.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPSignalSignal.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPSignalSignal.Location = new System.Drawing.Point(100, 18);
+			this.ctblAPSignalSignal.Location = new System.Drawing.Point(108, 18);
 			this.ctblAPSignalSignal.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPSignalSignal.MaxLength = 32767;
 			this.ctblAPSignalSignal.Mulitline = false;
@@ -3225,7 +3227,7 @@ namespace DraneNix {
 			this.ctblAPSignalSignal.ReadOnly = true;
 			this.ctblAPSignalSignal.SelectionLength = 0;
 			this.ctblAPSignalSignal.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPSignalSignal.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPSignalSignal.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPSignalSignal.TabIndex = 1;
 			this.ctblAPSignalSignal.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPSignalSignal.UseSystemPasswordChar = false;
@@ -3249,7 +3251,7 @@ namespace DraneNix {
 			this.ctblAPSignalSNR.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPSignalSNR.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPSignalSNR.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPSignalSNR.Location = new System.Drawing.Point(100, 39);
+			this.ctblAPSignalSNR.Location = new System.Drawing.Point(108, 39);
 			this.ctblAPSignalSNR.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPSignalSNR.MaxLength = 32767;
 			this.ctblAPSignalSNR.Mulitline = false;
@@ -3259,7 +3261,7 @@ namespace DraneNix {
 			this.ctblAPSignalSNR.ReadOnly = true;
 			this.ctblAPSignalSNR.SelectionLength = 0;
 			this.ctblAPSignalSNR.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPSignalSNR.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPSignalSNR.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPSignalSNR.TabIndex = 3;
 			this.ctblAPSignalSNR.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPSignalSNR.UseSystemPasswordChar = false;
@@ -3275,9 +3277,9 @@ namespace DraneNix {
 			this.grpAPSession.Controls.Add(this.lblAPSessionDateTime);
 			this.grpAPSession.Controls.Add(this.ctblAPSessionDateTime);
 			this.grpAPSession.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpAPSession.Location = new System.Drawing.Point(435, 258);
+			this.grpAPSession.Location = new System.Drawing.Point(411, 258);
 			this.grpAPSession.Name = "grpAPSession";
-			this.grpAPSession.Size = new System.Drawing.Size(212, 87);
+			this.grpAPSession.Size = new System.Drawing.Size(200, 87);
 			this.grpAPSession.TabIndex = 5;
 			this.grpAPSession.TabStop = false;
 			this.grpAPSession.Text = "";
@@ -3300,7 +3302,7 @@ namespace DraneNix {
 			this.ctblAPSessionName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPSessionName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPSessionName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPSessionName.Location = new System.Drawing.Point(100, 18);
+			this.ctblAPSessionName.Location = new System.Drawing.Point(108, 18);
 			this.ctblAPSessionName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPSessionName.MaxLength = 32767;
 			this.ctblAPSessionName.Mulitline = false;
@@ -3310,7 +3312,7 @@ namespace DraneNix {
 			this.ctblAPSessionName.ReadOnly = true;
 			this.ctblAPSessionName.SelectionLength = 0;
 			this.ctblAPSessionName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPSessionName.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPSessionName.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPSessionName.TabIndex = 1;
 			this.ctblAPSessionName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPSessionName.UseSystemPasswordChar = false;
@@ -3334,7 +3336,7 @@ namespace DraneNix {
 			this.ctblAPSessionProfile.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPSessionProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPSessionProfile.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPSessionProfile.Location = new System.Drawing.Point(100, 39);
+			this.ctblAPSessionProfile.Location = new System.Drawing.Point(108, 39);
 			this.ctblAPSessionProfile.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPSessionProfile.MaxLength = 32767;
 			this.ctblAPSessionProfile.Mulitline = false;
@@ -3344,7 +3346,7 @@ namespace DraneNix {
 			this.ctblAPSessionProfile.ReadOnly = true;
 			this.ctblAPSessionProfile.SelectionLength = 0;
 			this.ctblAPSessionProfile.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPSessionProfile.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPSessionProfile.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPSessionProfile.TabIndex = 3;
 			this.ctblAPSessionProfile.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPSessionProfile.UseSystemPasswordChar = false;
@@ -3368,7 +3370,7 @@ namespace DraneNix {
 			this.ctblAPSessionDateTime.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblAPSessionDateTime.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblAPSessionDateTime.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblAPSessionDateTime.Location = new System.Drawing.Point(100, 60);
+			this.ctblAPSessionDateTime.Location = new System.Drawing.Point(108, 60);
 			this.ctblAPSessionDateTime.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblAPSessionDateTime.MaxLength = 32767;
 			this.ctblAPSessionDateTime.Mulitline = false;
@@ -3378,7 +3380,7 @@ namespace DraneNix {
 			this.ctblAPSessionDateTime.ReadOnly = true;
 			this.ctblAPSessionDateTime.SelectionLength = 0;
 			this.ctblAPSessionDateTime.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblAPSessionDateTime.Size = new System.Drawing.Size(104, 16);
+			this.ctblAPSessionDateTime.Size = new System.Drawing.Size(84, 16);
 			this.ctblAPSessionDateTime.TabIndex = 5;
 			this.ctblAPSessionDateTime.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPSessionDateTime.UseSystemPasswordChar = false;
@@ -3391,7 +3393,7 @@ namespace DraneNix {
 			this.grpAPSecurity.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpAPSecurity.Location = new System.Drawing.Point(3, 384);
 			this.grpAPSecurity.Name = "grpAPSecurity";
-			this.grpAPSecurity.Size = new System.Drawing.Size(212, 66);
+			this.grpAPSecurity.Size = new System.Drawing.Size(200, 66);
 			this.grpAPSecurity.TabIndex = 6;
 			this.grpAPSecurity.TabStop = false;
 			this.grpAPSecurity.Text = "";
@@ -3416,7 +3418,7 @@ namespace DraneNix {
 			this.ctblAPSecurity.ReadOnly = true;
 			this.ctblAPSecurity.SelectionLength = 0;
 			this.ctblAPSecurity.ShowScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.ctblAPSecurity.Size = new System.Drawing.Size(196, 38);
+			this.ctblAPSecurity.Size = new System.Drawing.Size(184, 38);
 			this.ctblAPSecurity.TabIndex = 0;
 			this.ctblAPSecurity.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPSecurity.UseSystemPasswordChar = false;
@@ -3427,9 +3429,9 @@ namespace DraneNix {
 			this.grpAPNote.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.grpAPNote.Controls.Add(this.ctblAPNoteNote);
 			this.grpAPNote.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpAPNote.Location = new System.Drawing.Point(219, 384);
+			this.grpAPNote.Location = new System.Drawing.Point(207, 384);
 			this.grpAPNote.Name = "grpAPNote";
-			this.grpAPNote.Size = new System.Drawing.Size(212, 66);
+			this.grpAPNote.Size = new System.Drawing.Size(200, 66);
 			this.grpAPNote.TabIndex = 7;
 			this.grpAPNote.TabStop = false;
 			this.grpAPNote.Text = "";
@@ -3454,7 +3456,7 @@ namespace DraneNix {
 			this.ctblAPNoteNote.ReadOnly = true;
 			this.ctblAPNoteNote.SelectionLength = 0;
 			this.ctblAPNoteNote.ShowScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.ctblAPNoteNote.Size = new System.Drawing.Size(196, 38);
+			this.ctblAPNoteNote.Size = new System.Drawing.Size(184, 38);
 			this.ctblAPNoteNote.TabIndex = 0;
 			this.ctblAPNoteNote.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblAPNoteNote.UseSystemPasswordChar = false;
@@ -3462,21 +3464,21 @@ namespace DraneNix {
 			// 
 			// btnAPExport
 			// 
-			this.btnAPExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnAPExport.Location = new System.Drawing.Point(636, 188);
+			this.btnAPExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnAPExport.Location = new System.Drawing.Point(623, 40);
 			this.btnAPExport.Name = "btnAPExport";
-			this.btnAPExport.Size = new System.Drawing.Size(95, 23);
+			this.btnAPExport.Size = new System.Drawing.Size(110, 23);
 			this.btnAPExport.TabIndex = 8;
 			this.btnAPExport.Text = "";
 			this.btnAPExport.UseVisualStyleBackColor = true;
 			// 
 			// btnAPAssocClients
 			// 
-			this.btnAPAssocClients.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnAPAssocClients.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnAPAssocClients.Enabled = false;
-			this.btnAPAssocClients.Location = new System.Drawing.Point(636, 215);
+			this.btnAPAssocClients.Location = new System.Drawing.Point(509, 40);
 			this.btnAPAssocClients.Name = "btnAPAssocClients";
-			this.btnAPAssocClients.Size = new System.Drawing.Size(95, 23);
+			this.btnAPAssocClients.Size = new System.Drawing.Size(110, 23);
 			this.btnAPAssocClients.TabIndex = 9;
 			this.btnAPAssocClients.Text = "";
 			this.btnAPAssocClients.UseVisualStyleBackColor = true;
@@ -3583,7 +3585,7 @@ namespace DraneNix {
 			// lblClAssocDetails
 			// 
 			this.lblClAssocDetails.AutoSize = true;
-			this.lblClAssocDetails.Location = new System.Drawing.Point(3, 6);
+			this.lblClAssocDetails.Location = new System.Drawing.Point(3, 10);
 			this.lblClAssocDetails.Name = "lblClAssocDetails";
 			this.lblClAssocDetails.Size = new System.Drawing.Size(60, 13);
 			this.lblClAssocDetails.TabIndex = 0;
@@ -3625,7 +3627,7 @@ namespace DraneNix {
 			this.AssociatedClientsBlankDataGridViewTextBoxColumn});
 			this.cdgvClientsAssoc.DataSource = this.bsClientsAssoc;
 			this.cdgvClientsAssoc.GridColor = System.Drawing.SystemColors.ControlLight;
-			this.cdgvClientsAssoc.Location = new System.Drawing.Point(3, 22);
+			this.cdgvClientsAssoc.Location = new System.Drawing.Point(3, 30);
 			this.cdgvClientsAssoc.Margin = new System.Windows.Forms.Padding(2);
 			this.cdgvClientsAssoc.Name = "cdgvClientsAssoc";
 			this.cdgvClientsAssoc.ReadOnly = true;
@@ -3634,7 +3636,7 @@ namespace DraneNix {
 			this.cdgvClientsAssoc.RowTemplate.Height = 20;
 			this.cdgvClientsAssoc.RowTemplate.ReadOnly = true;
 			this.cdgvClientsAssoc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.cdgvClientsAssoc.Size = new System.Drawing.Size(722, 201);
+			this.cdgvClientsAssoc.Size = new System.Drawing.Size(722, 193);
 			this.cdgvClientsAssoc.TabIndex = 1;
 			this.cdgvClientsAssoc.SelectionChanged += new System.EventHandler(this.cdgvClientsAssoc_SelectionChanged);
 			this.cdgvClientsAssoc.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.cdgvClientsAssoc_CellMouseUp);
@@ -3734,7 +3736,7 @@ namespace DraneNix {
 			this.grpClAssocFilter.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpClAssocFilter.Location = new System.Drawing.Point(3, 227);
 			this.grpClAssocFilter.Name = "grpClAssocFilter";
-			this.grpClAssocFilter.Size = new System.Drawing.Size(212, 66);
+			this.grpClAssocFilter.Size = new System.Drawing.Size(200, 66);
 			this.grpClAssocFilter.TabIndex = 2;
 			this.grpClAssocFilter.TabStop = false;
 			this.grpClAssocFilter.Text = "";
@@ -3752,9 +3754,9 @@ namespace DraneNix {
 			// 
 			this.cbFilterChannel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbFilterChannel.FormattingEnabled = true;
-			this.cbFilterChannel.Location = new System.Drawing.Point(100, 17);
+			this.cbFilterChannel.Location = new System.Drawing.Point(108, 17);
 			this.cbFilterChannel.Name = "cbFilterChannel";
-			this.cbFilterChannel.Size = new System.Drawing.Size(104, 21);
+			this.cbFilterChannel.Size = new System.Drawing.Size(84, 21);
 			this.cbFilterChannel.Sorted = false;
 			this.cbFilterChannel.TabIndex = 1;
 			// 
@@ -3771,9 +3773,9 @@ namespace DraneNix {
 			// 
 			this.cbFilterAP.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbFilterAP.FormattingEnabled = true;
-			this.cbFilterAP.Location = new System.Drawing.Point(100, 38);
+			this.cbFilterAP.Location = new System.Drawing.Point(108, 38);
 			this.cbFilterAP.Name = "cbFilterAP";
-			this.cbFilterAP.Size = new System.Drawing.Size(104, 21);
+			this.cbFilterAP.Size = new System.Drawing.Size(84, 21);
 			this.cbFilterAP.Sorted = false;
 			this.cbFilterAP.TabIndex = 3;
 			// 
@@ -3789,7 +3791,7 @@ namespace DraneNix {
 			this.grpClAssocSession.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpClAssocSession.Location = new System.Drawing.Point(3, 297);
 			this.grpClAssocSession.Name = "grpClAssocSession";
-			this.grpClAssocSession.Size = new System.Drawing.Size(212, 87);
+			this.grpClAssocSession.Size = new System.Drawing.Size(200, 87);
 			this.grpClAssocSession.TabIndex = 3;
 			this.grpClAssocSession.TabStop = false;
 			this.grpClAssocSession.Text = "";
@@ -3812,7 +3814,7 @@ namespace DraneNix {
 			this.ctblClAssocSessionName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocSessionName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocSessionName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocSessionName.Location = new System.Drawing.Point(100, 18);
+			this.ctblClAssocSessionName.Location = new System.Drawing.Point(108, 18);
 			this.ctblClAssocSessionName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocSessionName.MaxLength = 32767;
 			this.ctblClAssocSessionName.Mulitline = false;
@@ -3822,7 +3824,7 @@ namespace DraneNix {
 			this.ctblClAssocSessionName.ReadOnly = true;
 			this.ctblClAssocSessionName.SelectionLength = 0;
 			this.ctblClAssocSessionName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocSessionName.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocSessionName.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocSessionName.TabIndex = 1;
 			this.ctblClAssocSessionName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocSessionName.UseSystemPasswordChar = false;
@@ -3846,7 +3848,7 @@ namespace DraneNix {
 			this.ctblClAssocSessionProfile.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocSessionProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocSessionProfile.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocSessionProfile.Location = new System.Drawing.Point(100, 39);
+			this.ctblClAssocSessionProfile.Location = new System.Drawing.Point(108, 39);
 			this.ctblClAssocSessionProfile.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocSessionProfile.MaxLength = 32767;
 			this.ctblClAssocSessionProfile.Mulitline = false;
@@ -3856,7 +3858,7 @@ namespace DraneNix {
 			this.ctblClAssocSessionProfile.ReadOnly = true;
 			this.ctblClAssocSessionProfile.SelectionLength = 0;
 			this.ctblClAssocSessionProfile.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocSessionProfile.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocSessionProfile.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocSessionProfile.TabIndex = 3;
 			this.ctblClAssocSessionProfile.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocSessionProfile.UseSystemPasswordChar = false;
@@ -3880,7 +3882,7 @@ namespace DraneNix {
 			this.ctblClAssocSessionDateTime.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocSessionDateTime.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocSessionDateTime.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocSessionDateTime.Location = new System.Drawing.Point(100, 60);
+			this.ctblClAssocSessionDateTime.Location = new System.Drawing.Point(108, 60);
 			this.ctblClAssocSessionDateTime.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocSessionDateTime.MaxLength = 32767;
 			this.ctblClAssocSessionDateTime.Mulitline = false;
@@ -3890,7 +3892,7 @@ namespace DraneNix {
 			this.ctblClAssocSessionDateTime.ReadOnly = true;
 			this.ctblClAssocSessionDateTime.SelectionLength = 0;
 			this.ctblClAssocSessionDateTime.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocSessionDateTime.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocSessionDateTime.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocSessionDateTime.TabIndex = 5;
 			this.ctblClAssocSessionDateTime.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocSessionDateTime.UseSystemPasswordChar = false;
@@ -3918,9 +3920,9 @@ namespace DraneNix {
 			this.grpClAssocClient.Controls.Add(this.lblClAssocClientLR);
 			this.grpClAssocClient.Controls.Add(this.ctblClAssocClientLR);
 			this.grpClAssocClient.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpClAssocClient.Location = new System.Drawing.Point(219, 227);
+			this.grpClAssocClient.Location = new System.Drawing.Point(207, 227);
 			this.grpClAssocClient.Name = "grpClAssocClient";
-			this.grpClAssocClient.Size = new System.Drawing.Size(428, 129);
+			this.grpClAssocClient.Size = new System.Drawing.Size(404, 129);
 			this.grpClAssocClient.TabIndex = 4;
 			this.grpClAssocClient.TabStop = false;
 			this.grpClAssocClient.Text = "";
@@ -3943,7 +3945,7 @@ namespace DraneNix {
 			this.ctblClAssocClientMAC.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientMAC.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientMAC.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientMAC.Location = new System.Drawing.Point(100, 18);
+			this.ctblClAssocClientMAC.Location = new System.Drawing.Point(108, 18);
 			this.ctblClAssocClientMAC.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientMAC.MaxLength = 32767;
 			this.ctblClAssocClientMAC.Mulitline = false;
@@ -3953,7 +3955,7 @@ namespace DraneNix {
 			this.ctblClAssocClientMAC.ReadOnly = true;
 			this.ctblClAssocClientMAC.SelectionLength = 0;
 			this.ctblClAssocClientMAC.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientMAC.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientMAC.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientMAC.TabIndex = 1;
 			this.ctblClAssocClientMAC.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientMAC.UseSystemPasswordChar = false;
@@ -3977,7 +3979,7 @@ namespace DraneNix {
 			this.ctblClAssocClientVendor.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientVendor.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientVendor.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientVendor.Location = new System.Drawing.Point(100, 39);
+			this.ctblClAssocClientVendor.Location = new System.Drawing.Point(108, 39);
 			this.ctblClAssocClientVendor.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientVendor.MaxLength = 32767;
 			this.ctblClAssocClientVendor.Mulitline = false;
@@ -3987,7 +3989,7 @@ namespace DraneNix {
 			this.ctblClAssocClientVendor.ReadOnly = true;
 			this.ctblClAssocClientVendor.SelectionLength = 0;
 			this.ctblClAssocClientVendor.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientVendor.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientVendor.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientVendor.TabIndex = 3;
 			this.ctblClAssocClientVendor.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientVendor.UseSystemPasswordChar = false;
@@ -4011,7 +4013,7 @@ namespace DraneNix {
 			this.ctblClAssocClientChannel.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientChannel.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientChannel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientChannel.Location = new System.Drawing.Point(100, 60);
+			this.ctblClAssocClientChannel.Location = new System.Drawing.Point(108, 60);
 			this.ctblClAssocClientChannel.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientChannel.MaxLength = 32767;
 			this.ctblClAssocClientChannel.Mulitline = false;
@@ -4021,7 +4023,7 @@ namespace DraneNix {
 			this.ctblClAssocClientChannel.ReadOnly = true;
 			this.ctblClAssocClientChannel.SelectionLength = 0;
 			this.ctblClAssocClientChannel.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientChannel.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientChannel.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientChannel.TabIndex = 5;
 			this.ctblClAssocClientChannel.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientChannel.UseSystemPasswordChar = false;
@@ -4045,7 +4047,7 @@ namespace DraneNix {
 			this.ctblClAssocClientSS.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientSS.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientSS.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientSS.Location = new System.Drawing.Point(100, 81);
+			this.ctblClAssocClientSS.Location = new System.Drawing.Point(108, 81);
 			this.ctblClAssocClientSS.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientSS.MaxLength = 32767;
 			this.ctblClAssocClientSS.Mulitline = false;
@@ -4055,7 +4057,7 @@ namespace DraneNix {
 			this.ctblClAssocClientSS.ReadOnly = true;
 			this.ctblClAssocClientSS.SelectionLength = 0;
 			this.ctblClAssocClientSS.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientSS.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientSS.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientSS.TabIndex = 7;
 			this.ctblClAssocClientSS.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientSS.UseSystemPasswordChar = false;
@@ -4079,7 +4081,7 @@ namespace DraneNix {
 			this.ctblClAssocClientSSID.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientSSID.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientSSID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientSSID.Location = new System.Drawing.Point(100, 102);
+			this.ctblClAssocClientSSID.Location = new System.Drawing.Point(108, 102);
 			this.ctblClAssocClientSSID.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientSSID.MaxLength = 32767;
 			this.ctblClAssocClientSSID.Mulitline = false;
@@ -4089,7 +4091,7 @@ namespace DraneNix {
 			this.ctblClAssocClientSSID.ReadOnly = true;
 			this.ctblClAssocClientSSID.SelectionLength = 0;
 			this.ctblClAssocClientSSID.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientSSID.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientSSID.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientSSID.TabIndex = 9;
 			this.ctblClAssocClientSSID.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientSSID.UseSystemPasswordChar = false;
@@ -4098,7 +4100,7 @@ namespace DraneNix {
 			// lblClAssocClientBSSID
 			// 
 			this.lblClAssocClientBSSID.AutoSize = true;
-			this.lblClAssocClientBSSID.Location = new System.Drawing.Point(224, 20);
+			this.lblClAssocClientBSSID.Location = new System.Drawing.Point(212, 20);
 			this.lblClAssocClientBSSID.Name = "lblClAssocClientBSSID";
 			this.lblClAssocClientBSSID.Size = new System.Drawing.Size(85, 13);
 			this.lblClAssocClientBSSID.TabIndex = 10;
@@ -4113,7 +4115,7 @@ namespace DraneNix {
 			this.ctblClAssocClientBSSID.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientBSSID.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientBSSID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientBSSID.Location = new System.Drawing.Point(316, 18);
+			this.ctblClAssocClientBSSID.Location = new System.Drawing.Point(312, 18);
 			this.ctblClAssocClientBSSID.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientBSSID.MaxLength = 32767;
 			this.ctblClAssocClientBSSID.Mulitline = false;
@@ -4123,7 +4125,7 @@ namespace DraneNix {
 			this.ctblClAssocClientBSSID.ReadOnly = true;
 			this.ctblClAssocClientBSSID.SelectionLength = 0;
 			this.ctblClAssocClientBSSID.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientBSSID.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientBSSID.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientBSSID.TabIndex = 11;
 			this.ctblClAssocClientBSSID.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientBSSID.UseSystemPasswordChar = false;
@@ -4132,7 +4134,7 @@ namespace DraneNix {
 			// lblClAssocClientApName
 			// 
 			this.lblClAssocClientApName.AutoSize = true;
-			this.lblClAssocClientApName.Location = new System.Drawing.Point(224, 41);
+			this.lblClAssocClientApName.Location = new System.Drawing.Point(212, 41);
 			this.lblClAssocClientApName.Name = "lblClAssocClientApName";
 			this.lblClAssocClientApName.Size = new System.Drawing.Size(85, 13);
 			this.lblClAssocClientApName.TabIndex = 12;
@@ -4147,7 +4149,7 @@ namespace DraneNix {
 			this.ctblClAssocClientApName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientApName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientApName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientApName.Location = new System.Drawing.Point(316, 39);
+			this.ctblClAssocClientApName.Location = new System.Drawing.Point(312, 39);
 			this.ctblClAssocClientApName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientApName.MaxLength = 32767;
 			this.ctblClAssocClientApName.Mulitline = false;
@@ -4157,7 +4159,7 @@ namespace DraneNix {
 			this.ctblClAssocClientApName.ReadOnly = true;
 			this.ctblClAssocClientApName.SelectionLength = 0;
 			this.ctblClAssocClientApName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientApName.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientApName.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientApName.TabIndex = 13;
 			this.ctblClAssocClientApName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientApName.UseSystemPasswordChar = false;
@@ -4166,7 +4168,7 @@ namespace DraneNix {
 			// lblClAssocClientHR
 			// 
 			this.lblClAssocClientHR.AutoSize = true;
-			this.lblClAssocClientHR.Location = new System.Drawing.Point(224, 62);
+			this.lblClAssocClientHR.Location = new System.Drawing.Point(212, 62);
 			this.lblClAssocClientHR.Name = "lblClAssocClientHR";
 			this.lblClAssocClientHR.Size = new System.Drawing.Size(85, 13);
 			this.lblClAssocClientHR.TabIndex = 14;
@@ -4181,7 +4183,7 @@ namespace DraneNix {
 			this.ctblClAssocClientHR.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientHR.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientHR.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientHR.Location = new System.Drawing.Point(316, 60);
+			this.ctblClAssocClientHR.Location = new System.Drawing.Point(312, 60);
 			this.ctblClAssocClientHR.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientHR.MaxLength = 32767;
 			this.ctblClAssocClientHR.Mulitline = false;
@@ -4191,7 +4193,7 @@ namespace DraneNix {
 			this.ctblClAssocClientHR.ReadOnly = true;
 			this.ctblClAssocClientHR.SelectionLength = 0;
 			this.ctblClAssocClientHR.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientHR.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientHR.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientHR.TabIndex = 15;
 			this.ctblClAssocClientHR.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientHR.UseSystemPasswordChar = false;
@@ -4200,7 +4202,7 @@ namespace DraneNix {
 			// lblClAssocClientLR
 			// 
 			this.lblClAssocClientLR.AutoSize = true;
-			this.lblClAssocClientLR.Location = new System.Drawing.Point(224, 83);
+			this.lblClAssocClientLR.Location = new System.Drawing.Point(212, 83);
 			this.lblClAssocClientLR.Name = "lblClAssocClientLR";
 			this.lblClAssocClientLR.Size = new System.Drawing.Size(85, 13);
 			this.lblClAssocClientLR.TabIndex = 16;
@@ -4215,7 +4217,7 @@ namespace DraneNix {
 			this.ctblClAssocClientLR.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClAssocClientLR.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClAssocClientLR.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClAssocClientLR.Location = new System.Drawing.Point(316, 81);
+			this.ctblClAssocClientLR.Location = new System.Drawing.Point(312, 81);
 			this.ctblClAssocClientLR.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClAssocClientLR.MaxLength = 32767;
 			this.ctblClAssocClientLR.Mulitline = false;
@@ -4225,7 +4227,7 @@ namespace DraneNix {
 			this.ctblClAssocClientLR.ReadOnly = true;
 			this.ctblClAssocClientLR.SelectionLength = 0;
 			this.ctblClAssocClientLR.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClAssocClientLR.Size = new System.Drawing.Size(104, 16);
+			this.ctblClAssocClientLR.Size = new System.Drawing.Size(84, 16);
 			this.ctblClAssocClientLR.TabIndex = 17;
 			this.ctblClAssocClientLR.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClAssocClientLR.UseSystemPasswordChar = false;
@@ -4233,10 +4235,10 @@ namespace DraneNix {
 			// 
 			// btnClAssocExport
 			// 
-			this.btnClAssocExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnClAssocExport.Location = new System.Drawing.Point(628, 227);
+			this.btnClAssocExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnClAssocExport.Location = new System.Drawing.Point(615, 4);
 			this.btnClAssocExport.Name = "btnClAssocExport";
-			this.btnClAssocExport.Size = new System.Drawing.Size(95, 23);
+			this.btnClAssocExport.Size = new System.Drawing.Size(110, 23);
 			this.btnClAssocExport.TabIndex = 5;
 			this.btnClAssocExport.Text = "";
 			this.btnClAssocExport.UseVisualStyleBackColor = true;
@@ -4244,7 +4246,7 @@ namespace DraneNix {
 			// lblClDetails
 			// 
 			this.lblClDetails.AutoSize = true;
-			this.lblClDetails.Location = new System.Drawing.Point(3, 6);
+			this.lblClDetails.Location = new System.Drawing.Point(3, 10);
 			this.lblClDetails.Name = "lblClDetails";
 			this.lblClDetails.Size = new System.Drawing.Size(60, 13);
 			this.lblClDetails.TabIndex = 0;
@@ -4286,7 +4288,7 @@ namespace DraneNix {
 			this.ClientsBlankDataGridViewTextBoxColumn});
 			this.cdgvClients.DataSource = this.bsClients;
 			this.cdgvClients.GridColor = System.Drawing.SystemColors.ControlLight;
-			this.cdgvClients.Location = new System.Drawing.Point(3, 22);
+			this.cdgvClients.Location = new System.Drawing.Point(3, 30);
 			this.cdgvClients.Margin = new System.Windows.Forms.Padding(2);
 			this.cdgvClients.Name = "cdgvClients";
 			this.cdgvClients.ReadOnly = true;
@@ -4295,7 +4297,7 @@ namespace DraneNix {
 			this.cdgvClients.RowTemplate.Height = 20;
 			this.cdgvClients.RowTemplate.ReadOnly = true;
 			this.cdgvClients.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.cdgvClients.Size = new System.Drawing.Size(722, 271);
+			this.cdgvClients.Size = new System.Drawing.Size(722, 263);
 			this.cdgvClients.TabIndex = 1;
 			this.cdgvClients.SelectionChanged += new System.EventHandler(this.cdgvClients_SelectionChanged);
 			this.cdgvClients.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.cdgvClients_CellMouseUp);
@@ -4403,7 +4405,7 @@ namespace DraneNix {
 			this.grpClClient.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpClClient.Location = new System.Drawing.Point(3, 297);
 			this.grpClClient.Name = "grpClClient";
-			this.grpClClient.Size = new System.Drawing.Size(428, 87);
+			this.grpClClient.Size = new System.Drawing.Size(404, 87);
 			this.grpClClient.TabIndex = 2;
 			this.grpClClient.TabStop = false;
 			this.grpClClient.Text = "";
@@ -4426,7 +4428,7 @@ namespace DraneNix {
 			this.ctblClClientMAC.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClClientMAC.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClClientMAC.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClClientMAC.Location = new System.Drawing.Point(100, 18);
+			this.ctblClClientMAC.Location = new System.Drawing.Point(108, 18);
 			this.ctblClClientMAC.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClClientMAC.MaxLength = 32767;
 			this.ctblClClientMAC.Mulitline = false;
@@ -4436,7 +4438,7 @@ namespace DraneNix {
 			this.ctblClClientMAC.ReadOnly = true;
 			this.ctblClClientMAC.SelectionLength = 0;
 			this.ctblClClientMAC.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClClientMAC.Size = new System.Drawing.Size(104, 16);
+			this.ctblClClientMAC.Size = new System.Drawing.Size(84, 16);
 			this.ctblClClientMAC.TabIndex = 1;
 			this.ctblClClientMAC.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClClientMAC.UseSystemPasswordChar = false;
@@ -4460,7 +4462,7 @@ namespace DraneNix {
 			this.ctblClClientVendor.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClClientVendor.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClClientVendor.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClClientVendor.Location = new System.Drawing.Point(100, 39);
+			this.ctblClClientVendor.Location = new System.Drawing.Point(108, 39);
 			this.ctblClClientVendor.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClClientVendor.MaxLength = 32767;
 			this.ctblClClientVendor.Mulitline = false;
@@ -4470,7 +4472,7 @@ namespace DraneNix {
 			this.ctblClClientVendor.ReadOnly = true;
 			this.ctblClClientVendor.SelectionLength = 0;
 			this.ctblClClientVendor.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClClientVendor.Size = new System.Drawing.Size(104, 16);
+			this.ctblClClientVendor.Size = new System.Drawing.Size(84, 16);
 			this.ctblClClientVendor.TabIndex = 3;
 			this.ctblClClientVendor.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClClientVendor.UseSystemPasswordChar = false;
@@ -4494,7 +4496,7 @@ namespace DraneNix {
 			this.ctblClClientChannel.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClClientChannel.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClClientChannel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClClientChannel.Location = new System.Drawing.Point(100, 60);
+			this.ctblClClientChannel.Location = new System.Drawing.Point(108, 60);
 			this.ctblClClientChannel.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClClientChannel.MaxLength = 32767;
 			this.ctblClClientChannel.Mulitline = false;
@@ -4504,7 +4506,7 @@ namespace DraneNix {
 			this.ctblClClientChannel.ReadOnly = true;
 			this.ctblClClientChannel.SelectionLength = 0;
 			this.ctblClClientChannel.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClClientChannel.Size = new System.Drawing.Size(104, 16);
+			this.ctblClClientChannel.Size = new System.Drawing.Size(84, 16);
 			this.ctblClClientChannel.TabIndex = 5;
 			this.ctblClClientChannel.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClClientChannel.UseSystemPasswordChar = false;
@@ -4513,7 +4515,7 @@ namespace DraneNix {
 			// lblClClientSS
 			// 
 			this.lblClClientSS.AutoSize = true;
-			this.lblClClientSS.Location = new System.Drawing.Point(224, 20);
+			this.lblClClientSS.Location = new System.Drawing.Point(212, 20);
 			this.lblClClientSS.Name = "lblClClientSS";
 			this.lblClClientSS.Size = new System.Drawing.Size(85, 13);
 			this.lblClClientSS.TabIndex = 6;
@@ -4528,7 +4530,7 @@ namespace DraneNix {
 			this.ctblClClientSS.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClClientSS.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClClientSS.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClClientSS.Location = new System.Drawing.Point(316, 18);
+			this.ctblClClientSS.Location = new System.Drawing.Point(312, 18);
 			this.ctblClClientSS.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClClientSS.MaxLength = 32767;
 			this.ctblClClientSS.Mulitline = false;
@@ -4538,7 +4540,7 @@ namespace DraneNix {
 			this.ctblClClientSS.ReadOnly = true;
 			this.ctblClClientSS.SelectionLength = 0;
 			this.ctblClClientSS.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClClientSS.Size = new System.Drawing.Size(104, 16);
+			this.ctblClClientSS.Size = new System.Drawing.Size(84, 16);
 			this.ctblClClientSS.TabIndex = 7;
 			this.ctblClClientSS.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClClientSS.UseSystemPasswordChar = false;
@@ -4547,7 +4549,7 @@ namespace DraneNix {
 			// lblClClientAssociated
 			// 
 			this.lblClClientAssociated.AutoSize = true;
-			this.lblClClientAssociated.Location = new System.Drawing.Point(224, 41);
+			this.lblClClientAssociated.Location = new System.Drawing.Point(212, 41);
 			this.lblClClientAssociated.Name = "lblClClientAssociated";
 			this.lblClClientAssociated.Size = new System.Drawing.Size(85, 13);
 			this.lblClClientAssociated.TabIndex = 8;
@@ -4562,7 +4564,7 @@ namespace DraneNix {
 			this.ctblClClientAssociated.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClClientAssociated.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClClientAssociated.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClClientAssociated.Location = new System.Drawing.Point(316, 39);
+			this.ctblClClientAssociated.Location = new System.Drawing.Point(312, 39);
 			this.ctblClClientAssociated.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClClientAssociated.MaxLength = 32767;
 			this.ctblClClientAssociated.Mulitline = false;
@@ -4572,7 +4574,7 @@ namespace DraneNix {
 			this.ctblClClientAssociated.ReadOnly = true;
 			this.ctblClClientAssociated.SelectionLength = 0;
 			this.ctblClClientAssociated.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClClientAssociated.Size = new System.Drawing.Size(104, 16);
+			this.ctblClClientAssociated.Size = new System.Drawing.Size(84, 16);
 			this.ctblClClientAssociated.TabIndex = 9;
 			this.ctblClClientAssociated.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClClientAssociated.UseSystemPasswordChar = false;
@@ -4581,7 +4583,7 @@ namespace DraneNix {
 			// lblCLTargetSSIDs
 			// 
 			this.lblCLTargetSSIDs.AutoSize = true;
-			this.lblCLTargetSSIDs.Location = new System.Drawing.Point(224, 62);
+			this.lblCLTargetSSIDs.Location = new System.Drawing.Point(212, 62);
 			this.lblCLTargetSSIDs.Name = "lblCLTargetSSIDs";
 			this.lblCLTargetSSIDs.Size = new System.Drawing.Size(85, 13);
 			this.lblCLTargetSSIDs.TabIndex = 10;
@@ -4596,7 +4598,7 @@ namespace DraneNix {
 			this.ctblClClientSSIDs.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClClientSSIDs.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClClientSSIDs.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClClientSSIDs.Location = new System.Drawing.Point(316, 60);
+			this.ctblClClientSSIDs.Location = new System.Drawing.Point(312, 60);
 			this.ctblClClientSSIDs.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClClientSSIDs.MaxLength = 32767;
 			this.ctblClClientSSIDs.Mulitline = false;
@@ -4606,7 +4608,7 @@ namespace DraneNix {
 			this.ctblClClientSSIDs.ReadOnly = true;
 			this.ctblClClientSSIDs.SelectionLength = 0;
 			this.ctblClClientSSIDs.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClClientSSIDs.Size = new System.Drawing.Size(104, 16);
+			this.ctblClClientSSIDs.Size = new System.Drawing.Size(84, 16);
 			this.ctblClClientSSIDs.TabIndex = 11;
 			this.ctblClClientSSIDs.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClClientSSIDs.UseSystemPasswordChar = false;
@@ -4622,9 +4624,9 @@ namespace DraneNix {
 			this.grpClSession.Controls.Add(this.lblClSessionDateTime);
 			this.grpClSession.Controls.Add(this.ctblClSessionDateTime);
 			this.grpClSession.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpClSession.Location = new System.Drawing.Point(435, 297);
+			this.grpClSession.Location = new System.Drawing.Point(411, 297);
 			this.grpClSession.Name = "grpClSession";
-			this.grpClSession.Size = new System.Drawing.Size(212, 87);
+			this.grpClSession.Size = new System.Drawing.Size(200, 87);
 			this.grpClSession.TabIndex = 3;
 			this.grpClSession.TabStop = false;
 			this.grpClSession.Text = "";
@@ -4647,7 +4649,7 @@ namespace DraneNix {
 			this.ctblClSessionName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClSessionName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClSessionName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClSessionName.Location = new System.Drawing.Point(100, 18);
+			this.ctblClSessionName.Location = new System.Drawing.Point(108, 18);
 			this.ctblClSessionName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClSessionName.MaxLength = 32767;
 			this.ctblClSessionName.Mulitline = false;
@@ -4657,7 +4659,7 @@ namespace DraneNix {
 			this.ctblClSessionName.ReadOnly = true;
 			this.ctblClSessionName.SelectionLength = 0;
 			this.ctblClSessionName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClSessionName.Size = new System.Drawing.Size(104, 16);
+			this.ctblClSessionName.Size = new System.Drawing.Size(84, 16);
 			this.ctblClSessionName.TabIndex = 1;
 			this.ctblClSessionName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClSessionName.UseSystemPasswordChar = false;
@@ -4681,7 +4683,7 @@ namespace DraneNix {
 			this.ctblClSessionProfile.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClSessionProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClSessionProfile.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClSessionProfile.Location = new System.Drawing.Point(100, 39);
+			this.ctblClSessionProfile.Location = new System.Drawing.Point(108, 39);
 			this.ctblClSessionProfile.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClSessionProfile.MaxLength = 32767;
 			this.ctblClSessionProfile.Mulitline = false;
@@ -4691,7 +4693,7 @@ namespace DraneNix {
 			this.ctblClSessionProfile.ReadOnly = true;
 			this.ctblClSessionProfile.SelectionLength = 0;
 			this.ctblClSessionProfile.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClSessionProfile.Size = new System.Drawing.Size(104, 16);
+			this.ctblClSessionProfile.Size = new System.Drawing.Size(84, 16);
 			this.ctblClSessionProfile.TabIndex = 3;
 			this.ctblClSessionProfile.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClSessionProfile.UseSystemPasswordChar = false;
@@ -4715,7 +4717,7 @@ namespace DraneNix {
 			this.ctblClSessionDateTime.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblClSessionDateTime.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblClSessionDateTime.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblClSessionDateTime.Location = new System.Drawing.Point(100, 60);
+			this.ctblClSessionDateTime.Location = new System.Drawing.Point(108, 60);
 			this.ctblClSessionDateTime.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblClSessionDateTime.MaxLength = 32767;
 			this.ctblClSessionDateTime.Mulitline = false;
@@ -4725,7 +4727,7 @@ namespace DraneNix {
 			this.ctblClSessionDateTime.ReadOnly = true;
 			this.ctblClSessionDateTime.SelectionLength = 0;
 			this.ctblClSessionDateTime.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblClSessionDateTime.Size = new System.Drawing.Size(104, 16);
+			this.ctblClSessionDateTime.Size = new System.Drawing.Size(84, 16);
 			this.ctblClSessionDateTime.TabIndex = 5;
 			this.ctblClSessionDateTime.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblClSessionDateTime.UseSystemPasswordChar = false;
@@ -4733,10 +4735,10 @@ namespace DraneNix {
 			// 
 			// btnClExport
 			// 
-			this.btnClExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnClExport.Location = new System.Drawing.Point(628, 297);
+			this.btnClExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnClExport.Location = new System.Drawing.Point(615, 4);
 			this.btnClExport.Name = "btnClExport";
-			this.btnClExport.Size = new System.Drawing.Size(95, 23);
+			this.btnClExport.Size = new System.Drawing.Size(110, 23);
 			this.btnClExport.TabIndex = 4;
 			this.btnClExport.Text = "";
 			this.btnClExport.UseVisualStyleBackColor = true;
@@ -4812,7 +4814,7 @@ namespace DraneNix {
 			// lblChDetails
 			// 
 			this.lblChDetails.AutoSize = true;
-			this.lblChDetails.Location = new System.Drawing.Point(3, 42);
+			this.lblChDetails.Location = new System.Drawing.Point(3, 46);
 			this.lblChDetails.Name = "lblChDetails";
 			this.lblChDetails.Size = new System.Drawing.Size(60, 13);
 			this.lblChDetails.TabIndex = 1;
@@ -4858,7 +4860,7 @@ namespace DraneNix {
 			this.ChannelsBlankDataGridViewTextBoxColumn});
 			this.cdgvChannels.DataSource = this.bsChannels;
 			this.cdgvChannels.GridColor = System.Drawing.SystemColors.ControlLight;
-			this.cdgvChannels.Location = new System.Drawing.Point(3, 58);
+			this.cdgvChannels.Location = new System.Drawing.Point(3, 66);
 			this.cdgvChannels.Margin = new System.Windows.Forms.Padding(2);
 			this.cdgvChannels.Name = "cdgvChannels";
 			this.cdgvChannels.ReadOnly = true;
@@ -4867,7 +4869,7 @@ namespace DraneNix {
 			this.cdgvChannels.RowTemplate.Height = 20;
 			this.cdgvChannels.RowTemplate.ReadOnly = true;
 			this.cdgvChannels.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.cdgvChannels.Size = new System.Drawing.Size(730, 231);
+			this.cdgvChannels.Size = new System.Drawing.Size(730, 223);
 			this.cdgvChannels.TabIndex = 2;
 			this.cdgvChannels.SelectionChanged += new System.EventHandler(this.cdgvChannels_SelectionChanged);
 			this.cdgvChannels.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.cdgvChannels_CellMouseUp);
@@ -5003,7 +5005,7 @@ namespace DraneNix {
 			this.grpChChannel.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpChChannel.Location = new System.Drawing.Point(3, 293);
 			this.grpChChannel.Name = "grpChChannel";
-			this.grpChChannel.Size = new System.Drawing.Size(212, 108);
+			this.grpChChannel.Size = new System.Drawing.Size(200, 108);
 			this.grpChChannel.TabIndex = 3;
 			this.grpChChannel.TabStop = false;
 			this.grpChChannel.Text = "";
@@ -5026,7 +5028,7 @@ namespace DraneNix {
 			this.ctblChChannelChannelNum.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChChannelChannelNum.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChChannelChannelNum.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChChannelChannelNum.Location = new System.Drawing.Point(100, 18);
+			this.ctblChChannelChannelNum.Location = new System.Drawing.Point(108, 18);
 			this.ctblChChannelChannelNum.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChChannelChannelNum.MaxLength = 32767;
 			this.ctblChChannelChannelNum.Mulitline = false;
@@ -5036,7 +5038,7 @@ namespace DraneNix {
 			this.ctblChChannelChannelNum.ReadOnly = true;
 			this.ctblChChannelChannelNum.SelectionLength = 0;
 			this.ctblChChannelChannelNum.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChChannelChannelNum.Size = new System.Drawing.Size(104, 16);
+			this.ctblChChannelChannelNum.Size = new System.Drawing.Size(84, 16);
 			this.ctblChChannelChannelNum.TabIndex = 1;
 			this.ctblChChannelChannelNum.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChChannelChannelNum.UseSystemPasswordChar = false;
@@ -5060,7 +5062,7 @@ namespace DraneNix {
 			this.ctblChChannelFreq.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChChannelFreq.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChChannelFreq.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChChannelFreq.Location = new System.Drawing.Point(100, 39);
+			this.ctblChChannelFreq.Location = new System.Drawing.Point(108, 39);
 			this.ctblChChannelFreq.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChChannelFreq.MaxLength = 32767;
 			this.ctblChChannelFreq.Mulitline = false;
@@ -5070,7 +5072,7 @@ namespace DraneNix {
 			this.ctblChChannelFreq.ReadOnly = true;
 			this.ctblChChannelFreq.SelectionLength = 0;
 			this.ctblChChannelFreq.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChChannelFreq.Size = new System.Drawing.Size(104, 16);
+			this.ctblChChannelFreq.Size = new System.Drawing.Size(84, 16);
 			this.ctblChChannelFreq.TabIndex = 3;
 			this.ctblChChannelFreq.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChChannelFreq.UseSystemPasswordChar = false;
@@ -5094,7 +5096,7 @@ namespace DraneNix {
 			this.ctblChChannelAccessPoints.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChChannelAccessPoints.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChChannelAccessPoints.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChChannelAccessPoints.Location = new System.Drawing.Point(100, 60);
+			this.ctblChChannelAccessPoints.Location = new System.Drawing.Point(108, 60);
 			this.ctblChChannelAccessPoints.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChChannelAccessPoints.MaxLength = 32767;
 			this.ctblChChannelAccessPoints.Mulitline = false;
@@ -5104,7 +5106,7 @@ namespace DraneNix {
 			this.ctblChChannelAccessPoints.ReadOnly = true;
 			this.ctblChChannelAccessPoints.SelectionLength = 0;
 			this.ctblChChannelAccessPoints.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChChannelAccessPoints.Size = new System.Drawing.Size(104, 16);
+			this.ctblChChannelAccessPoints.Size = new System.Drawing.Size(84, 16);
 			this.ctblChChannelAccessPoints.TabIndex = 5;
 			this.ctblChChannelAccessPoints.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChChannelAccessPoints.UseSystemPasswordChar = false;
@@ -5128,7 +5130,7 @@ namespace DraneNix {
 			this.ctblChChannelDupSSIDs.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChChannelDupSSIDs.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChChannelDupSSIDs.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChChannelDupSSIDs.Location = new System.Drawing.Point(100, 81);
+			this.ctblChChannelDupSSIDs.Location = new System.Drawing.Point(108, 81);
 			this.ctblChChannelDupSSIDs.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChChannelDupSSIDs.MaxLength = 32767;
 			this.ctblChChannelDupSSIDs.Mulitline = false;
@@ -5138,7 +5140,7 @@ namespace DraneNix {
 			this.ctblChChannelDupSSIDs.ReadOnly = true;
 			this.ctblChChannelDupSSIDs.SelectionLength = 0;
 			this.ctblChChannelDupSSIDs.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChChannelDupSSIDs.Size = new System.Drawing.Size(104, 16);
+			this.ctblChChannelDupSSIDs.Size = new System.Drawing.Size(84, 16);
 			this.ctblChChannelDupSSIDs.TabIndex = 7;
 			this.ctblChChannelDupSSIDs.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChChannelDupSSIDs.UseSystemPasswordChar = false;
@@ -5152,7 +5154,7 @@ namespace DraneNix {
 			this.grpSignalOffset.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpSignalOffset.Location = new System.Drawing.Point(3, 405);
 			this.grpSignalOffset.Name = "grpSignalOffset";
-			this.grpSignalOffset.Size = new System.Drawing.Size(212, 45);
+			this.grpSignalOffset.Size = new System.Drawing.Size(200, 45);
 			this.grpSignalOffset.TabIndex = 4;
 			this.grpSignalOffset.TabStop = false;
 			this.grpSignalOffset.Text = "";
@@ -5175,7 +5177,7 @@ namespace DraneNix {
 			this.ctblSignalOffset.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblSignalOffset.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblSignalOffset.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblSignalOffset.Location = new System.Drawing.Point(100, 18);
+			this.ctblSignalOffset.Location = new System.Drawing.Point(108, 18);
 			this.ctblSignalOffset.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblSignalOffset.MaxLength = 32767;
 			this.ctblSignalOffset.Mulitline = false;
@@ -5185,7 +5187,7 @@ namespace DraneNix {
 			this.ctblSignalOffset.ReadOnly = true;
 			this.ctblSignalOffset.SelectionLength = 0;
 			this.ctblSignalOffset.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblSignalOffset.Size = new System.Drawing.Size(104, 16);
+			this.ctblSignalOffset.Size = new System.Drawing.Size(84, 16);
 			this.ctblSignalOffset.TabIndex = 1;
 			this.ctblSignalOffset.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblSignalOffset.UseSystemPasswordChar = false;
@@ -5199,9 +5201,9 @@ namespace DraneNix {
 			this.grpChTotalUtil.Controls.Add(this.lblChTotalUtilLast);
 			this.grpChTotalUtil.Controls.Add(this.ctblChTotalUtilLast);
 			this.grpChTotalUtil.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpChTotalUtil.Location = new System.Drawing.Point(219, 293);
+			this.grpChTotalUtil.Location = new System.Drawing.Point(207, 293);
 			this.grpChTotalUtil.Name = "grpChTotalUtil";
-			this.grpChTotalUtil.Size = new System.Drawing.Size(212, 66);
+			this.grpChTotalUtil.Size = new System.Drawing.Size(200, 66);
 			this.grpChTotalUtil.TabIndex = 5;
 			this.grpChTotalUtil.TabStop = false;
 			this.grpChTotalUtil.Text = "";
@@ -5224,7 +5226,7 @@ namespace DraneNix {
 			this.ctblChTotalUtilAverage.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChTotalUtilAverage.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChTotalUtilAverage.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChTotalUtilAverage.Location = new System.Drawing.Point(100, 18);
+			this.ctblChTotalUtilAverage.Location = new System.Drawing.Point(108, 18);
 			this.ctblChTotalUtilAverage.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChTotalUtilAverage.MaxLength = 32767;
 			this.ctblChTotalUtilAverage.Mulitline = false;
@@ -5234,7 +5236,7 @@ namespace DraneNix {
 			this.ctblChTotalUtilAverage.ReadOnly = true;
 			this.ctblChTotalUtilAverage.SelectionLength = 0;
 			this.ctblChTotalUtilAverage.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChTotalUtilAverage.Size = new System.Drawing.Size(104, 16);
+			this.ctblChTotalUtilAverage.Size = new System.Drawing.Size(84, 16);
 			this.ctblChTotalUtilAverage.TabIndex = 1;
 			this.ctblChTotalUtilAverage.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChTotalUtilAverage.UseSystemPasswordChar = false;
@@ -5258,7 +5260,7 @@ namespace DraneNix {
 			this.ctblChTotalUtilLast.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChTotalUtilLast.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChTotalUtilLast.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChTotalUtilLast.Location = new System.Drawing.Point(100, 39);
+			this.ctblChTotalUtilLast.Location = new System.Drawing.Point(108, 39);
 			this.ctblChTotalUtilLast.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChTotalUtilLast.MaxLength = 32767;
 			this.ctblChTotalUtilLast.Mulitline = false;
@@ -5268,7 +5270,7 @@ namespace DraneNix {
 			this.ctblChTotalUtilLast.ReadOnly = true;
 			this.ctblChTotalUtilLast.SelectionLength = 0;
 			this.ctblChTotalUtilLast.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChTotalUtilLast.Size = new System.Drawing.Size(104, 16);
+			this.ctblChTotalUtilLast.Size = new System.Drawing.Size(84, 16);
 			this.ctblChTotalUtilLast.TabIndex = 3;
 			this.ctblChTotalUtilLast.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChTotalUtilLast.UseSystemPasswordChar = false;
@@ -5282,9 +5284,9 @@ namespace DraneNix {
 			this.grpCh80211Util.Controls.Add(this.lblCh80211UtilLast);
 			this.grpCh80211Util.Controls.Add(this.ctblCh80211UtilLast);
 			this.grpCh80211Util.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpCh80211Util.Location = new System.Drawing.Point(219, 363);
+			this.grpCh80211Util.Location = new System.Drawing.Point(207, 363);
 			this.grpCh80211Util.Name = "grpCh80211Util";
-			this.grpCh80211Util.Size = new System.Drawing.Size(212, 66);
+			this.grpCh80211Util.Size = new System.Drawing.Size(200, 66);
 			this.grpCh80211Util.TabIndex = 6;
 			this.grpCh80211Util.TabStop = false;
 			this.grpCh80211Util.Text = "";
@@ -5307,7 +5309,7 @@ namespace DraneNix {
 			this.ctblCh80211UtilAvg.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCh80211UtilAvg.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCh80211UtilAvg.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCh80211UtilAvg.Location = new System.Drawing.Point(100, 18);
+			this.ctblCh80211UtilAvg.Location = new System.Drawing.Point(108, 18);
 			this.ctblCh80211UtilAvg.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCh80211UtilAvg.MaxLength = 32767;
 			this.ctblCh80211UtilAvg.Mulitline = false;
@@ -5317,7 +5319,7 @@ namespace DraneNix {
 			this.ctblCh80211UtilAvg.ReadOnly = true;
 			this.ctblCh80211UtilAvg.SelectionLength = 0;
 			this.ctblCh80211UtilAvg.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCh80211UtilAvg.Size = new System.Drawing.Size(104, 16);
+			this.ctblCh80211UtilAvg.Size = new System.Drawing.Size(84, 16);
 			this.ctblCh80211UtilAvg.TabIndex = 1;
 			this.ctblCh80211UtilAvg.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCh80211UtilAvg.UseSystemPasswordChar = false;
@@ -5341,7 +5343,7 @@ namespace DraneNix {
 			this.ctblCh80211UtilLast.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCh80211UtilLast.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCh80211UtilLast.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCh80211UtilLast.Location = new System.Drawing.Point(100, 39);
+			this.ctblCh80211UtilLast.Location = new System.Drawing.Point(108, 39);
 			this.ctblCh80211UtilLast.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCh80211UtilLast.MaxLength = 32767;
 			this.ctblCh80211UtilLast.Mulitline = false;
@@ -5351,7 +5353,7 @@ namespace DraneNix {
 			this.ctblCh80211UtilLast.ReadOnly = true;
 			this.ctblCh80211UtilLast.SelectionLength = 0;
 			this.ctblCh80211UtilLast.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCh80211UtilLast.Size = new System.Drawing.Size(104, 16);
+			this.ctblCh80211UtilLast.Size = new System.Drawing.Size(84, 16);
 			this.ctblCh80211UtilLast.TabIndex = 3;
 			this.ctblCh80211UtilLast.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCh80211UtilLast.UseSystemPasswordChar = false;
@@ -5365,9 +5367,9 @@ namespace DraneNix {
 			this.grpChNon80211Util.Controls.Add(this.lblChNon80211UtilLast);
 			this.grpChNon80211Util.Controls.Add(this.ctblChNon80211UtilLast);
 			this.grpChNon80211Util.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpChNon80211Util.Location = new System.Drawing.Point(435, 293);
+			this.grpChNon80211Util.Location = new System.Drawing.Point(411, 293);
 			this.grpChNon80211Util.Name = "grpChNon80211Util";
-			this.grpChNon80211Util.Size = new System.Drawing.Size(212, 66);
+			this.grpChNon80211Util.Size = new System.Drawing.Size(200, 66);
 			this.grpChNon80211Util.TabIndex = 7;
 			this.grpChNon80211Util.TabStop = false;
 			this.grpChNon80211Util.Text = "";
@@ -5390,7 +5392,7 @@ namespace DraneNix {
 			this.ctblChNon80211UtilAvg.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChNon80211UtilAvg.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChNon80211UtilAvg.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChNon80211UtilAvg.Location = new System.Drawing.Point(100, 18);
+			this.ctblChNon80211UtilAvg.Location = new System.Drawing.Point(108, 18);
 			this.ctblChNon80211UtilAvg.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChNon80211UtilAvg.MaxLength = 32767;
 			this.ctblChNon80211UtilAvg.Mulitline = false;
@@ -5400,7 +5402,7 @@ namespace DraneNix {
 			this.ctblChNon80211UtilAvg.ReadOnly = true;
 			this.ctblChNon80211UtilAvg.SelectionLength = 0;
 			this.ctblChNon80211UtilAvg.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChNon80211UtilAvg.Size = new System.Drawing.Size(104, 16);
+			this.ctblChNon80211UtilAvg.Size = new System.Drawing.Size(84, 16);
 			this.ctblChNon80211UtilAvg.TabIndex = 1;
 			this.ctblChNon80211UtilAvg.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChNon80211UtilAvg.UseSystemPasswordChar = false;
@@ -5424,7 +5426,7 @@ namespace DraneNix {
 			this.ctblChNon80211UtilLast.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChNon80211UtilLast.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChNon80211UtilLast.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChNon80211UtilLast.Location = new System.Drawing.Point(100, 39);
+			this.ctblChNon80211UtilLast.Location = new System.Drawing.Point(108, 39);
 			this.ctblChNon80211UtilLast.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChNon80211UtilLast.MaxLength = 32767;
 			this.ctblChNon80211UtilLast.Mulitline = false;
@@ -5434,7 +5436,7 @@ namespace DraneNix {
 			this.ctblChNon80211UtilLast.ReadOnly = true;
 			this.ctblChNon80211UtilLast.SelectionLength = 0;
 			this.ctblChNon80211UtilLast.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChNon80211UtilLast.Size = new System.Drawing.Size(104, 16);
+			this.ctblChNon80211UtilLast.Size = new System.Drawing.Size(84, 16);
 			this.ctblChNon80211UtilLast.TabIndex = 3;
 			this.ctblChNon80211UtilLast.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChNon80211UtilLast.UseSystemPasswordChar = false;
@@ -5450,9 +5452,9 @@ namespace DraneNix {
 			this.grpChSession.Controls.Add(this.lblChSessionDateTime);
 			this.grpChSession.Controls.Add(this.ctblChSessionDateTime);
 			this.grpChSession.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpChSession.Location = new System.Drawing.Point(435, 363);
+			this.grpChSession.Location = new System.Drawing.Point(411, 363);
 			this.grpChSession.Name = "grpChSession";
-			this.grpChSession.Size = new System.Drawing.Size(212, 87);
+			this.grpChSession.Size = new System.Drawing.Size(200, 87);
 			this.grpChSession.TabIndex = 8;
 			this.grpChSession.TabStop = false;
 			this.grpChSession.Text = "";
@@ -5475,7 +5477,7 @@ namespace DraneNix {
 			this.ctblChSessionName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChSessionName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChSessionName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChSessionName.Location = new System.Drawing.Point(100, 18);
+			this.ctblChSessionName.Location = new System.Drawing.Point(108, 18);
 			this.ctblChSessionName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChSessionName.MaxLength = 32767;
 			this.ctblChSessionName.Mulitline = false;
@@ -5485,7 +5487,7 @@ namespace DraneNix {
 			this.ctblChSessionName.ReadOnly = true;
 			this.ctblChSessionName.SelectionLength = 0;
 			this.ctblChSessionName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChSessionName.Size = new System.Drawing.Size(104, 16);
+			this.ctblChSessionName.Size = new System.Drawing.Size(84, 16);
 			this.ctblChSessionName.TabIndex = 1;
 			this.ctblChSessionName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChSessionName.UseSystemPasswordChar = false;
@@ -5509,7 +5511,7 @@ namespace DraneNix {
 			this.ctblChSessionProfile.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChSessionProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChSessionProfile.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChSessionProfile.Location = new System.Drawing.Point(100, 39);
+			this.ctblChSessionProfile.Location = new System.Drawing.Point(108, 39);
 			this.ctblChSessionProfile.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChSessionProfile.MaxLength = 32767;
 			this.ctblChSessionProfile.Mulitline = false;
@@ -5519,7 +5521,7 @@ namespace DraneNix {
 			this.ctblChSessionProfile.ReadOnly = true;
 			this.ctblChSessionProfile.SelectionLength = 0;
 			this.ctblChSessionProfile.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChSessionProfile.Size = new System.Drawing.Size(104, 16);
+			this.ctblChSessionProfile.Size = new System.Drawing.Size(84, 16);
 			this.ctblChSessionProfile.TabIndex = 3;
 			this.ctblChSessionProfile.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChSessionProfile.UseSystemPasswordChar = false;
@@ -5543,7 +5545,7 @@ namespace DraneNix {
 			this.ctblChSessionDateTime.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblChSessionDateTime.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblChSessionDateTime.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblChSessionDateTime.Location = new System.Drawing.Point(100, 60);
+			this.ctblChSessionDateTime.Location = new System.Drawing.Point(108, 60);
 			this.ctblChSessionDateTime.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblChSessionDateTime.MaxLength = 32767;
 			this.ctblChSessionDateTime.Mulitline = false;
@@ -5553,7 +5555,7 @@ namespace DraneNix {
 			this.ctblChSessionDateTime.ReadOnly = true;
 			this.ctblChSessionDateTime.SelectionLength = 0;
 			this.ctblChSessionDateTime.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblChSessionDateTime.Size = new System.Drawing.Size(104, 16);
+			this.ctblChSessionDateTime.Size = new System.Drawing.Size(84, 16);
 			this.ctblChSessionDateTime.TabIndex = 5;
 			this.ctblChSessionDateTime.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblChSessionDateTime.UseSystemPasswordChar = false;
@@ -5561,21 +5563,21 @@ namespace DraneNix {
 			// 
 			// btnChExport
 			// 
-			this.btnChExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnChExport.Location = new System.Drawing.Point(636, 293);
+			this.btnChExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnChExport.Location = new System.Drawing.Point(623, 40);
 			this.btnChExport.Name = "btnChExport";
-			this.btnChExport.Size = new System.Drawing.Size(95, 23);
+			this.btnChExport.Size = new System.Drawing.Size(110, 23);
 			this.btnChExport.TabIndex = 9;
 			this.btnChExport.Text = "";
 			this.btnChExport.UseVisualStyleBackColor = true;
 			// 
 			// btnChAssocClients
 			// 
-			this.btnChAssocClients.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnChAssocClients.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnChAssocClients.Enabled = false;
-			this.btnChAssocClients.Location = new System.Drawing.Point(636, 320);
+			this.btnChAssocClients.Location = new System.Drawing.Point(509, 40);
 			this.btnChAssocClients.Name = "btnChAssocClients";
-			this.btnChAssocClients.Size = new System.Drawing.Size(95, 23);
+			this.btnChAssocClients.Size = new System.Drawing.Size(110, 23);
 			this.btnChAssocClients.TabIndex = 10;
 			this.btnChAssocClients.Text = "";
 			this.btnChAssocClients.UseVisualStyleBackColor = true;
@@ -5649,7 +5651,7 @@ namespace DraneNix {
 			// lblCDAllDetails
 			// 
 			this.lblCDAllDetails.AutoSize = true;
-			this.lblCDAllDetails.Location = new System.Drawing.Point(3, 42);
+			this.lblCDAllDetails.Location = new System.Drawing.Point(3, 46);
 			this.lblCDAllDetails.Name = "lblCDAllDetails";
 			this.lblCDAllDetails.Size = new System.Drawing.Size(60, 13);
 			this.lblCDAllDetails.TabIndex = 1;
@@ -5695,7 +5697,7 @@ namespace DraneNix {
 			this.ConnectionDBlankDataGridViewTextBoxColumn});
 			this.cdgvConnectionDetails.DataSource = this.bsConnectionDetails;
 			this.cdgvConnectionDetails.GridColor = System.Drawing.SystemColors.ControlLight;
-			this.cdgvConnectionDetails.Location = new System.Drawing.Point(3, 58);
+			this.cdgvConnectionDetails.Location = new System.Drawing.Point(3, 66);
 			this.cdgvConnectionDetails.Margin = new System.Windows.Forms.Padding(2);
 			this.cdgvConnectionDetails.Name = "cdgvConnectionDetails";
 			this.cdgvConnectionDetails.ReadOnly = true;
@@ -5704,7 +5706,7 @@ namespace DraneNix {
 			this.cdgvConnectionDetails.RowTemplate.Height = 20;
 			this.cdgvConnectionDetails.RowTemplate.ReadOnly = true;
 			this.cdgvConnectionDetails.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.cdgvConnectionDetails.Size = new System.Drawing.Size(730, 206);
+			this.cdgvConnectionDetails.Size = new System.Drawing.Size(730, 198);
 			this.cdgvConnectionDetails.TabIndex = 2;
 			this.cdgvConnectionDetails.SelectionChanged += new System.EventHandler(this.cdgvConnectionDetails_SelectionChanged);
 			this.cdgvConnectionDetails.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.cdgvConnectionDetails_CellMouseUp);
@@ -5837,7 +5839,7 @@ namespace DraneNix {
 			this.grpCDConnDetails.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpCDConnDetails.Location = new System.Drawing.Point(3, 268);
 			this.grpCDConnDetails.Name = "grpCDConnDetails";
-			this.grpCDConnDetails.Size = new System.Drawing.Size(212, 66);
+			this.grpCDConnDetails.Size = new System.Drawing.Size(200, 66);
 			this.grpCDConnDetails.TabIndex = 3;
 			this.grpCDConnDetails.TabStop = false;
 			this.grpCDConnDetails.Text = "";
@@ -5860,7 +5862,7 @@ namespace DraneNix {
 			this.ctblCDConnDetailsSSID.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDConnDetailsSSID.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDConnDetailsSSID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDConnDetailsSSID.Location = new System.Drawing.Point(100, 18);
+			this.ctblCDConnDetailsSSID.Location = new System.Drawing.Point(108, 18);
 			this.ctblCDConnDetailsSSID.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDConnDetailsSSID.MaxLength = 32767;
 			this.ctblCDConnDetailsSSID.Mulitline = false;
@@ -5870,7 +5872,7 @@ namespace DraneNix {
 			this.ctblCDConnDetailsSSID.ReadOnly = true;
 			this.ctblCDConnDetailsSSID.SelectionLength = 0;
 			this.ctblCDConnDetailsSSID.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDConnDetailsSSID.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDConnDetailsSSID.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDConnDetailsSSID.TabIndex = 1;
 			this.ctblCDConnDetailsSSID.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDConnDetailsSSID.UseSystemPasswordChar = false;
@@ -5894,7 +5896,7 @@ namespace DraneNix {
 			this.ctblCDConnDetailsDuration.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDConnDetailsDuration.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDConnDetailsDuration.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDConnDetailsDuration.Location = new System.Drawing.Point(100, 39);
+			this.ctblCDConnDetailsDuration.Location = new System.Drawing.Point(108, 39);
 			this.ctblCDConnDetailsDuration.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDConnDetailsDuration.MaxLength = 32767;
 			this.ctblCDConnDetailsDuration.Mulitline = false;
@@ -5904,7 +5906,7 @@ namespace DraneNix {
 			this.ctblCDConnDetailsDuration.ReadOnly = true;
 			this.ctblCDConnDetailsDuration.SelectionLength = 0;
 			this.ctblCDConnDetailsDuration.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDConnDetailsDuration.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDConnDetailsDuration.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDConnDetailsDuration.TabIndex = 3;
 			this.ctblCDConnDetailsDuration.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDConnDetailsDuration.UseSystemPasswordChar = false;
@@ -5920,7 +5922,7 @@ namespace DraneNix {
 			this.grpCDLastAP.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.grpCDLastAP.Location = new System.Drawing.Point(3, 338);
 			this.grpCDLastAP.Name = "grpCDLastAP";
-			this.grpCDLastAP.Size = new System.Drawing.Size(212, 66);
+			this.grpCDLastAP.Size = new System.Drawing.Size(200, 66);
 			this.grpCDLastAP.TabIndex = 4;
 			this.grpCDLastAP.TabStop = false;
 			this.grpCDLastAP.Text = "";
@@ -5943,7 +5945,7 @@ namespace DraneNix {
 			this.ctblCDLastAPName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDLastAPName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDLastAPName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDLastAPName.Location = new System.Drawing.Point(100, 18);
+			this.ctblCDLastAPName.Location = new System.Drawing.Point(108, 18);
 			this.ctblCDLastAPName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDLastAPName.MaxLength = 32767;
 			this.ctblCDLastAPName.Mulitline = false;
@@ -5953,7 +5955,7 @@ namespace DraneNix {
 			this.ctblCDLastAPName.ReadOnly = true;
 			this.ctblCDLastAPName.SelectionLength = 0;
 			this.ctblCDLastAPName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDLastAPName.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDLastAPName.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDLastAPName.TabIndex = 1;
 			this.ctblCDLastAPName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDLastAPName.UseSystemPasswordChar = false;
@@ -5977,7 +5979,7 @@ namespace DraneNix {
 			this.ctblCDLastAPRxRate.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDLastAPRxRate.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDLastAPRxRate.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDLastAPRxRate.Location = new System.Drawing.Point(100, 39);
+			this.ctblCDLastAPRxRate.Location = new System.Drawing.Point(108, 39);
 			this.ctblCDLastAPRxRate.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDLastAPRxRate.MaxLength = 32767;
 			this.ctblCDLastAPRxRate.Mulitline = false;
@@ -5987,7 +5989,7 @@ namespace DraneNix {
 			this.ctblCDLastAPRxRate.ReadOnly = true;
 			this.ctblCDLastAPRxRate.SelectionLength = 0;
 			this.ctblCDLastAPRxRate.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDLastAPRxRate.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDLastAPRxRate.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDLastAPRxRate.TabIndex = 3;
 			this.ctblCDLastAPRxRate.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDLastAPRxRate.UseSystemPasswordChar = false;
@@ -6010,9 +6012,9 @@ namespace DraneNix {
 			this.grpCDIPConfig.Controls.Add(this.lblCDIPConfigSecondaryDNS);
 			this.grpCDIPConfig.Controls.Add(this.ctblCDIPConfigSecondaryDNS);
 			this.grpCDIPConfig.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpCDIPConfig.Location = new System.Drawing.Point(219, 268);
+			this.grpCDIPConfig.Location = new System.Drawing.Point(207, 268);
 			this.grpCDIPConfig.Name = "grpCDIPConfig";
-			this.grpCDIPConfig.Size = new System.Drawing.Size(212, 171);
+			this.grpCDIPConfig.Size = new System.Drawing.Size(200, 171);
 			this.grpCDIPConfig.TabIndex = 5;
 			this.grpCDIPConfig.TabStop = false;
 			this.grpCDIPConfig.Text = "";
@@ -6038,7 +6040,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigDHCPServer.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDIPConfigDHCPServer.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDIPConfigDHCPServer.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDIPConfigDHCPServer.Location = new System.Drawing.Point(100, 18);
+			this.ctblCDIPConfigDHCPServer.Location = new System.Drawing.Point(108, 18);
 			this.ctblCDIPConfigDHCPServer.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDIPConfigDHCPServer.MaxLength = 32767;
 			this.ctblCDIPConfigDHCPServer.Mulitline = false;
@@ -6048,7 +6050,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigDHCPServer.ReadOnly = true;
 			this.ctblCDIPConfigDHCPServer.SelectionLength = 0;
 			this.ctblCDIPConfigDHCPServer.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDIPConfigDHCPServer.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDIPConfigDHCPServer.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDIPConfigDHCPServer.TabIndex = 1;
 			this.ctblCDIPConfigDHCPServer.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDIPConfigDHCPServer.UseSystemPasswordChar = false;
@@ -6084,7 +6086,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigIP.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDIPConfigIP.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDIPConfigIP.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDIPConfigIP.Location = new System.Drawing.Point(100, 60);
+			this.ctblCDIPConfigIP.Location = new System.Drawing.Point(108, 60);
 			this.ctblCDIPConfigIP.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDIPConfigIP.MaxLength = 32767;
 			this.ctblCDIPConfigIP.Mulitline = false;
@@ -6094,7 +6096,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigIP.ReadOnly = true;
 			this.ctblCDIPConfigIP.SelectionLength = 0;
 			this.ctblCDIPConfigIP.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDIPConfigIP.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDIPConfigIP.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDIPConfigIP.TabIndex = 4;
 			this.ctblCDIPConfigIP.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDIPConfigIP.UseSystemPasswordChar = false;
@@ -6118,7 +6120,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigSubnet.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDIPConfigSubnet.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDIPConfigSubnet.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDIPConfigSubnet.Location = new System.Drawing.Point(100, 81);
+			this.ctblCDIPConfigSubnet.Location = new System.Drawing.Point(108, 81);
 			this.ctblCDIPConfigSubnet.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDIPConfigSubnet.MaxLength = 32767;
 			this.ctblCDIPConfigSubnet.Mulitline = false;
@@ -6128,7 +6130,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigSubnet.ReadOnly = true;
 			this.ctblCDIPConfigSubnet.SelectionLength = 0;
 			this.ctblCDIPConfigSubnet.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDIPConfigSubnet.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDIPConfigSubnet.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDIPConfigSubnet.TabIndex = 6;
 			this.ctblCDIPConfigSubnet.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDIPConfigSubnet.UseSystemPasswordChar = false;
@@ -6152,7 +6154,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigGateway.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDIPConfigGateway.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDIPConfigGateway.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDIPConfigGateway.Location = new System.Drawing.Point(100, 102);
+			this.ctblCDIPConfigGateway.Location = new System.Drawing.Point(108, 102);
 			this.ctblCDIPConfigGateway.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDIPConfigGateway.MaxLength = 32767;
 			this.ctblCDIPConfigGateway.Mulitline = false;
@@ -6162,7 +6164,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigGateway.ReadOnly = true;
 			this.ctblCDIPConfigGateway.SelectionLength = 0;
 			this.ctblCDIPConfigGateway.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDIPConfigGateway.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDIPConfigGateway.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDIPConfigGateway.TabIndex = 8;
 			this.ctblCDIPConfigGateway.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDIPConfigGateway.UseSystemPasswordChar = false;
@@ -6186,7 +6188,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigPrimaryDNS.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDIPConfigPrimaryDNS.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDIPConfigPrimaryDNS.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDIPConfigPrimaryDNS.Location = new System.Drawing.Point(100, 123);
+			this.ctblCDIPConfigPrimaryDNS.Location = new System.Drawing.Point(108, 123);
 			this.ctblCDIPConfigPrimaryDNS.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDIPConfigPrimaryDNS.MaxLength = 32767;
 			this.ctblCDIPConfigPrimaryDNS.Mulitline = false;
@@ -6196,7 +6198,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigPrimaryDNS.ReadOnly = true;
 			this.ctblCDIPConfigPrimaryDNS.SelectionLength = 0;
 			this.ctblCDIPConfigPrimaryDNS.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDIPConfigPrimaryDNS.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDIPConfigPrimaryDNS.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDIPConfigPrimaryDNS.TabIndex = 10;
 			this.ctblCDIPConfigPrimaryDNS.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDIPConfigPrimaryDNS.UseSystemPasswordChar = false;
@@ -6221,7 +6223,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigSecondaryDNS.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDIPConfigSecondaryDNS.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDIPConfigSecondaryDNS.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDIPConfigSecondaryDNS.Location = new System.Drawing.Point(100, 144);
+			this.ctblCDIPConfigSecondaryDNS.Location = new System.Drawing.Point(108, 144);
 			this.ctblCDIPConfigSecondaryDNS.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDIPConfigSecondaryDNS.MaxLength = 32767;
 			this.ctblCDIPConfigSecondaryDNS.Mulitline = false;
@@ -6231,7 +6233,7 @@ namespace DraneNix {
 			this.ctblCDIPConfigSecondaryDNS.ReadOnly = true;
 			this.ctblCDIPConfigSecondaryDNS.SelectionLength = 0;
 			this.ctblCDIPConfigSecondaryDNS.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDIPConfigSecondaryDNS.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDIPConfigSecondaryDNS.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDIPConfigSecondaryDNS.TabIndex = 12;
 			this.ctblCDIPConfigSecondaryDNS.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDIPConfigSecondaryDNS.UseSystemPasswordChar = false;
@@ -6245,9 +6247,9 @@ namespace DraneNix {
 			this.grpCDConnDetail.Controls.Add(this.lblCDConnDetailView);
 			this.grpCDConnDetail.Controls.Add(this.btnCDConnDetailView);
 			this.grpCDConnDetail.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpCDConnDetail.Location = new System.Drawing.Point(435, 268);
+			this.grpCDConnDetail.Location = new System.Drawing.Point(411, 268);
 			this.grpCDConnDetail.Name = "grpCDConnDetail";
-			this.grpCDConnDetail.Size = new System.Drawing.Size(212, 91);
+			this.grpCDConnDetail.Size = new System.Drawing.Size(200, 91);
 			this.grpCDConnDetail.TabIndex = 6;
 			this.grpCDConnDetail.TabStop = false;
 			this.grpCDConnDetail.Text = "";
@@ -6266,7 +6268,7 @@ namespace DraneNix {
 			this.lblCDConnDetailTopStatus.AutoSize = true;
 			this.lblCDConnDetailTopStatus.Location = new System.Drawing.Point(28, 20);
 			this.lblCDConnDetailTopStatus.Name = "lblCDConnDetailTopStatus";
-			this.lblCDConnDetailTopStatus.Size = new System.Drawing.Size(176, 13);
+			this.lblCDConnDetailTopStatus.Size = new System.Drawing.Size(164, 13);
 			this.lblCDConnDetailTopStatus.TabIndex = 1;
 			this.lblCDConnDetailTopStatus.Text = "";
 			// 
@@ -6284,7 +6286,7 @@ namespace DraneNix {
 			this.btnCDConnDetailView.Enabled = false;
 			this.btnCDConnDetailView.Location = new System.Drawing.Point(8, 60);
 			this.btnCDConnDetailView.Name = "btnCDConnDetailView";
-			this.btnCDConnDetailView.Size = new System.Drawing.Size(196, 23);
+			this.btnCDConnDetailView.Size = new System.Drawing.Size(184, 23);
 			this.btnCDConnDetailView.TabIndex = 3;
 			this.btnCDConnDetailView.Text = "";
 			this.btnCDConnDetailView.UseVisualStyleBackColor = true;
@@ -6300,9 +6302,9 @@ namespace DraneNix {
 			this.grpCDSession.Controls.Add(this.lblCDSessionDateTime);
 			this.grpCDSession.Controls.Add(this.ctblCDSessionDateTime);
 			this.grpCDSession.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.grpCDSession.Location = new System.Drawing.Point(435, 363);
+			this.grpCDSession.Location = new System.Drawing.Point(411, 363);
 			this.grpCDSession.Name = "grpCDSession";
-			this.grpCDSession.Size = new System.Drawing.Size(212, 87);
+			this.grpCDSession.Size = new System.Drawing.Size(200, 87);
 			this.grpCDSession.TabIndex = 7;
 			this.grpCDSession.TabStop = false;
 			this.grpCDSession.Text = "";
@@ -6325,7 +6327,7 @@ namespace DraneNix {
 			this.ctblCDSessionName.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDSessionName.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDSessionName.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDSessionName.Location = new System.Drawing.Point(100, 18);
+			this.ctblCDSessionName.Location = new System.Drawing.Point(108, 18);
 			this.ctblCDSessionName.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDSessionName.MaxLength = 32767;
 			this.ctblCDSessionName.Mulitline = false;
@@ -6335,7 +6337,7 @@ namespace DraneNix {
 			this.ctblCDSessionName.ReadOnly = true;
 			this.ctblCDSessionName.SelectionLength = 0;
 			this.ctblCDSessionName.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDSessionName.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDSessionName.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDSessionName.TabIndex = 1;
 			this.ctblCDSessionName.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDSessionName.UseSystemPasswordChar = false;
@@ -6359,7 +6361,7 @@ namespace DraneNix {
 			this.ctblCDSessionProfile.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDSessionProfile.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDSessionProfile.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDSessionProfile.Location = new System.Drawing.Point(100, 39);
+			this.ctblCDSessionProfile.Location = new System.Drawing.Point(108, 39);
 			this.ctblCDSessionProfile.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDSessionProfile.MaxLength = 32767;
 			this.ctblCDSessionProfile.Mulitline = false;
@@ -6369,7 +6371,7 @@ namespace DraneNix {
 			this.ctblCDSessionProfile.ReadOnly = true;
 			this.ctblCDSessionProfile.SelectionLength = 0;
 			this.ctblCDSessionProfile.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDSessionProfile.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDSessionProfile.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDSessionProfile.TabIndex = 3;
 			this.ctblCDSessionProfile.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDSessionProfile.UseSystemPasswordChar = false;
@@ -6393,7 +6395,7 @@ namespace DraneNix {
 			this.ctblCDSessionDateTime.BorderStyle = CustomControls.CustomTextBoxLabel.BorderStyles.FixedSingle;
 			this.ctblCDSessionDateTime.Font = new System.Drawing.Font("Tahoma", 8.25F);
 			this.ctblCDSessionDateTime.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.ctblCDSessionDateTime.Location = new System.Drawing.Point(100, 60);
+			this.ctblCDSessionDateTime.Location = new System.Drawing.Point(108, 60);
 			this.ctblCDSessionDateTime.Margin = new System.Windows.Forms.Padding(2);
 			this.ctblCDSessionDateTime.MaxLength = 32767;
 			this.ctblCDSessionDateTime.Mulitline = false;
@@ -6403,7 +6405,7 @@ namespace DraneNix {
 			this.ctblCDSessionDateTime.ReadOnly = true;
 			this.ctblCDSessionDateTime.SelectionLength = 0;
 			this.ctblCDSessionDateTime.ShowScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.ctblCDSessionDateTime.Size = new System.Drawing.Size(104, 16);
+			this.ctblCDSessionDateTime.Size = new System.Drawing.Size(84, 16);
 			this.ctblCDSessionDateTime.TabIndex = 5;
 			this.ctblCDSessionDateTime.TextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
 			this.ctblCDSessionDateTime.UseSystemPasswordChar = false;
@@ -6411,10 +6413,10 @@ namespace DraneNix {
 			// 
 			// btnCDExport
 			// 
-			this.btnCDExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnCDExport.Location = new System.Drawing.Point(636, 268);
+			this.btnCDExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnCDExport.Location = new System.Drawing.Point(623, 40);
 			this.btnCDExport.Name = "btnCDExport";
-			this.btnCDExport.Size = new System.Drawing.Size(95, 23);
+			this.btnCDExport.Size = new System.Drawing.Size(110, 23);
 			this.btnCDExport.TabIndex = 8;
 			this.btnCDExport.Text = "";
 			this.btnCDExport.UseVisualStyleBackColor = true;

@@ -67,10 +67,7 @@ namespace DraneNix
                 }
                 catch (InvalidOperationException)
                 {
-                    // The splash is already gone.
-                }
-                catch (ObjectDisposedException)
-                {
+                    // The splash is already gone (ObjectDisposedException is one of these).
                 }
             }
         }

@@ -112,8 +112,9 @@ namespace CustomControls
 
         string IBindingListView.Filter
         {
-            get { throw new NotSupportedException(); }
-            set { throw new NotSupportedException(); }
+            // No filter is ever applied; Mono's BindingSource sets a null filter on every list.
+            get { return null; }
+            set { if (!string.IsNullOrEmpty(value)) throw new NotSupportedException(); }
         }
 
         void IBindingListView.RemoveFilter()
