@@ -343,7 +343,10 @@ namespace DraneNix
                             && lvi.Tag.GetType().Equals(typeof(SessionInterface))
                             && ((SessionInterface)lvi.Tag).SessionContainerObj.InputFullFilename.ToUpperInvariant() == m_sessionFromFile.FullName.ToUpperInvariant())
                         {
-                            lvi.Checked = true;
+                            // Checked on the UI thread, where the check handlers fill the grids
+                            // (Windows sends the list's notifications there; Mono raises them on
+                            // the calling thread).
+                            Invoke(new MethodInvoker(delegate { lvi.Checked = true; }));
                         }
                     }
                 }
@@ -355,7 +358,10 @@ namespace DraneNix
                             && lvi.Tag.GetType().Equals(typeof(SessionInterface))
                             && ((SessionInterface)lvi.Tag).SessionContainerObj.InputFullFilename.ToUpperInvariant() == m_sessionFromFile.FullName.ToUpperInvariant())
                         {
-                            lvi.Checked = true;
+                            // Checked on the UI thread, where the check handlers fill the grids
+                            // (Windows sends the list's notifications there; Mono raises them on
+                            // the calling thread).
+                            Invoke(new MethodInvoker(delegate { lvi.Checked = true; }));
                         }
                     }
                 }
