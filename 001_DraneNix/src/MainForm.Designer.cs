@@ -1281,6 +1281,7 @@ namespace DraneNix {
 			this.columnWDName,
 			this.columnWDProfile,
 			this.columnWDDate});
+			this.lvwDeviceNav.ConnectionLocation = CustomControls.ConnectionLocation.Device;
 			this.lvwDeviceNav.ContextMenuStrip = this.cmsSessionNav;
 			this.lvwDeviceNav.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lvwDeviceNav.FullRowSelect = true;
@@ -1402,6 +1403,7 @@ namespace DraneNix {
 			this.columnLDName,
 			this.columnLDProfile,
 			this.columnLDDate});
+			this.lvwLocalNav.ConnectionLocation = CustomControls.ConnectionLocation.Local;
 			this.lvwLocalNav.ContextMenuStrip = this.cmsSessionNav;
 			this.lvwLocalNav.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lvwLocalNav.FullRowSelect = true;
