@@ -91,13 +91,74 @@ namespace DraneNix
 
         private StatusStripStates m_statusStripState;
 
-        [DllImport("user32.dll")]
+        [DllImport("user32.dll", EntryPoint = "GetWindowRect")]
         [return: MarshalAs(UnmanagedType.Bool)]
-        private static extern bool GetWindowRect(IntPtr hWnd, out RECT lpRect);
+        private static extern bool NativeGetWindowRect(IntPtr hWnd, out RECT lpRect);
 
-        [DllImport("user32.dll")]
+        [DllImport("user32.dll", EntryPoint = "EnumChildWindows")]
         [return: MarshalAs(UnmanagedType.Bool)]
-        private static extern bool EnumChildWindows(IntPtr hWndParent, EnumWinCallBack lpEnumFunc, IntPtr lParam);
+        private static extern bool NativeEnumChildWindows(IntPtr hWndParent, EnumWinCallBack lpEnumFunc, IntPtr lParam);
+
+        /// <summary>
+        /// Screen rectangle of a window. Where user32 is missing (Mono) the bounds of the control
+        /// with that handle are taken in screen coordinates instead.
+        /// </summary>
+        private static bool GetWindowRect(IntPtr hWnd, out RECT lpRect)
+        {
+            try
+            {
+                return NativeGetWindowRect(hWnd, out lpRect);
+            }
+            catch (EntryPointNotFoundException)
+            {
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            lpRect = new RECT();
+            Control control = Control.FromHandle(hWnd);
+            if (control == null)
+            {
+                return false;
+            }
+            System.Drawing.Rectangle bounds = control.Parent != null ? control.Parent.RectangleToScreen(control.Bounds) : control.Bounds;
+            lpRect.Left = bounds.Left;
+            lpRect.Top = bounds.Top;
+            lpRect.Right = bounds.Right;
+            lpRect.Bottom = bounds.Bottom;
+            return true;
+        }
+
+        /// <summary>
+        /// Hands each child window of a window to the callback until it returns false. Where
+        /// user32 is missing (Mono) the child controls of the control with that handle are handed
+        /// over instead (a Mono list view has no child control for its column header).
+        /// </summary>
+        private static bool EnumChildWindows(IntPtr hWndParent, EnumWinCallBack lpEnumFunc, IntPtr lParam)
+        {
+            try
+            {
+                return NativeEnumChildWindows(hWndParent, lpEnumFunc, lParam);
+            }
+            catch (EntryPointNotFoundException)
+            {
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            Control parent = Control.FromHandle(hWndParent);
+            if (parent != null)
+            {
+                foreach (Control child in parent.Controls)
+                {
+                    if (!lpEnumFunc(child.Handle, lParam))
+                    {
+                        break;
+                    }
+                }
+            }
+            return true;
+        }
 
         #endregion
 

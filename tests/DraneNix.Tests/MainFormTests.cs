@@ -80,6 +80,14 @@ namespace DraneNix.Tests
                 Assert.Equal("Client Sample", deviceItem.SubItems[1].Text);
                 Assert.False(deviceItem.Checked);
 
+                // The navigator menu opens (its Opening handler reads window rectangles).
+                ContextMenuStrip cms = local.ContextMenuStrip;
+                bool opened = false;
+                cms.Opened += delegate { opened = true; };
+                cms.Show(local, new System.Drawing.Point(5, 30));
+                WaitFor(() => opened);
+                Assert.True(opened);
+                cms.Close();
                 // The checked session fills the session details grid.
                 Assert.Equal("Sample", Find<DataGridView>(form, "cdgvSessionDetails").Rows.Cast<DataGridViewRow>().Single().Cells["nameDataGridViewTextBoxColumn"].Value);
             }
