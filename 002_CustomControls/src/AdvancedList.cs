@@ -110,16 +110,16 @@ namespace CustomControls
 
         #region IBindingListView
 
+        // No filter is supported. Mono's BindingSource sets and removes an empty filter on every
+        // list it is given (without asking SupportsFiltering), so "no filter" is accepted.
         string IBindingListView.Filter
         {
-            // No filter is ever applied; Mono's BindingSource sets a null filter on every list.
             get { return null; }
-            set { if (!string.IsNullOrEmpty(value)) throw new NotSupportedException(); }
+            set { if (string.IsNullOrEmpty(value) == false) throw new NotSupportedException(); }
         }
 
         void IBindingListView.RemoveFilter()
         {
-            throw new NotSupportedException();
         }
 
         ListSortDescriptionCollection IBindingListView.SortDescriptions
