@@ -102,7 +102,6 @@ namespace DraneNix {
 			this.bsConnectionLog = new System.Windows.Forms.BindingSource(this.components);
 			this.bsConnectionPingListResults = new System.Windows.Forms.BindingSource(this.components);
 			this.bsConnectionSteps = new System.Windows.Forms.BindingSource(this.components);
-			this.directoryEntry1 = new System.DirectoryServices.DirectoryEntry();
 			this.ctctlConnectionDetails.SuspendLayout();
 			this.tabConnectedDevices.SuspendLayout();
 			this.pnlConnectedBSSIDs.SuspendLayout();
@@ -1289,6 +1288,5 @@ namespace DraneNix {
 		private System.Windows.Forms.DataGridViewTextBoxColumn minTimeDataGridViewTextBoxColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn maxTimeDataGridViewTextBoxColumn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn pingBlankDataGridViewTextBoxColumn;
-		private System.DirectoryServices.DirectoryEntry directoryEntry1;
 	}
 }

@@ -16,6 +16,7 @@ namespace DraneNix {
 		private readonly AdvancedList<SessionConnectionPingResult>		m_sessionConnectionPingResultDisplayed;
 		private readonly AdvancedList<SessionConnectionConnectionStep>	m_sessionConnectionStep;
 		private readonly List<TreeNode>									m_sessionConnectionStepsTreeNodes;
+		private bool													m_loaded;
 		#endregion // class-level declarations
 
 		/// <summary>
@@ -186,7 +187,8 @@ namespace DraneNix {
 
 		public void ExportConnectionData( Stream sToExp, String session, String delim) {
 			// Runs the Load handler directly so the grids are bound and sorted even when the form
-			// is never shown. Without it, the grids have no rows to export.
+			// is never shown. Without it, the grids have no rows to export. Load does its work
+			// once, so a shown form keeps its tree nodes, menus and sort handler single.
 			ConnectionDetailsForm_Load(null, new EventArgs());
 			cdgvConnectedBSSIDs.ExportToStream(sToExp, Properties.Resources.ConnectedBSSID + " - " + Properties.Resources.Session + ": " + session, delim);
 			StreamWriter sw = new StreamWriter(sToExp);
@@ -215,6 +217,8 @@ namespace DraneNix {
 		}
 
 		private void ConnectionDetailsForm_Load(object sender, EventArgs e) {
+			if (m_loaded) return;
+			m_loaded = true;
 			bsConnectedBSSIDs.DataSource = m_sessionConnectionConnectedBSSIDs;			
 			bsConnectionLog.DataSource = m_sessionConnectionLogItemDisplayed;
 			bsConnectionPingResults.DataSource = m_sessionConnectionPingResultDisplayed;

@@ -44,8 +44,8 @@ namespace DraneNix
                 {
                     SystemSounds.Beep.Play();
                     // Each dropped character moves the caret back one, so it stays where the user
-                    // was typing after the text shrinks.
-                    txtFilename.SelectionStart -= 1;
+                    // was typing after the text shrinks; a caret already at the start stays there.
+                    if (txtFilename.SelectionStart > 0) txtFilename.SelectionStart -= 1;
                 }
             }
             // Assigning Text moves the caret, so its position is saved and restored around it.
