@@ -30,6 +30,9 @@ namespace DraneNix
 
             m_copyAction = CopyFileCallbackAction.Continue;
             DetectLibWc.DraneNixion.Instance.IsPresentChanged += new ConnectionChangeEventHandler(DraneNixion_IsPresentChanged);
+            // The device singleton outlives this dialog, which the main window never disposes; the
+            // handler is taken off at close so a closed dialog no longer reacts to the device.
+            this.FormClosed += delegate { DraneNixion.Instance.IsPresentChanged -= DraneNixion_IsPresentChanged; };
 
         }
 
@@ -187,6 +190,8 @@ namespace DraneNix
                     "\n\n" + Properties.Resources.AreYouSureYouWantToContinue, Properties.Resources.Warning, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
 				return;
 
+            // The worker uses this copy of the chosen path; it must not read the control itself.
+            string firmwareFile = ctblFirmwareFile.Text;
             m_threadTransferFW = new System.Threading.Thread(delegate()
             {
                 try
@@ -195,21 +200,21 @@ namespace DraneNix
                     // fails to load, and also for a GA header whose version is empty.
                     if (string.IsNullOrEmpty(xlfVersion))
                     {//*.acf file
-                        FileInfo FileIn = new System.IO.FileInfo(ctblFirmwareFile.Text);
+                        FileInfo FileIn = new System.IO.FileInfo(firmwareFile);
                         // The .acf file is copied to the root of the device drive under its own
                         // name.
-                        ToolLibWc.FileRoutines.CopyFile(new System.IO.FileInfo(ctblFirmwareFile.Text), new System.IO.FileInfo(DraneNixion.Instance.DriveName + @"\" + FileIn.Name), CopyFileOptions.None, CopySWFileCallBack);
+                        ToolLibWc.FileRoutines.CopyFile(new System.IO.FileInfo(firmwareFile), new System.IO.FileInfo(DraneNixion.Instance.DriveName + @"\" + FileIn.Name), CopyFileOptions.None, CopySWFileCallBack);
                     }
                     else
                     {//*xlf file
-                        FileInfo OriFileIn = new System.IO.FileInfo(ctblFirmwareFile.Text);
+                        FileInfo OriFileIn = new System.IO.FileInfo(firmwareFile);
                         // This temporary folder is deleted recursively after the copy, so nothing
                         // else should be stored in it.
                         System.IO.DirectoryInfo newPath = new System.IO.DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + @"\AirCheckManager");
                         if (!newPath.Exists)
                             newPath.Create();
                         System.IO.FileInfo FileBack = new System.IO.FileInfo(newPath.FullName + @"\updatefw.xlf");
-                        if (!string.IsNullOrEmpty(fwXlf.XlfUnPack(new System.IO.FileInfo(ctblFirmwareFile.Text), FileBack)))
+                        if (!string.IsNullOrEmpty(fwXlf.XlfUnPack(new System.IO.FileInfo(firmwareFile), FileBack)))
                         {
                             // The device copy keeps the chosen name with an .xlf extension, for
                             // example "pkg.bin" becomes "pkg.xlf".

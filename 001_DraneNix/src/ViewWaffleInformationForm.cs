@@ -12,6 +12,9 @@ namespace DraneNix
         {
             InitializeComponent();
             DraneNixion.Instance.IsPresentChanged += new ConnectionChangeEventHandler(DraneNixion_IsPresentChanged);
+            // The device singleton outlives this dialog, which the main window never disposes; the
+            // handler is taken off at close so a closed dialog no longer reacts to the device.
+            this.FormClosed += delegate { DraneNixion.Instance.IsPresentChanged -= DraneNixion_IsPresentChanged; };
         }
 
         private void ViewWaffleInformationForm_Load(object sender, EventArgs e)
