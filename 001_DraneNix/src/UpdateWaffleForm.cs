@@ -168,7 +168,10 @@ namespace DraneNix
             // goes through the unpack path.
             string xlfVersion = String.Empty;
             //Load FW Header
-            if (!fwXlf.LoadXlfHeader(new System.IO.FileInfo(ctblFirmwareFile.Text)))
+            // Only an .xlf carries a header; an .acf is not searched for one, since the search
+            // would show "Not a valid file!" for it and the .acf is copied as it is anyway.
+            FileInfo chosenFile = new System.IO.FileInfo(ctblFirmwareFile.Text);
+            if (!chosenFile.Extension.Equals(".xlf", StringComparison.OrdinalIgnoreCase) || !fwXlf.LoadXlfHeader(chosenFile))
             {
                 xlfVersion = string.Empty;
             }

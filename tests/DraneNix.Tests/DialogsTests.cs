@@ -126,7 +126,7 @@ namespace DraneNix.Tests
         }
 
         [Fact]
-        public void UpdateSoftware_PutsTheXlfPayloadOnTheDevice_AndRefusesANonGAType()
+        public void UpdateSoftware_PutsTheXlfPayloadOnTheDevice_RefusesANonGAType_CopiesAnAcf()
         {
             byte[] payload = new byte[150000];
             new Random(3).NextBytes(payload);
@@ -153,6 +153,15 @@ namespace DraneNix.Tests
                 Assert.StartsWith(Res.TheSoftwareUpdateFileHasBeenTransferredToTheTester, m_messages[1]);
                 Assert.Equal(new[] { "fw.xlf" }, Directory.GetFiles(m_root).Select(Path.GetFileName));
                 Assert.Equal(payload, File.ReadAllBytes(Path.Combine(m_root, "fw.xlf")));
+
+                // An .acf is copied as it is, with no other message.
+                m_messages.Clear();
+                file.Text = Path.Combine(m_dir, "fw.acf");
+                File.WriteAllBytes(file.Text, payload);
+                update.PerformClick();
+                PumpUntil(() => m_messages.Count == 2);
+                Assert.StartsWith(Res.TheSoftwareUpdateFileHasBeenTransferredToTheTester, m_messages[1]);
+                Assert.Equal(payload, File.ReadAllBytes(Path.Combine(m_root, "fw.acf")));
                 form.Close();
             }
         }
