@@ -13,9 +13,9 @@ namespace DraneNix
     /// </summary>
     public partial class LanguageOptionsForm : Form
     {
-        private UpdateLanguageHandler m_updateLanguage;
+        private MethodInvoker m_updateLanguage;
 
-        public LanguageOptionsForm(UpdateLanguageHandler updateLanguage)
+        public LanguageOptionsForm(MethodInvoker updateLanguage)
         {
             InitializeComponent();
             m_updateLanguage = updateLanguage;

@@ -58,6 +58,8 @@ namespace DraneNix.Tests
             File.Copy(Base("Sample", "Client Sample.ACS"), Path.Combine(m_device, "SESSIONS", "Client Sample.ACS"));
             File.Copy(Base("data", "device", "DEVICE.XML"), Path.Combine(m_device, "DEVICE.XML"));
             Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, m_device);
+            // The registration prompt is modal; it is answered "do not show again".
+            Properties.Settings.Default.ShowRegistration = false;
 
             // As Program.Main: the file handed to the program and a non-zero message id.
             using (MainForm form = new MainForm(new[] { Path.Combine(m_local, "Sample.ACS") }, 0xC0DE))
