@@ -108,7 +108,7 @@ namespace DraneNix
                 m_loadDeviceSessionThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
                 m_loadDeviceSessionThread.Start();
                 
-                while (!m_loadDeviceSessionThread.IsAlive);
+                while (!m_loadDeviceSessionThread.IsAlive && (m_loadDeviceSessionThread.ThreadState & System.Threading.ThreadState.Stopped) == 0) ;
             }
             else if (location == DetectLibWc.ConnectionLocation.Local)
             {
@@ -121,7 +121,7 @@ namespace DraneNix
                 m_loadLocalSessionThread.CurrentUICulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
                 m_loadLocalSessionThread.Start();
 
-                while (!m_loadLocalSessionThread.IsAlive) ;
+                while (!m_loadLocalSessionThread.IsAlive && (m_loadLocalSessionThread.ThreadState & System.Threading.ThreadState.Stopped) == 0) ;
             }
         }
 
@@ -487,6 +487,11 @@ namespace DraneNix
         #endregion
 
         #region ChangeLocalSessionNavDirectory()
+
+        private void tsmiFileChangeDir_Click(object sender, System.EventArgs e)
+        {
+            ChangeLocalSessionNavDirectory();
+        }
 
         private void ChangeLocalSessionNavDirectory()
         {

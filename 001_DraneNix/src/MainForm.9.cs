@@ -846,7 +846,7 @@ namespace DraneNix
                 {
                     tssl2.Text = Resources.AccessPoints_Colon + " " + m_sessionAccessPointsDisplayed.Count;
                 }
-                else if (tctlDetails.SelectedTab.GetHashCode() == tabPageClients.GetHashCode())
+                else if (tctlDetails.SelectedTab.GetHashCode() == tabPageClients.GetHashCode() && tctlClients.SelectedTab == tpAssociatedClients)
                 {
                     tssl2.Text = Resources.ClientCount_Colon + " " + m_sessionAssocClientsDisplayed.Count;
                 }
@@ -958,5 +958,127 @@ namespace DraneNix
                 this.Cursor = Cursors.Default;
             }
         }
+    
+        #region Export
+
+        /// <summary>
+        /// Each tab's Export button and the matching Export menu item write the grid beside it;
+        /// Export All writes every grid, one after another.
+        /// </summary>
+        private void Export_Click(object sender, EventArgs e)
+        {
+            if (sender == btnSDExport || sender == sessionDetailsExportToolStripMenuItem)
+                ExportToFile(cdgvSessionDetails);
+            else if (sender == btnAPExport || sender == accessPointsExportToolStripMenuItem)
+                ExportToFile(cdgvAccessPoints);
+            else if (sender == btnClAssocExport || sender == associatedClientsExportToolStripMenuItem)
+                ExportToFile(cdgvClientsAssoc);
+            else if (sender == btnClExport || sender == probingClientsExportToolStripMenuItem)
+                ExportToFile(cdgvClients);
+            else if (sender == btnChExport || sender == channelsExportToolStripMenuItem)
+                ExportToFile(cdgvChannels);
+            else if (sender == btnCDExport || sender == connectionDetailsExportToolStripMenuItem)
+                ExportToFile(cdgvConnectionDetails);
+            else
+                ExportToFile(cdgvSessionDetails, cdgvAccessPoints, cdgvClientsAssoc, cdgvClients, cdgvChannels, cdgvConnectionDetails);
+        }
+
+        /// <summary>
+        /// As the autotest export: the user picks a tab-delimited text file; cancelling writes
+        /// nothing, and a failure to open or write shows an error box.
+        /// </summary>
+        private void ExportToFile(params CustomDGVDetail[] grids)
+        {
+            SaveFileDialog f = new SaveFileDialog();
+            f.Filter = (Resources.Text + " (tab delimited) (*.txt)|*.txt");
+            f.RestoreDirectory = true;
+            m_loadedWindow = true;
+            if (f.ShowDialog(this) == DialogResult.OK)
+            {
+                Stream exportStream = null;
+                try
+                {
+                    if ((exportStream = f.OpenFile()) != null)
+                    {
+                        ExportGrids(exportStream, "\t", grids);
+                    }
+                }
+                catch
+                {
+                    MessageBox.Show(this, Resources.UnableToWriteToFile_Colon,
+                        Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    if (exportStream != null)
+                    {
+                        exportStream.Close();
+                    }
+                }
+            }
+            m_loadedWindow = false;
+            f.Dispose();
+        }
+
+        /// <summary>
+        /// Writes each grid under its tab's title. Connection details are followed by each listed
+        /// connection's own details, as the connection window exports them.
+        /// </summary>
+        private void ExportGrids(Stream s, string delim, params CustomDGVDetail[] grids)
+        {
+            foreach (CustomDGVDetail grid in grids)
+            {
+                string title = grid == cdgvSessionDetails ? Resources.Session_Details
+                    : grid == cdgvAccessPoints ? Resources.Access_Points
+                    : grid == cdgvClientsAssoc ? Resources.AssociatedClients
+                    : grid == cdgvClients ? Resources.ProbingClients
+                    : grid == cdgvChannels ? Resources.Channels : Resources.Connection_Details;
+                grid.ExportToStream(s, title, delim);
+                if (grid != cdgvConnectionDetails)
+                {
+                    continue;
+                }
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (row.DataBoundItem is SessionConnection)
+                    {
+                        SessionConnection conn = (SessionConnection)row.DataBoundItem;
+                        using (ConnectionDetailsForm cdform = new ConnectionDetailsForm(conn.ConnectionStepTreeNodeList, conn.ConnectionStepList,
+                            conn.LogItemList, conn.PingResultList, conn.ConnectedBSSIDsList))
+                        {
+                            cdform.ExportConnectionData(s, conn.SessionName, delim);
+                        }
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region Associated client filters
+
+        /// <summary>
+        /// The channel and access point filters are exclusive (IsAssociatedClientFiltered reads
+        /// the channel first), so choosing one sets the other back to its first, "all" entry.
+        /// </summary>
+        private void cbFilterChannel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbFilterChannel.SelectedIndex > 0 && cbFilterAP.SelectedIndex > 0)
+            {
+                cbFilterAP.SelectedIndex = 0;
+            }
+            ReLoadFilteredClientList();
+        }
+
+        private void cbFilterAP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbFilterAP.SelectedIndex > 0 && cbFilterChannel.SelectedIndex > 0)
+            {
+                cbFilterChannel.SelectedIndex = 0;
+            }
+            ReLoadFilteredClientList();
+        }
+
+        #endregion
     }
 }

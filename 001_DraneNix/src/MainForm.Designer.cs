@@ -909,7 +909,7 @@ namespace DraneNix {
 			this.tsmiFileChangeDir.Name = "tsmiFileChangeDir";
 			this.tsmiFileChangeDir.Size = new System.Drawing.Size(180, 22);
 			this.tsmiFileChangeDir.Text = "";
-			this.tsmiFileChangeDir.Click += new System.EventHandler(this.btnLocalSessionNavChangeDir_Click);
+			this.tsmiFileChangeDir.Click += new System.EventHandler(this.tsmiFileChangeDir_Click);
 			// 
 			// tsmiFileReport
 			// 
@@ -935,42 +935,49 @@ namespace DraneNix {
 			// exportAllToolStripMenuItem
 			// 
 			this.exportAllToolStripMenuItem.Name = "exportAllToolStripMenuItem";
+			this.exportAllToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.exportAllToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.exportAllToolStripMenuItem.Text = "";
 			// 
 			// sessionDetailsExportToolStripMenuItem
 			// 
 			this.sessionDetailsExportToolStripMenuItem.Name = "sessionDetailsExportToolStripMenuItem";
+			this.sessionDetailsExportToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.sessionDetailsExportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.sessionDetailsExportToolStripMenuItem.Text = "";
 			// 
 			// accessPointsExportToolStripMenuItem
 			// 
 			this.accessPointsExportToolStripMenuItem.Name = "accessPointsExportToolStripMenuItem";
+			this.accessPointsExportToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.accessPointsExportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.accessPointsExportToolStripMenuItem.Text = "";
 			// 
 			// associatedClientsExportToolStripMenuItem
 			// 
 			this.associatedClientsExportToolStripMenuItem.Name = "associatedClientsExportToolStripMenuItem";
+			this.associatedClientsExportToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.associatedClientsExportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.associatedClientsExportToolStripMenuItem.Text = "";
 			// 
 			// probingClientsExportToolStripMenuItem
 			// 
 			this.probingClientsExportToolStripMenuItem.Name = "probingClientsExportToolStripMenuItem";
+			this.probingClientsExportToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.probingClientsExportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.probingClientsExportToolStripMenuItem.Text = "";
 			// 
 			// channelsExportToolStripMenuItem
 			// 
 			this.channelsExportToolStripMenuItem.Name = "channelsExportToolStripMenuItem";
+			this.channelsExportToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.channelsExportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.channelsExportToolStripMenuItem.Text = "";
 			// 
 			// connectionDetailsExportToolStripMenuItem
 			// 
 			this.connectionDetailsExportToolStripMenuItem.Name = "connectionDetailsExportToolStripMenuItem";
+			this.connectionDetailsExportToolStripMenuItem.Click += new System.EventHandler(this.Export_Click);
 			this.connectionDetailsExportToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.connectionDetailsExportToolStripMenuItem.Text = "";
 			// 
@@ -2300,6 +2307,7 @@ namespace DraneNix {
 			this.btnSDExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnSDExport.Location = new System.Drawing.Point(623, 40);
 			this.btnSDExport.Name = "btnSDExport";
+			this.btnSDExport.Click += new System.EventHandler(this.Export_Click);
 			this.btnSDExport.Size = new System.Drawing.Size(110, 23);
 			this.btnSDExport.TabIndex = 7;
 			this.btnSDExport.Text = "";
@@ -3469,6 +3477,7 @@ namespace DraneNix {
 			this.btnAPExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnAPExport.Location = new System.Drawing.Point(623, 40);
 			this.btnAPExport.Name = "btnAPExport";
+			this.btnAPExport.Click += new System.EventHandler(this.Export_Click);
 			this.btnAPExport.Size = new System.Drawing.Size(110, 23);
 			this.btnAPExport.TabIndex = 8;
 			this.btnAPExport.Text = "";
@@ -3502,6 +3511,7 @@ namespace DraneNix {
 			this.tctlClients.Controls.Add(this.tpProbingClients);
 			this.tctlClients.Location = new System.Drawing.Point(0, 40);
 			this.tctlClients.Name = "tctlClients";
+			this.tctlClients.SelectedIndexChanged += new System.EventHandler(this.tctlDetails_SelectedIndexChanged);
 			this.tctlClients.SelectedIndex = 0;
 			this.tctlClients.Size = new System.Drawing.Size(736, 416);
 			this.tctlClients.TabIndex = 1;
@@ -3758,6 +3768,7 @@ namespace DraneNix {
 			this.cbFilterChannel.FormattingEnabled = true;
 			this.cbFilterChannel.Location = new System.Drawing.Point(108, 17);
 			this.cbFilterChannel.Name = "cbFilterChannel";
+			this.cbFilterChannel.SelectedIndexChanged += new System.EventHandler(this.cbFilterChannel_SelectedIndexChanged);
 			this.cbFilterChannel.Size = new System.Drawing.Size(84, 21);
 			this.cbFilterChannel.Sorted = false;
 			this.cbFilterChannel.TabIndex = 1;
@@ -3777,6 +3788,7 @@ namespace DraneNix {
 			this.cbFilterAP.FormattingEnabled = true;
 			this.cbFilterAP.Location = new System.Drawing.Point(108, 38);
 			this.cbFilterAP.Name = "cbFilterAP";
+			this.cbFilterAP.SelectedIndexChanged += new System.EventHandler(this.cbFilterAP_SelectedIndexChanged);
 			this.cbFilterAP.Size = new System.Drawing.Size(84, 21);
 			this.cbFilterAP.Sorted = false;
 			this.cbFilterAP.TabIndex = 3;
@@ -4240,6 +4252,7 @@ namespace DraneNix {
 			this.btnClAssocExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnClAssocExport.Location = new System.Drawing.Point(615, 4);
 			this.btnClAssocExport.Name = "btnClAssocExport";
+			this.btnClAssocExport.Click += new System.EventHandler(this.Export_Click);
 			this.btnClAssocExport.Size = new System.Drawing.Size(110, 23);
 			this.btnClAssocExport.TabIndex = 5;
 			this.btnClAssocExport.Text = "";
@@ -4740,6 +4753,7 @@ namespace DraneNix {
 			this.btnClExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnClExport.Location = new System.Drawing.Point(615, 4);
 			this.btnClExport.Name = "btnClExport";
+			this.btnClExport.Click += new System.EventHandler(this.Export_Click);
 			this.btnClExport.Size = new System.Drawing.Size(110, 23);
 			this.btnClExport.TabIndex = 4;
 			this.btnClExport.Text = "";
@@ -5568,6 +5582,7 @@ namespace DraneNix {
 			this.btnChExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnChExport.Location = new System.Drawing.Point(623, 40);
 			this.btnChExport.Name = "btnChExport";
+			this.btnChExport.Click += new System.EventHandler(this.Export_Click);
 			this.btnChExport.Size = new System.Drawing.Size(110, 23);
 			this.btnChExport.TabIndex = 9;
 			this.btnChExport.Text = "";
@@ -6418,6 +6433,7 @@ namespace DraneNix {
 			this.btnCDExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnCDExport.Location = new System.Drawing.Point(623, 40);
 			this.btnCDExport.Name = "btnCDExport";
+			this.btnCDExport.Click += new System.EventHandler(this.Export_Click);
 			this.btnCDExport.Size = new System.Drawing.Size(110, 23);
 			this.btnCDExport.TabIndex = 8;
 			this.btnCDExport.Text = "";
