@@ -599,7 +599,7 @@ namespace DraneNix
         /// </summary>
         private bool IsAssociatedClientFiltered(SessionClient sessCl)
         {
-            if (sessCl.BSSID == "" || sessCl.BSSID.Length < 12)
+            if (!sessCl.Associated || sessCl.BSSID.Length < 12)
             {
                 return true;
             }

@@ -554,11 +554,13 @@ namespace DraneNix
                 return;
             }
             
-            // Runs off the UI thread so disposing sessions and refreshing do not freeze the
-            // window; RefreshSessionNav then waits on the loader from this thread.
+            // Runs off the UI thread so copying files does not freeze the window;
+            // TransferSessionsNav copies or moves the files, asks through Invoke when a target
+            // exists, and refreshes both lists through Invoke. Moved sessions are disposed after.
             ThreadStart t = delegate {
                 if (lviList.Count > 0)
                 {
+                    TransferSessionsNav((DetectLibWc.ConnectionLocation)location, lviList, removeOld, sameLocation);
                     foreach(ListViewItem lvi in lviList)
                     {
                         if(removeOld)
@@ -566,8 +568,6 @@ namespace DraneNix
                             RemoveItems(lvi);
                         }
                     }
-
-                    RefreshSessionNav(location);
                 }
             };
             new Thread(t).Start();

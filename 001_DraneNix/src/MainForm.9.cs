@@ -1068,6 +1068,7 @@ namespace DraneNix
                 cbFilterAP.SelectedIndex = 0;
             }
             ReLoadFilteredClientList();
+            tctlDetails_SelectedIndexChanged(null, EventArgs.Empty);
         }
 
         private void cbFilterAP_SelectedIndexChanged(object sender, EventArgs e)
@@ -1077,6 +1078,7 @@ namespace DraneNix
                 cbFilterChannel.SelectedIndex = 0;
             }
             ReLoadFilteredClientList();
+            tctlDetails_SelectedIndexChanged(null, EventArgs.Empty);
         }
 
         #endregion
