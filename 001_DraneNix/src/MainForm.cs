@@ -317,6 +317,13 @@ namespace DraneNix
             // Event handlers are attached here instead of in the constructor, because raised
             // events would otherwise reach grids and lists that are not yet built.
             DraneNixion.Instance.IsPresentChanged += DraneNixionChanged;
+            // The device and local watchers outlive the form; a disposed form must not be called back.
+            Disposed += delegate
+            {
+                DraneNixion.Instance.IsPresentChanged -= DraneNixionChanged;
+                DraneNixion.Instance.scannedFile -= FileLoadEvent;
+                LocalConnection.Instance.scannedFile -= FileLoadEvent;
+            };
             DraneNixion.Instance.scannedFile += FileLoadEvent;
             LocalConnection.Instance.scannedFile += FileLoadEvent;
             // Device scans, local scans and transfers all feed the same FileLoadEvent handler, so

@@ -31,17 +31,17 @@ namespace DraneNix.Tests
             Directory.Delete(m_dir, true);
         }
 
-        private static string Base(params string[] parts)
+        internal static string Base(params string[] parts)
         {
             return Path.Combine(new[] { Path.GetDirectoryName(typeof(MainFormTests).Assembly.Location) }.Concat(parts).ToArray());
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
+        internal static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        private static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!done() && DateTime.Now < end)
