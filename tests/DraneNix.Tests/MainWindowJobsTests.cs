@@ -32,6 +32,10 @@ namespace DraneNix.Tests
             File.Copy(Base("Sample", "Sample.ACS"), Path.Combine(m_local, "Sample.ACS"));
             File.Copy(Base("Sample", "Client Sample.ACS"), Path.Combine(m_device, "SESSIONS", "Client Sample.ACS"));
             File.Copy(Base("data", "device", "DEVICE.XML"), Path.Combine(m_device, "DEVICE.XML"));
+            // The device watcher is one per process: a scan without the device forgets one an
+            // earlier test left connected.
+            Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, null);
+            DraneNixion.Instance.WaffleScan(false);
             Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, m_device);
             Properties.Settings.Default.ShowRegistration = false;
 
@@ -47,7 +51,6 @@ namespace DraneNix.Tests
             WaitFor(Idle);
             m_form.Dispose();
             Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, null);
-            // The device watcher is one per process: a scan without the device forgets it.
             DraneNixion.Instance.WaffleScan(false);
             Properties.Settings.Default.ShowRegistration = m_showRegistration;
             Directory.Delete(m_dir, true);
