@@ -595,7 +595,8 @@ namespace DraneNix
 
         /// <summary>
         /// Returns true when the client should be hidden from the associated-clients grid. A client
-        /// whose BSSID is shorter than 12 characters is always hidden, whatever the filter.
+        /// that is not associated (its BSSID then holds the not-available text) or whose BSSID is
+        /// shorter than 12 characters is always hidden, whatever the filter.
         /// </summary>
         private bool IsAssociatedClientFiltered(SessionClient sessCl)
         {
