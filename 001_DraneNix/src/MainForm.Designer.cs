@@ -24,6 +24,7 @@ namespace DraneNix {
 		/// </summary>
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -828,15 +829,21 @@ namespace DraneNix {
 			// 
 			// imgSessionNav
 			// 
-			this.imgSessionNav.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-			this.imgSessionNav.ImageSize = new System.Drawing.Size(16, 16);
+			this.imgSessionNav.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgSessionNav.ImageStream")));
 			this.imgSessionNav.TransparentColor = System.Drawing.Color.Transparent;
+			this.imgSessionNav.Images.SetKeyName(0, "device.png");
+			this.imgSessionNav.Images.SetKeyName(1, "local.png");
+			this.imgSessionNav.Images.SetKeyName(2, "session.png");
+			this.imgSessionNav.Images.SetKeyName(3, "folder.png");
 			// 
 			// imgCDList
 			// 
-			this.imgCDList.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-			this.imgCDList.ImageSize = new System.Drawing.Size(16, 16);
+			this.imgCDList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgCDList.ImageStream")));
 			this.imgCDList.TransparentColor = System.Drawing.Color.Transparent;
+			this.imgCDList.Images.SetKeyName(0, "box_open.png");
+			this.imgCDList.Images.SetKeyName(1, "box_chk.png");
+			this.imgCDList.Images.SetKeyName(2, "box_OHNO.png");
+			this.imgCDList.Images.SetKeyName(3, "box_warnning.png");
 			// 
 			// tmrRegRefresh
 			// 
@@ -1483,9 +1490,9 @@ namespace DraneNix {
 			// btnLocalSessionNavUpDir
 			// 
 			this.btnLocalSessionNavUpDir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnLocalSessionNavUpDir.Location = new System.Drawing.Point(198, 1);
+			this.btnLocalSessionNavUpDir.Location = new System.Drawing.Point(192, 0);
 			this.btnLocalSessionNavUpDir.Name = "btnLocalSessionNavUpDir";
-			this.btnLocalSessionNavUpDir.Size = new System.Drawing.Size(30, 21);
+			this.btnLocalSessionNavUpDir.Size = new System.Drawing.Size(32, 24);
 			this.btnLocalSessionNavUpDir.TabIndex = 2;
 			this.btnLocalSessionNavUpDir.Text = "..";
 			this.btnLocalSessionNavUpDir.UseVisualStyleBackColor = true;
@@ -1495,9 +1502,9 @@ namespace DraneNix {
 			// btnLocalSessionNavNewFolder
 			// 
 			this.btnLocalSessionNavNewFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnLocalSessionNavNewFolder.Location = new System.Drawing.Point(230, 1);
+			this.btnLocalSessionNavNewFolder.Location = new System.Drawing.Point(226, 0);
 			this.btnLocalSessionNavNewFolder.Name = "btnLocalSessionNavNewFolder";
-			this.btnLocalSessionNavNewFolder.Size = new System.Drawing.Size(30, 21);
+			this.btnLocalSessionNavNewFolder.Size = new System.Drawing.Size(32, 24);
 			this.btnLocalSessionNavNewFolder.TabIndex = 3;
 			this.btnLocalSessionNavNewFolder.Text = "+";
 			this.btnLocalSessionNavNewFolder.UseVisualStyleBackColor = true;
@@ -1507,9 +1514,9 @@ namespace DraneNix {
 			// btnLocalSessionNavChangeDir
 			// 
 			this.btnLocalSessionNavChangeDir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnLocalSessionNavChangeDir.Location = new System.Drawing.Point(262, 1);
+			this.btnLocalSessionNavChangeDir.Location = new System.Drawing.Point(260, 0);
 			this.btnLocalSessionNavChangeDir.Name = "btnLocalSessionNavChangeDir";
-			this.btnLocalSessionNavChangeDir.Size = new System.Drawing.Size(30, 21);
+			this.btnLocalSessionNavChangeDir.Size = new System.Drawing.Size(32, 24);
 			this.btnLocalSessionNavChangeDir.TabIndex = 4;
 			this.btnLocalSessionNavChangeDir.Text = "...";
 			this.btnLocalSessionNavChangeDir.UseVisualStyleBackColor = true;
