@@ -461,7 +461,9 @@ namespace DraneNix {
 		private void ClearHtml() {
 			wbDetails.Navigate("about:blank");
 			HtmlDocument doc = wbDetails.Document;
-			doc.Write(string.Empty);
+			// Without a browser engine (Mono) there is no document to blank; the next page still
+			// goes to DocumentText.
+			if (doc != null) doc.Write(string.Empty);
 		}
 
 		/// <summary>
