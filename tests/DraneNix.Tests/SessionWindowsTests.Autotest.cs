@@ -95,6 +95,12 @@ namespace DraneNix.Tests
                     Assert.Contains("\n" + root.Text + "\n\t" + coverage.Text + "\n\t\t" + coverage.Nodes[0].Text + "\n", text);
                     Assert.Contains("\n\t\t" + connection.Nodes[0].Text + "\n", text);
                 }
+
+                // Unchecking the session takes it off the page.
+                f.DoResizeEnd();
+                f.RemoveSession(si.SessionContainerObj.ID, si);
+                Assert.Empty(f.tvAutotest.Nodes);
+                Assert.False(f.HasData());
             }
         }
     }
