@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using CustomControls;
 using DetectLibWc;
 using ToolLibWc;
+using ConnectionLocation = CustomControls.ConnectionLocation;
 
 namespace DraneNix
 {
@@ -133,7 +134,7 @@ namespace DraneNix
                     break;
                 }
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 // On the device side only session files can be renamed. A selected folder falls
                 // through to the break below.
@@ -170,7 +171,7 @@ namespace DraneNix
                                     File.Move(((SessionInterface)lvi.Tag).SessionContainerObj.InputFullFilename,
                                     DraneNixion.Instance.PathToSessions + @"\" + reNameFileWindow.UserEnteredText + ".ACS");
 
-                                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                                    RefreshSessionNav(ConnectionLocation.Device);
                                     break;
                                 }
                                 catch (NullReferenceException)
@@ -216,7 +217,7 @@ namespace DraneNix
                     RefreshSessionNav(ConnectionLocation.Local);
                 }
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 try
                 {
@@ -226,7 +227,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
         }
@@ -246,7 +247,7 @@ namespace DraneNix
             {
                 lvwLocalNav.PasteItems();
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 lvwDeviceNav.PasteItems();
             }
@@ -272,7 +273,7 @@ namespace DraneNix
                     RefreshSessionNav(ConnectionLocation.Local);
                 }
             }
-            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Aircheck)
+            else if (tag != null && (ConnectionLocation)tag == ConnectionLocation.Device)
             {
                 try
                 {
@@ -282,7 +283,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
         }
@@ -364,7 +365,7 @@ namespace DraneNix
                     tsmiEditPaste.Enabled = false;
                 }
             }
-            else if (location == ConnectionLocation.Aircheck)
+            else if (location == ConnectionLocation.Device)
             {
                 if (hasFocus == true)
                 {
@@ -411,7 +412,7 @@ namespace DraneNix
         {
             if (lvwDeviceNav.Cursor != Cursors.Default)
             { return; }
-            RefreshSessionNav(ConnectionLocation.Aircheck);
+            RefreshSessionNav(ConnectionLocation.Device);
 
             if (lvwLocalNav.Cursor != Cursors.Default)
             { return; }
@@ -438,7 +439,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
             else if (lvwLocalNav.Focused)
@@ -471,7 +472,7 @@ namespace DraneNix
                 {
                     MessageBox.Show(this, Properties.Resources.AnErrorOccurredWhileCopyingFile, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Clipboard.Clear();
-                    RefreshSessionNav(ConnectionLocation.Aircheck);
+                    RefreshSessionNav(ConnectionLocation.Device);
                 }
             }
             else if (lvwLocalNav.Focused)
@@ -510,7 +511,7 @@ namespace DraneNix
         /// </summary>
         private void lvwDeviceNav_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lvwNavs_focusChanged(ConnectionLocation.Aircheck, true);
+            lvwNavs_focusChanged(ConnectionLocation.Device, true);
         }
 
         private void lvwLocalNav_SelectedIndexChanged(object sender, EventArgs e)

@@ -30,6 +30,9 @@ namespace DraneNix
 
             m_copyAction = CopyFileCallbackAction.Continue;
             DetectLibWc.DraneNixion.Instance.IsPresentChanged += new ConnectionChangeEventHandler(DraneNixion_IsPresentChanged);
+            // The device singleton outlives this dialog, which the main window never disposes; the
+            // handler is taken off at close so a closed dialog no longer reacts to the device.
+            this.FormClosed += delegate { DraneNixion.Instance.IsPresentChanged -= DraneNixion_IsPresentChanged; };
 
         }
 
@@ -165,7 +168,10 @@ namespace DraneNix
             // goes through the unpack path.
             string xlfVersion = String.Empty;
             //Load FW Header
-            if (!fwXlf.LoadXlfHeader(new System.IO.FileInfo(ctblFirmwareFile.Text)))
+            // Only an .xlf carries a header; an .acf is not searched for one, since the search
+            // would show "Not a valid file!" for it and the .acf is copied as it is anyway.
+            FileInfo chosenFile = new System.IO.FileInfo(ctblFirmwareFile.Text);
+            if (!chosenFile.Extension.Equals(".xlf", StringComparison.OrdinalIgnoreCase) || !fwXlf.LoadXlfHeader(chosenFile))
             {
                 xlfVersion = string.Empty;
             }
@@ -187,6 +193,8 @@ namespace DraneNix
                     "\n\n" + Properties.Resources.AreYouSureYouWantToContinue, Properties.Resources.Warning, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
 				return;
 
+            // The worker uses this copy of the chosen path; it must not read the control itself.
+            string firmwareFile = ctblFirmwareFile.Text;
             m_threadTransferFW = new System.Threading.Thread(delegate()
             {
                 try
@@ -195,21 +203,21 @@ namespace DraneNix
                     // fails to load, and also for a GA header whose version is empty.
                     if (string.IsNullOrEmpty(xlfVersion))
                     {//*.acf file
-                        FileInfo FileIn = new System.IO.FileInfo(ctblFirmwareFile.Text);
+                        FileInfo FileIn = new System.IO.FileInfo(firmwareFile);
                         // The .acf file is copied to the root of the device drive under its own
                         // name.
-                        ToolLibWc.FileRoutines.CopyFile(new System.IO.FileInfo(ctblFirmwareFile.Text), new System.IO.FileInfo(DraneNixion.Instance.DriveName + @"\" + FileIn.Name), CopyFileOptions.None, CopySWFileCallBack);
+                        ToolLibWc.FileRoutines.CopyFile(new System.IO.FileInfo(firmwareFile), new System.IO.FileInfo(DraneNixion.Instance.DriveName + @"\" + FileIn.Name), CopyFileOptions.None, CopySWFileCallBack);
                     }
                     else
                     {//*xlf file
-                        FileInfo OriFileIn = new System.IO.FileInfo(ctblFirmwareFile.Text);
+                        FileInfo OriFileIn = new System.IO.FileInfo(firmwareFile);
                         // This temporary folder is deleted recursively after the copy, so nothing
                         // else should be stored in it.
                         System.IO.DirectoryInfo newPath = new System.IO.DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + @"\AirCheckManager");
                         if (!newPath.Exists)
                             newPath.Create();
                         System.IO.FileInfo FileBack = new System.IO.FileInfo(newPath.FullName + @"\updatefw.xlf");
-                        if (!string.IsNullOrEmpty(fwXlf.XlfUnPack(new System.IO.FileInfo(ctblFirmwareFile.Text), FileBack)))
+                        if (!string.IsNullOrEmpty(fwXlf.XlfUnPack(new System.IO.FileInfo(firmwareFile), FileBack)))
                         {
                             // The device copy keeps the chosen name with an .xlf extension, for
                             // example "pkg.bin" becomes "pkg.xlf".
