@@ -84,7 +84,8 @@ namespace DraneNix.Tests
                     d.Close();
                 };
                 Application.Idle += close;
-                f.DhtmlButtonClick("View");
+                try { f.DhtmlButtonClick("View"); }
+                finally { Application.Idle -= close; }
                 Assert.Equal("00:1A:2B:3C:4D:01", bssid);
                 Assert.Equal("True;False;", loadedCalls);
 
