@@ -364,7 +364,7 @@ namespace DraneNix { // AirCheckManager project
                         default:
                             return NetworkSecurityOption.NotUsed;
                     }
-                // Shared and AutoSwitch authentication are meaningful only with WEP. Any other
+                // Shared and Auto authentication are meaningful only with WEP. Any other
                 // encryption gives NotUsed, and that fails validation.
                 case AuthenticationTypes.Shared:
                     EncryptionTypes encType = cboEncryptionGetType();
@@ -421,9 +421,10 @@ namespace DraneNix { // AirCheckManager project
                         default:
                             return NetworkSecurityOption.NotUsed;
                     }
-                // WPA2 shares the WPA-EAP mapping. An 802.1X type of None gives
-                // NotUsed here.
+                // WPA2 and legacy 802.1X (dynamic WEP, as ProfileNetworkInterface shows it) share the
+                // WPA-EAP mapping. An 802.1X type of None gives NotUsed here.
                 case AuthenticationTypes.WPA2:
+                case AuthenticationTypes.Legacy_8021X:
                     switch (cbo8021xGetType())
                     {
                         case IEEE8021XTypes.TTLS_CHAP:
