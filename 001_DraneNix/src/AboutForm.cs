@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DraneNix
 {
     /// <summary>
-    /// Help - About. Names the program and its version, read from the running assembly.
+    /// Help - About. Names the program and its version, read from its assembly.
     /// </summary>
     public partial class AboutForm : Form
     {
@@ -16,8 +16,9 @@ namespace DraneNix
         private void AboutForm_Load(object sender, EventArgs e)
         {
             UpdateLanguage();
-            this.lblProduct.Text = Application.ProductName;
-            this.ctblVersion.Text = Application.ProductVersion;
+            System.Reflection.AssemblyName program = typeof(AboutForm).Assembly.GetName();
+            this.lblProduct.Text = program.Name;
+            this.ctblVersion.Text = program.Version.ToString();
         }
 
         public void UpdateLanguage()
