@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,6 +28,7 @@ namespace DraneNix.Tests
         private readonly List<string> m_messages = new List<string>();
         private readonly System.Windows.Forms.Timer m_answer = new System.Windows.Forms.Timer { Interval = 50 };
         private string m_pick;
+        private Action<Form> m_answerOther;
 
         public DialogsTests()
         {
@@ -34,6 +36,7 @@ namespace DraneNix.Tests
             m_dir = Path.Combine(Path.GetTempPath(), "dialogs_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(m_dir);
             Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, m_root);
+            DropDisposedMainForms();
             DraneNixion.Instance.WaffleScan(false);
             m_answer.Tick += AnswerDialogs;
             m_answer.Start();
@@ -42,6 +45,7 @@ namespace DraneNix.Tests
         public void Dispose()
         {
             m_answer.Stop();
+            DropDisposedMainForms();
             if (Directory.Exists(m_root))
                 Directory.Delete(m_root, true);
             Directory.Delete(m_dir, true);
@@ -58,6 +62,8 @@ namespace DraneNix.Tests
                     m_messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 }
+                else if (m_answerOther != null && f.Modal && f.Visible && (f is RegistrationForm || f is LanguageOptionsForm))
+                    m_answerOther(f);
                 else if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                 {
                     f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = m_pick;
@@ -86,6 +92,102 @@ namespace DraneNix.Tests
                 Thread.Sleep(20);
             }
             Assert.True(done());
+        }
+
+        [Fact]
+        public void Language_ChoosingGermanSetsTheUICultureAndCallsTheHandler()
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+            Localization.Instance.SetLanguage(Languages.English);
+            int calls = 0;
+            try
+            {
+                using (LanguageOptionsForm form = new LanguageOptionsForm(() => calls++))
+                {
+                    ComboBox list = Get<ComboBox>(form, "cboLanguage");
+                    Assert.Equal(9, list.Items.Count);
+                    Assert.Equal(Languages.English, ((LanguageObject)list.SelectedItem).Language);
+                    form.Shown += delegate
+                    {
+                        list.SelectedItem = list.Items.Cast<LanguageObject>().First(l => l.ToString() == "Deutsch");
+                        Get<Button>(form, "btnOK").PerformClick();
+                    };
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                }
+                Assert.Equal(1, calls);
+                Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+                // What the main window stores in the CurrentLanguage setting when it closes.
+                Assert.Equal(Languages.German, Localization.Instance.CurrentLanguage);
+            }
+            finally
+            {
+                Localization.Instance.SetLanguage(Languages.English);
+                Thread.CurrentThread.CurrentUICulture = before;
+            }
+        }
+
+        /// <summary>
+        /// MainForm stays subscribed to the device and local-folder singletons for the life of the
+        /// process (the program has one main window). A test's disposed MainForm is taken off them
+        /// here, so the next main window's scan does not reach its disposed controls.
+        /// </summary>
+        private static void DropDisposedMainForms()
+        {
+            foreach (object source in new object[] { DraneNixion.Instance, LocalConnection.Instance })
+                for (Type t = source.GetType(); t != null; t = t.BaseType)
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+                    {
+                        Delegate handlers = (Delegate)f.GetValue(source);
+                        if (handlers == null)
+                            continue;
+                        foreach (Delegate h in handlers.GetInvocationList())
+                            if (h.Target is MainForm && ((MainForm)h.Target).IsDisposed)
+                                handlers = Delegate.Remove(handlers, h);
+                        f.SetValue(source, handlers);
+                    }
+        }
+
+        [Fact]
+        public void MainWindow_RegistrationOptOutClearsShowRegistration_AndTheChosenLanguageIsSavedAtClose()
+        {
+            string local = Path.Combine(m_dir, "Sample.ACS");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.ACS"), local);
+            Properties.Settings s = Properties.Settings.Default;
+            bool showRegistration = s.ShowRegistration, firstRun = s.FirstRun;
+            s.ShowRegistration = true;
+            s.FirstRun = false;
+            s.CurrentLanguage = Languages.English;
+            CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+            m_answerOther = f =>
+            {
+                if (f is RegistrationForm)
+                    Get<CheckBox>(f, "chkDisableRegistrationWindow").Checked = true;
+                else
+                    Get<ComboBox>(f, "cboLanguage").SelectedIndex = (int)Languages.German;
+                f.AcceptButton.PerformClick();
+            };
+            try
+            {
+                using (MainForm form = new MainForm(new[] { local }, 0xC0DE))
+                {
+                    form.Show();
+                    // The registration timer opens the prompt once the window is up.
+                    PumpUntil(() => !s.ShowRegistration);
+                    Get<ToolStripMenuItem>(form, "tsmiToolsLanguage").PerformClick();
+                    Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+                    form.Close();
+                }
+                Assert.Equal(Languages.German, s.CurrentLanguage);
+            }
+            finally
+            {
+                Localization.Instance.SetLanguage(Languages.English);
+                Thread.CurrentThread.CurrentUICulture = before;
+                s.CurrentLanguage = Languages.English;
+                s.ShowRegistration = showRegistration;
+                s.FirstRun = firstRun;
+                s.Save();
+            }
         }
 
         [Fact]
