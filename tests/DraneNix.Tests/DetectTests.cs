@@ -64,6 +64,9 @@ namespace DraneNix.Tests
             DraneNixion.Instance.WaffleScan(false);
             Message m = Message.Create(IntPtr.Zero, 0, IntPtr.Zero, IntPtr.Zero);
             WinMessages.ChangedVolumeMessage(ref m);
+            // let a poll from an earlier test's timer see the folder absent first
+            Stopwatch idle = Stopwatch.StartNew();
+            PumpUntil(() => idle.ElapsedMilliseconds > 1500);
 
             MakeDevice();
             PumpUntil(() => m_events.Count == 1);
