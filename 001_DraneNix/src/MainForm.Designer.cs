@@ -10,12 +10,6 @@ namespace DraneNix {
 		/// </summary>
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose(bool disposing) {
-			if (disposing) {
-				// the connections are singletons that outlive the window
-				DetectLibWc.DraneNixion.Instance.IsPresentChanged -= DraneNixionChanged;
-				DetectLibWc.DraneNixion.Instance.scannedFile -= FileLoadEvent;
-				DetectLibWc.LocalConnection.Instance.scannedFile -= FileLoadEvent;
-			}
 			if (disposing && (components != null)) {
 				components.Dispose();
 			}
