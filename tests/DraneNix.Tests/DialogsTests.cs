@@ -36,7 +36,6 @@ namespace DraneNix.Tests
             m_dir = Path.Combine(Path.GetTempPath(), "dialogs_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(m_dir);
             Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, m_root);
-            DropDisposedMainForms();
             DraneNixion.Instance.WaffleScan(false);
             m_answer.Tick += AnswerDialogs;
             m_answer.Start();
@@ -45,7 +44,6 @@ namespace DraneNix.Tests
         public void Dispose()
         {
             m_answer.Stop();
-            DropDisposedMainForms();
             if (Directory.Exists(m_root))
                 Directory.Delete(m_root, true);
             Directory.Delete(m_dir, true);
@@ -124,27 +122,6 @@ namespace DraneNix.Tests
                 Localization.Instance.SetLanguage(Languages.English);
                 Thread.CurrentThread.CurrentUICulture = before;
             }
-        }
-
-        /// <summary>
-        /// MainForm stays subscribed to the device and local-folder singletons for the life of the
-        /// process (the program has one main window). A test's disposed MainForm is taken off them
-        /// here, so the next main window's scan does not reach its disposed controls.
-        /// </summary>
-        private static void DropDisposedMainForms()
-        {
-            foreach (object source in new object[] { DraneNixion.Instance, LocalConnection.Instance })
-                for (Type t = source.GetType(); t != null; t = t.BaseType)
-                    foreach (FieldInfo f in t.GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
-                    {
-                        Delegate handlers = (Delegate)f.GetValue(source);
-                        if (handlers == null)
-                            continue;
-                        foreach (Delegate h in handlers.GetInvocationList())
-                            if (h.Target is MainForm && ((MainForm)h.Target).IsDisposed)
-                                handlers = Delegate.Remove(handlers, h);
-                        f.SetValue(source, handlers);
-                    }
         }
 
         [Fact]

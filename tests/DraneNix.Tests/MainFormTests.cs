@@ -14,7 +14,6 @@ namespace DraneNix.Tests
         private readonly string m_dir;
         private readonly string m_local;
         private readonly string m_device;
-        private MainForm m_form;
 
         public MainFormTests()
         {
@@ -29,32 +28,9 @@ namespace DraneNix.Tests
 
         public void Dispose()
         {
-            // The window stays subscribed to the device and local connections for the life of the
-            // program; those subscriptions are taken back so later tests do not reach it.
-            Unhook(DraneNixion.Instance, m_form);
-            Unhook(LocalConnection.Instance, m_form);
             Environment.SetEnvironmentVariable(UsbLibTools.DEVICE_ROOT_VARIABLE, null);
             DraneNixion.Instance.WaffleScan(false);
             Directory.Delete(m_dir, true);
-        }
-
-        private static void Unhook(object source, object target)
-        {
-            for (Type t = source.GetType(); t != null; t = t.BaseType)
-            {
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    Delegate d = f.GetValue(source) as Delegate;
-                    if (d == null)
-                        continue;
-                    foreach (Delegate h in d.GetInvocationList())
-                    {
-                        if (h.Target == target)
-                            d = Delegate.Remove(d, h);
-                    }
-                    f.SetValue(source, d);
-                }
-            }
         }
 
         internal static string Base(params string[] parts)
@@ -88,7 +64,7 @@ namespace DraneNix.Tests
             Properties.Settings.Default.ShowRegistration = false;
 
             // As Program.Main: the file handed to the program and a non-zero message id.
-            using (MainForm form = m_form = new MainForm(new[] { Path.Combine(m_local, "Sample.ACS") }, 0xC0DE))
+            using (MainForm form = new MainForm(new[] { Path.Combine(m_local, "Sample.ACS") }, 0xC0DE))
             {
                 bool loaded = false;
                 form.LoadComplete += delegate { loaded = true; };
