@@ -60,6 +60,9 @@ namespace CustomControls
         /// </summary>
         public void ExportToStream(Stream s, string title, string delim)
         {
+            // A grid never shown binds its columns, and so gets its values, with its handle.
+            if (!IsHandleCreated)
+                CreateHandle();
             StreamWriter sw = new StreamWriter(s);
             sw.WriteLine(title);
             sw.Write(sw.NewLine);

@@ -177,19 +177,30 @@ namespace DraneNix.Tests
         }
 
         [Fact]
-        public void Export_WritesTheGridRowsUnderTheTabTitle()
+        public void Export_WritesTheRowsOfUnopenedTabs_AndEachConnectionsDetails()
         {
-            // What the Export button writes to the file the user picks.
-            Find<TabControl>(m_form, "tctlDetails").SelectedTab = (TabPage)Field("tabPageAccessPoints");
+            // What Export All writes to the file the user picks; neither tab has been opened.
             MemoryStream ms = new MemoryStream();
-            typeof(MainForm).GetMethod("ExportGrids", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(m_form, new object[] { ms, "\t", new[] { (CustomControls.CustomDGVDetail)Field("cdgvAccessPoints") } });
+            typeof(MainForm).GetMethod("ExportGrids", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_form, new object[] { ms, "\t",
+                new[] { (CustomControls.CustomDGVDetail)Field("cdgvAccessPoints"), (CustomControls.CustomDGVDetail)Field("cdgvConnectionDetails") } });
             string[] lines = System.Text.Encoding.UTF8.GetString(ms.ToArray()).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
 
             Assert.Equal(Properties.Resources.Access_Points, lines[0]);
             SessionInterface session = (SessionInterface)Item(Local, "Sample").Tag;
-            Assert.Equal(session.SessionAccessPointList.Count, lines.Skip(3).Count(l => l.Length > 0));
-            Assert.Contains(lines.Skip(3), l => l.Contains(session.SessionAccessPointList.First(a => a.SSID.Length > 0).SSID));
+            int blank = Array.IndexOf(lines, "", 3);
+            Assert.Equal(session.SessionAccessPointList.Count, blank - 3);
+            Assert.Contains(lines.Take(blank), l => l.Contains(session.SessionAccessPointList.First(a => a.SSID.Length > 0).SSID));
+
+            // Under each connection part's title, as many rows as the connection holds.
+            SessionConnection conn = session.SessionConnectionList[0];
+            foreach (var part in new[] { Tuple.Create(Properties.Resources.ConnectedBSSID, conn.ConnectedBSSIDsList.Count),
+                Tuple.Create(Properties.Resources.PingResults, conn.PingResultList.Count), Tuple.Create(Properties.Resources.Connection_Log, conn.LogItemList.Count) })
+            {
+                int title = Array.FindIndex(lines, l => l.StartsWith(part.Item1 + " - "));
+                Assert.True(part.Item2 > 0 && title > 0, part.Item1);
+                Assert.Equal(part.Item2, Array.IndexOf(lines, "", title + 3) - title - 3);
+                Assert.Contains(lines[title + 3].Split('\t'), v => v.Length > 0);
+            }
         }
     }
 }
