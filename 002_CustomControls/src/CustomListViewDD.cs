@@ -171,9 +171,13 @@ namespace CustomControls
 
         #region Remove and delete
 
-        /// <summary>Raises itemRemoved for every item, then empties the list.</summary>
+        /// <summary>
+        /// Unchecks every item (so the checked handlers let go of its session), raises itemRemoved
+        /// for every item, then empties the list.
+        /// </summary>
         public void RemoveAllItems()
         {
+            UncheckAllItems();
             foreach (ListViewItem lvi in Items)
                 itemRemoved?.Invoke(lvi);
             Items.Clear();
@@ -235,11 +239,12 @@ namespace CustomControls
 
         /// <summary>
         /// True while the system clipboard still holds the items of the last copy or cut (so a
-        /// Clipboard.Clear() withdraws them).
+        /// Clipboard.Clear() withdraws them) and one of them still holds its session (a removed
+        /// item's Tag is null).
         /// </summary>
         public bool ClipboardHasItems()
         {
-            if (s_clipItems.Count == 0)
+            if (!s_clipItems.Exists(i => i.Tag != null))
                 return false;
             IDataObject data = Clipboard.GetDataObject();
             if (data == null)

@@ -100,7 +100,7 @@ namespace DraneNix.Tests
         }
 
         [Fact]
-        public void CheckingASession_FillsEveryDetailGrid_AndUncheckingEmptiesThem()
+        public void CheckingASession_FillsEveryDetailGrid_AndUncheckingOrRefreshingEmptiesThem()
         {
             Item(Local, "Sample").Checked = false;
             WaitFor(() => Rows("cdgvSessionDetails") == 0);
@@ -130,6 +130,22 @@ namespace DraneNix.Tests
             item.Checked = false;
             WaitFor(() => Rows("cdgvSessionDetails") == 0);
             Assert.Equal(0, Rows("cdgvAccessPoints") + Rows("cdgvClients") + Rows("cdgvChannels") + Rows("cdgvConnectionDetails"));
+
+            // A refresh takes the checked sessions' rows out with their items.
+            Item(Local, "Sample").Checked = true;
+            WaitFor(() => Rows("cdgvSessionDetails") == 1);
+            ((ContextMenuStrip)Field("cmsSessionNav")).Tag = CustomControls.ConnectionLocation.Local;
+            Call("tsmiSNRefresh_Click", Field("tsmiSNRefresh"), EventArgs.Empty);
+            WaitFor(() => Idle() && Local.Items.Count == 1);
+            Assert.Equal(0, Rows("cdgvSessionDetails") + Rows("cdgvAccessPoints") + Rows("cdgvChannels") + Rows("cdgvConnectionDetails"));
+
+            // A paste refreshes both lists, so the copied items are gone and Paste is not offered.
+            Item(Device, "Client Sample").Selected = true;
+            Call("lvwDeviceNav_KeyDown", Device, new KeyEventArgs(Keys.Control | Keys.C));
+            Call("lvwLocalNav_KeyDown", Local, new KeyEventArgs(Keys.Control | Keys.V));
+            WaitFor(() => Idle() && Local.Items.Count == 2);
+            typeof(MainForm).GetMethod("lvwNavs_focusChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_form, new object[] { CustomControls.ConnectionLocation.Local, true });
+            Assert.False(((ToolStripItem)Field("tsmiEditPaste")).Enabled);
         }
 
         [Fact]
