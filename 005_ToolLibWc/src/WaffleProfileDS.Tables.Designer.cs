@@ -303,14 +303,6 @@ namespace ToolLibWc {
 
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public CiscoOptionsDataTable CiscoOptions {
-            get {
-                return this.tableCiscoOptions;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WPADataTable WPA {
             get {
                 return this.tableWPA;
@@ -322,86 +314,6 @@ namespace ToolLibWc {
         public PingDataTable Ping {
             get {
                 return this.tablePing;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public HTTPGETDataTable HTTPGET {
-            get {
-                return this.tableHTTPGET;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public APListSettingsDataTable APListSettings {
-            get {
-                return this.tableAPListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public APVirtualAPListSettingsDataTable APVirtualAPListSettings {
-            get {
-                return this.tableAPVirtualAPListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public APPhysicalAPListSettingsDataTable APPhysicalAPListSettings {
-            get {
-                return this.tableAPPhysicalAPListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public NetworkListSettingsDataTable NetworkListSettings {
-            get {
-                return this.tableNetworkListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public NetworkAPListSettingsDataTable NetworkAPListSettings {
-            get {
-                return this.tableNetworkAPListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ChannelSettingsDataTable ChannelSettings {
-            get {
-                return this.tableChannelSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ChannelVirtualAPListSettingsDataTable ChannelVirtualAPListSettings {
-            get {
-                return this.tableChannelVirtualAPListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ChannelPhysicalAPListSettingsDataTable ChannelPhysicalAPListSettings {
-            get {
-                return this.tableChannelPhysicalAPListSettings;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public SoundDataTable Sound {
-            get {
-                return this.tableSound;
             }
         }
 
@@ -477,162 +389,6 @@ namespace ToolLibWc {
             }
         }
 
-        private bool ShouldSerializeProfile() {
-            return false;
-        }
-
-        private bool ShouldSerializeFrequencyBands() {
-            return false;
-        }
-
-        private bool ShouldSerializeAP() {
-            return false;
-        }
-
-        private bool ShouldSerializeNetwork() {
-            return false;
-        }
-
-        private bool ShouldSerializeIPConfiguration() {
-            return false;
-        }
-
-        private bool ShouldSerializeSecurity() {
-            return false;
-        }
-
-        private bool ShouldSerializeIEEE8021X() {
-            return false;
-        }
-
-        private bool ShouldSerializeWEPCKIP() {
-            return false;
-        }
-
-        private bool ShouldSerializeCiscoOptions() {
-            return false;
-        }
-
-        private bool ShouldSerializeWPA() {
-            return false;
-        }
-
-        private bool ShouldSerializePing() {
-            return false;
-        }
-
-        private bool ShouldSerializeHTTPGET() {
-            return false;
-        }
-
-        private bool ShouldSerializeAPListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeAPVirtualAPListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeAPPhysicalAPListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeNetworkListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeNetworkAPListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeChannelSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeChannelVirtualAPListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeChannelPhysicalAPListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeSound() {
-            return false;
-        }
-
-        private bool ShouldSerializeSignalMetrics() {
-            return false;
-        }
-
-        private bool ShouldSerializeSignal() {
-            return false;
-        }
-
-        private bool ShouldSerializeNoise() {
-            return false;
-        }
-
-        private bool ShouldSerializeSignalToNoise() {
-            return false;
-        }
-
-        private bool ShouldSerializeWiFiTraffic() {
-            return false;
-        }
-
-        private bool ShouldSerializeNonWiFiNoise() {
-            return false;
-        }
-
-        private bool ShouldSerializeCHOccupancy() {
-            return false;
-        }
-
-        private bool ShouldSerializeCHOverlap() {
-            return false;
-        }
-
-        private bool ShouldSerializePktRetryRate() {
-            return false;
-        }
-
-        private bool ShouldSerializeTxRate() {
-            return false;
-        }
-
-        private bool ShouldSerializeClientListSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeSignalOffsets() {
-            return false;
-        }
-
-        private bool ShouldSerializeChOffset() {
-            return false;
-        }
-
-        private bool ShouldSerializeClientsOfApsSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeClientsOnChannelsSettings() {
-            return false;
-        }
-
-        private bool ShouldSerializeSignalLevelFilter() {
-            return false;
-        }
-
-        private bool ShouldSerializeSSIDFilter() {
-            return false;
-        }
-
-        private bool ShouldSerializeSSIDs() {
-            return false;
-        }
-
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -684,89 +440,10 @@ namespace ToolLibWc {
             return type;
         }
 
-        public delegate void ProfileRowChangeEventHandler(object sender, ProfileRowChangeEvent e);
-
-        public delegate void FrequencyBandsRowChangeEventHandler(object sender, FrequencyBandsRowChangeEvent e);
-
-        public delegate void APRowChangeEventHandler(object sender, APRowChangeEvent e);
-
-        public delegate void NetworkRowChangeEventHandler(object sender, NetworkRowChangeEvent e);
-
-        public delegate void IPConfigurationRowChangeEventHandler(object sender, IPConfigurationRowChangeEvent e);
-
-        public delegate void SecurityRowChangeEventHandler(object sender, SecurityRowChangeEvent e);
-
-        public delegate void IEEE8021XRowChangeEventHandler(object sender, IEEE8021XRowChangeEvent e);
-
-        public delegate void WEPCKIPRowChangeEventHandler(object sender, WEPCKIPRowChangeEvent e);
-
-        public delegate void CiscoOptionsRowChangeEventHandler(object sender, CiscoOptionsRowChangeEvent e);
-
-        public delegate void WPARowChangeEventHandler(object sender, WPARowChangeEvent e);
-
-        public delegate void PingRowChangeEventHandler(object sender, PingRowChangeEvent e);
-
-        public delegate void HTTPGETRowChangeEventHandler(object sender, HTTPGETRowChangeEvent e);
-
-        public delegate void APListSettingsRowChangeEventHandler(object sender, APListSettingsRowChangeEvent e);
-
-        public delegate void APVirtualAPListSettingsRowChangeEventHandler(object sender, APVirtualAPListSettingsRowChangeEvent e);
-
-        public delegate void APPhysicalAPListSettingsRowChangeEventHandler(object sender, APPhysicalAPListSettingsRowChangeEvent e);
-
-        public delegate void NetworkListSettingsRowChangeEventHandler(object sender, NetworkListSettingsRowChangeEvent e);
-
-        public delegate void NetworkAPListSettingsRowChangeEventHandler(object sender, NetworkAPListSettingsRowChangeEvent e);
-
-        public delegate void ChannelSettingsRowChangeEventHandler(object sender, ChannelSettingsRowChangeEvent e);
-
-        public delegate void ChannelVirtualAPListSettingsRowChangeEventHandler(object sender, ChannelVirtualAPListSettingsRowChangeEvent e);
-
-        public delegate void ChannelPhysicalAPListSettingsRowChangeEventHandler(object sender, ChannelPhysicalAPListSettingsRowChangeEvent e);
-
-        public delegate void SoundRowChangeEventHandler(object sender, SoundRowChangeEvent e);
-
-        public delegate void SignalMetricsRowChangeEventHandler(object sender, SignalMetricsRowChangeEvent e);
-
-        public delegate void SignalRowChangeEventHandler(object sender, SignalRowChangeEvent e);
-
-        public delegate void NoiseRowChangeEventHandler(object sender, NoiseRowChangeEvent e);
-
-        public delegate void SignalToNoiseRowChangeEventHandler(object sender, SignalToNoiseRowChangeEvent e);
-
-        public delegate void WiFiTrafficRowChangeEventHandler(object sender, WiFiTrafficRowChangeEvent e);
-
-        public delegate void NonWiFiNoiseRowChangeEventHandler(object sender, NonWiFiNoiseRowChangeEvent e);
-
-        public delegate void CHOccupancyRowChangeEventHandler(object sender, CHOccupancyRowChangeEvent e);
-
-        public delegate void CHOverlapRowChangeEventHandler(object sender, CHOverlapRowChangeEvent e);
-
-        public delegate void PktRetryRateRowChangeEventHandler(object sender, PktRetryRateRowChangeEvent e);
-
-        public delegate void TxRateRowChangeEventHandler(object sender, TxRateRowChangeEvent e);
-
-        public delegate void ClientListSettingsRowChangeEventHandler(object sender, ClientListSettingsRowChangeEvent e);
-
-        public delegate void SignalOffsetsRowChangeEventHandler(object sender, SignalOffsetsRowChangeEvent e);
-
-        public delegate void ChOffsetRowChangeEventHandler(object sender, ChOffsetRowChangeEvent e);
-
-        public delegate void ClientsOfApsSettingsRowChangeEventHandler(object sender, ClientsOfApsSettingsRowChangeEvent e);
-
-        public delegate void ClientsOnChannelsSettingsRowChangeEventHandler(object sender, ClientsOnChannelsSettingsRowChangeEvent e);
-
-        public delegate void SignalLevelFilterRowChangeEventHandler(object sender, SignalLevelFilterRowChangeEvent e);
-
-        public delegate void SSIDFilterRowChangeEventHandler(object sender, SSIDFilterRowChangeEvent e);
-
-        public delegate void SSIDsRowChangeEventHandler(object sender, SSIDsRowChangeEvent e);
-
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProfileDataTable : global::System.Data.TypedTableBase<ProfileRow> {
             private global::System.Data.DataColumn columnVersion;
             private global::System.Data.DataColumn columnOriginalProfile;
@@ -826,24 +503,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public global::System.Data.DataColumn OriginalProfileColumn {
-                get {
-                    return this.columnOriginalProfile;
-                }
-            }
-
-            public global::System.Data.DataColumn OriginalProfileTimestampColumn {
-                get {
-                    return this.columnOriginalProfileTimestamp;
-                }
-            }
-
-            public global::System.Data.DataColumn AlteredColumn {
-                get {
-                    return this.columnAltered;
-                }
-            }
-
             public global::System.Data.DataColumn ProfileIDColumn {
                 get {
                     return this.columnProfileID;
@@ -871,12 +530,6 @@ namespace ToolLibWc {
             public global::System.Data.DataColumn DateModifiedColumn {
                 get {
                     return this.columnDateModified;
-                }
-            }
-
-            public global::System.Data.DataColumn LanguageColumn {
-                get {
-                    return this.columnLanguage;
                 }
             }
 
@@ -928,12 +581,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public global::System.Data.DataColumn ClientsSort1Column {
-                get {
-                    return this.columnClientsSort1;
-                }
-            }
-
             public global::System.Data.DataColumn DoHealthConnectsColumn {
                 get {
                     return this.columnDoHealthConnects;
@@ -952,22 +599,9 @@ namespace ToolLibWc {
                 }
             }
 
-            public global::System.Data.DataColumn HideHealthSavePopupColumn {
-                get {
-                    return this.columnHideHealthSavePopup;
-                }
-            }
-
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
-                }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
 
@@ -976,14 +610,6 @@ namespace ToolLibWc {
                     return ((ProfileRow)(this.Rows[index]));
                 }
             }
-
-            public event ProfileRowChangeEventHandler ProfileRowChanging;
-
-            public event ProfileRowChangeEventHandler ProfileRowChanged;
-
-            public event ProfileRowChangeEventHandler ProfileRowDeleting;
-
-            public event ProfileRowChangeEventHandler ProfileRowDeleted;
 
             public void AddProfileRow(ProfileRow row) {
                 this.Rows.Add(row);
@@ -1094,49 +720,6 @@ namespace ToolLibWc {
                 return typeof(ProfileRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ProfileRowChanged != null)) {
-                    this.ProfileRowChanged(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ProfileRowChanging != null)) {
-                    this.ProfileRowChanging(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ProfileRowDeleted != null)) {
-                    this.ProfileRowDeleted(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ProfileRowDeleting != null)) {
-                    this.ProfileRowDeleting(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveProfileRow(ProfileRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -1162,48 +745,6 @@ namespace ToolLibWc {
                 }
                 set {
                     this[this.tableProfile.VersionColumn] = value;
-                }
-            }
-
-            public string OriginalProfile {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.OriginalProfileColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalProfile\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.OriginalProfileColumn] = value;
-                }
-            }
-
-            public string OriginalProfileTimestamp {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.OriginalProfileTimestampColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalProfileTimestamp\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.OriginalProfileTimestampColumn] = value;
-                }
-            }
-
-            public string Altered {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.AlteredColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Altered\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.AlteredColumn] = value;
                 }
             }
 
@@ -1274,20 +815,6 @@ namespace ToolLibWc {
                 }
                 set {
                     this[this.tableProfile.DateModifiedColumn] = value;
-                }
-            }
-
-            public string Language {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.LanguageColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Language\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.LanguageColumn] = value;
                 }
             }
 
@@ -1403,20 +930,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public string ClientsSort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.ClientsSort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ClientsSort1\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.ClientsSort1Column] = value;
-                }
-            }
-
             public bool DoHealthConnects {
                 get {
                     try {
@@ -1459,391 +972,36 @@ namespace ToolLibWc {
                 }
             }
 
-            public string HideHealthSavePopup {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.HideHealthSavePopupColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HideHealthSavePopup\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.HideHealthSavePopupColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    return ((int)(this[this.tableProfile.Profile_IdColumn]));
-                }
-                set {
-                    this[this.tableProfile.Profile_IdColumn] = value;
-                }
-            }
-
             public bool IsVersionNull() {
                 return this.IsNull(this.tableProfile.VersionColumn);
-            }
-
-            public void SetVersionNull() {
-                this[this.tableProfile.VersionColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsOriginalProfileNull() {
-                return this.IsNull(this.tableProfile.OriginalProfileColumn);
-            }
-
-            public void SetOriginalProfileNull() {
-                this[this.tableProfile.OriginalProfileColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsOriginalProfileTimestampNull() {
-                return this.IsNull(this.tableProfile.OriginalProfileTimestampColumn);
-            }
-
-            public void SetOriginalProfileTimestampNull() {
-                this[this.tableProfile.OriginalProfileTimestampColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsAlteredNull() {
-                return this.IsNull(this.tableProfile.AlteredColumn);
-            }
-
-            public void SetAlteredNull() {
-                this[this.tableProfile.AlteredColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfileIDNull() {
-                return this.IsNull(this.tableProfile.ProfileIDColumn);
-            }
-
-            public void SetProfileIDNull() {
-                this[this.tableProfile.ProfileIDColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsAESCheckNull() {
                 return this.IsNull(this.tableProfile.AESCheckColumn);
             }
 
-            public void SetAESCheckNull() {
-                this[this.tableProfile.AESCheckColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsAESCheckNetNull() {
                 return this.IsNull(this.tableProfile.AESCheckNetColumn);
-            }
-
-            public void SetAESCheckNetNull() {
-                this[this.tableProfile.AESCheckNetColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsDateCreatedNull() {
-                return this.IsNull(this.tableProfile.DateCreatedColumn);
-            }
-
-            public void SetDateCreatedNull() {
-                this[this.tableProfile.DateCreatedColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsDateModifiedNull() {
-                return this.IsNull(this.tableProfile.DateModifiedColumn);
-            }
-
-            public void SetDateModifiedNull() {
-                this[this.tableProfile.DateModifiedColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsLanguageNull() {
-                return this.IsNull(this.tableProfile.LanguageColumn);
-            }
-
-            public void SetLanguageNull() {
-                this[this.tableProfile.LanguageColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsRegionNull() {
-                return this.IsNull(this.tableProfile.RegionColumn);
-            }
-
-            public void SetRegionNull() {
-                this[this.tableProfile.RegionColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsActiveScanningModeNull() {
-                return this.IsNull(this.tableProfile.ActiveScanningModeColumn);
-            }
-
-            public void SetActiveScanningModeNull() {
-                this[this.tableProfile.ActiveScanningModeColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPingGatewayNull() {
-                return this.IsNull(this.tableProfile.PingGatewayColumn);
-            }
-
-            public void SetPingGatewayNull() {
-                this[this.tableProfile.PingGatewayColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPingDNS1Null() {
-                return this.IsNull(this.tableProfile.PingDNS1Column);
-            }
-
-            public void SetPingDNS1Null() {
-                this[this.tableProfile.PingDNS1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPingDNS2Null() {
-                return this.IsNull(this.tableProfile.PingDNS2Column);
-            }
-
-            public void SetPingDNS2Null() {
-                this[this.tableProfile.PingDNS2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPingDHCPNull() {
-                return this.IsNull(this.tableProfile.PingDHCPColumn);
-            }
-
-            public void SetPingDHCPNull() {
-                this[this.tableProfile.PingDHCPColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsAgingNull() {
-                return this.IsNull(this.tableProfile.AgingColumn);
-            }
-
-            public void SetAgingNull() {
-                this[this.tableProfile.AgingColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsApGroupingNull() {
-                return this.IsNull(this.tableProfile.ApGroupingColumn);
-            }
-
-            public void SetApGroupingNull() {
-                this[this.tableProfile.ApGroupingColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsClientsSort1Null() {
-                return this.IsNull(this.tableProfile.ClientsSort1Column);
-            }
-
-            public void SetClientsSort1Null() {
-                this[this.tableProfile.ClientsSort1Column] = global::System.Convert.DBNull;
             }
 
             public bool IsDoHealthConnectsNull() {
                 return this.IsNull(this.tableProfile.DoHealthConnectsColumn);
             }
 
-            public void SetDoHealthConnectsNull() {
-                this[this.tableProfile.DoHealthConnectsColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsDoRogueTest_CNull() {
                 return this.IsNull(this.tableProfile.DoRogueTest_CColumn);
-            }
-
-            public void SetDoRogueTest_CNull() {
-                this[this.tableProfile.DoRogueTest_CColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsSetAclDefault_CNull() {
                 return this.IsNull(this.tableProfile.SetAclDefault_CColumn);
             }
 
-            public void SetSetAclDefault_CNull() {
-                this[this.tableProfile.SetAclDefault_CColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsHideHealthSavePopupNull() {
-                return this.IsNull(this.tableProfile.HideHealthSavePopupColumn);
-            }
-
-            public void SetHideHealthSavePopupNull() {
-                this[this.tableProfile.HideHealthSavePopupColumn] = global::System.Convert.DBNull;
-            }
-
-            public FrequencyBandsRow[] GetFrequencyBandsRows() {
-                if ((this.Table.ChildRelations["Profile_FrequencyBands"] == null)) {
-                    return new FrequencyBandsRow[0];
-                }
-                else {
-                    return ((FrequencyBandsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_FrequencyBands"])));
-                }
-            }
-
-            public APRow[] GetAPRows() {
-                if ((this.Table.ChildRelations["Profile_AP"] == null)) {
-                    return new APRow[0];
-                }
-                else {
-                    return ((APRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_AP"])));
-                }
-            }
-
-            public NetworkRow[] GetNetworkRows() {
-                if ((this.Table.ChildRelations["Profile_Network"] == null)) {
-                    return new NetworkRow[0];
-                }
-                else {
-                    return ((NetworkRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_Network"])));
-                }
-            }
-
-            public PingRow[] GetPingRows() {
-                if ((this.Table.ChildRelations["Profile_Ping"] == null)) {
-                    return new PingRow[0];
-                }
-                else {
-                    return ((PingRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_Ping"])));
-                }
-            }
-
-            public HTTPGETRow[] GetHTTPGETRows() {
-                if ((this.Table.ChildRelations["Profile_HTTPGET"] == null)) {
-                    return new HTTPGETRow[0];
-                }
-                else {
-                    return ((HTTPGETRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_HTTPGET"])));
-                }
-            }
-
-            public APListSettingsRow[] GetAPListSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_APListSettings"] == null)) {
-                    return new APListSettingsRow[0];
-                }
-                else {
-                    return ((APListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_APListSettings"])));
-                }
-            }
-
-            public NetworkListSettingsRow[] GetNetworkListSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_NetworkListSettings"] == null)) {
-                    return new NetworkListSettingsRow[0];
-                }
-                else {
-                    return ((NetworkListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_NetworkListSettings"])));
-                }
-            }
-
-            public ChannelSettingsRow[] GetChannelSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ChannelSettings"] == null)) {
-                    return new ChannelSettingsRow[0];
-                }
-                else {
-                    return ((ChannelSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ChannelSettings"])));
-                }
-            }
-
-            public SoundRow[] GetSoundRows() {
-                if ((this.Table.ChildRelations["Profile_Sound"] == null)) {
-                    return new SoundRow[0];
-                }
-                else {
-                    return ((SoundRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_Sound"])));
-                }
-            }
-
-            public SignalMetricsRow[] GetSignalMetricsRows() {
-                if ((this.Table.ChildRelations["Profile_SignalMetrics"] == null)) {
-                    return new SignalMetricsRow[0];
-                }
-                else {
-                    return ((SignalMetricsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SignalMetrics"])));
-                }
-            }
-
-            public ClientListSettingsRow[] GetClientListSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ClientListSettings"] == null)) {
-                    return new ClientListSettingsRow[0];
-                }
-                else {
-                    return ((ClientListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ClientListSettings"])));
-                }
-            }
-
-            public SignalOffsetsRow[] GetSignalOffsetsRows() {
-                if ((this.Table.ChildRelations["Profile_SignalOffsets"] == null)) {
-                    return new SignalOffsetsRow[0];
-                }
-                else {
-                    return ((SignalOffsetsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SignalOffsets"])));
-                }
-            }
-
-            public ClientsOfApsSettingsRow[] GetClientsOfApsSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ClientsOfApsSettings"] == null)) {
-                    return new ClientsOfApsSettingsRow[0];
-                }
-                else {
-                    return ((ClientsOfApsSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ClientsOfApsSettings"])));
-                }
-            }
-
-            public ClientsOnChannelsSettingsRow[] GetClientsOnChannelsSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ClientsOnChannelsSettings"] == null)) {
-                    return new ClientsOnChannelsSettingsRow[0];
-                }
-                else {
-                    return ((ClientsOnChannelsSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ClientsOnChannelsSettings"])));
-                }
-            }
-
-            public SignalLevelFilterRow[] GetSignalLevelFilterRows() {
-                if ((this.Table.ChildRelations["Profile_SignalLevelFilter"] == null)) {
-                    return new SignalLevelFilterRow[0];
-                }
-                else {
-                    return ((SignalLevelFilterRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SignalLevelFilter"])));
-                }
-            }
-
-            public SSIDFilterRow[] GetSSIDFilterRows() {
-                if ((this.Table.ChildRelations["Profile_SSIDFilter"] == null)) {
-                    return new SSIDFilterRow[0];
-                }
-                else {
-                    return ((SSIDFilterRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SSIDFilter"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ProfileRowChangeEvent : global::System.EventArgs {
-
-            private ProfileRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ProfileRowChangeEvent(ProfileRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ProfileRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class FrequencyBandsDataTable : global::System.Data.TypedTableBase<FrequencyBandsRow> {
             private global::System.Data.DataColumn columnFreq24GHz;
             private global::System.Data.DataColumn columnFreq49GHz;
@@ -1914,14 +1072,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowChanging;
-
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowChanged;
-
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowDeleting;
-
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowDeleted;
-
             public void AddFrequencyBandsRow(FrequencyBandsRow row) {
                 this.Rows.Add(row);
             }
@@ -1966,49 +1116,6 @@ namespace ToolLibWc {
                 return typeof(FrequencyBandsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.FrequencyBandsRowChanged != null)) {
-                    this.FrequencyBandsRowChanged(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.FrequencyBandsRowChanging != null)) {
-                    this.FrequencyBandsRowChanging(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.FrequencyBandsRowDeleted != null)) {
-                    this.FrequencyBandsRowDeleted(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.FrequencyBandsRowDeleting != null)) {
-                    this.FrequencyBandsRowDeleting(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveFrequencyBandsRow(FrequencyBandsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -2065,95 +1172,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableFrequencyBands.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'FrequencyBands\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFrequencyBands.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_FrequencyBands"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_FrequencyBands"]);
-                }
-            }
-
             public bool IsFreq24GHzNull() {
                 return this.IsNull(this.tableFrequencyBands.Freq24GHzColumn);
-            }
-
-            public void SetFreq24GHzNull() {
-                this[this.tableFrequencyBands.Freq24GHzColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsFreq49GHzNull() {
                 return this.IsNull(this.tableFrequencyBands.Freq49GHzColumn);
             }
 
-            public void SetFreq49GHzNull() {
-                this[this.tableFrequencyBands.Freq49GHzColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsFreq5GHzNull() {
                 return this.IsNull(this.tableFrequencyBands.Freq5GHzColumn);
             }
 
-            public void SetFreq5GHzNull() {
-                this[this.tableFrequencyBands.Freq5GHzColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableFrequencyBands.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableFrequencyBands.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class FrequencyBandsRowChangeEvent : global::System.EventArgs {
-
-            private FrequencyBandsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public FrequencyBandsRowChangeEvent(FrequencyBandsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public FrequencyBandsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APDataTable : global::System.Data.TypedTableBase<APRow> {
             private global::System.Data.DataColumn columnM;
             private global::System.Data.DataColumn columnN;
@@ -2218,27 +1254,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public APRow this[int index] {
-                get {
-                    return ((APRow)(this.Rows[index]));
-                }
-            }
-
-            public event APRowChangeEventHandler APRowChanging;
-
-            public event APRowChangeEventHandler APRowChanged;
-
-            public event APRowChangeEventHandler APRowDeleting;
-
-            public event APRowChangeEventHandler APRowDeleted;
-
             public void AddAPRow(APRow row) {
                 this.Rows.Add(row);
             }
@@ -2286,48 +1301,8 @@ namespace ToolLibWc {
                 return typeof(APRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APRowChanged != null)) {
-                    this.APRowChanged(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APRowChanging != null)) {
-                    this.APRowChanging(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APRowDeleted != null)) {
-                    this.APRowDeleted(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APRowDeleting != null)) {
-                    this.APRowDeleting(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-
             public void RemoveAPRow(APRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
             }
         }
 
@@ -2399,103 +1374,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAP.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'AP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAP.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_AP"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_AP"]);
-                }
-            }
-
-            public bool IsMNull() {
-                return this.IsNull(this.tableAP.MColumn);
-            }
-
-            public void SetMNull() {
-                this[this.tableAP.MColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsNNull() {
                 return this.IsNull(this.tableAP.NColumn);
-            }
-
-            public void SetNNull() {
-                this[this.tableAP.NColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsANull() {
                 return this.IsNull(this.tableAP.AColumn);
             }
 
-            public void SetANull() {
-                this[this.tableAP.AColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsV_CNull() {
                 return this.IsNull(this.tableAP.V_CColumn);
             }
 
-            public void SetV_CNull() {
-                this[this.tableAP.V_CColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableAP.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableAP.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APRowChangeEvent : global::System.EventArgs {
-
-            private APRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public APRowChangeEvent(APRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public APRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkDataTable : global::System.Data.TypedTableBase<NetworkRow> {
             private global::System.Data.DataColumn columnSSID;
             private global::System.Data.DataColumn columnSSIDLength;
@@ -2574,27 +1470,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public NetworkRow this[int index] {
-                get {
-                    return ((NetworkRow)(this.Rows[index]));
-                }
-            }
-
-            public event NetworkRowChangeEventHandler NetworkRowChanging;
-
-            public event NetworkRowChangeEventHandler NetworkRowChanged;
-
-            public event NetworkRowChangeEventHandler NetworkRowDeleting;
-
-            public event NetworkRowChangeEventHandler NetworkRowDeleted;
-
             public void AddNetworkRow(NetworkRow row) {
                 this.Rows.Add(row);
             }
@@ -2653,48 +1528,8 @@ namespace ToolLibWc {
                 return typeof(NetworkRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkRowChanged != null)) {
-                    this.NetworkRowChanged(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkRowChanging != null)) {
-                    this.NetworkRowChanging(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkRowDeleted != null)) {
-                    this.NetworkRowDeleted(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkRowDeleting != null)) {
-                    this.NetworkRowDeleting(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-
             public void RemoveNetworkRow(NetworkRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
             }
         }
 
@@ -2780,84 +1615,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Network_Id {
-                get {
-                    return ((int)(this[this.tableNetwork.Network_IdColumn]));
-                }
-                set {
-                    this[this.tableNetwork.Network_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetwork.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_Network"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_Network"]);
-                }
-            }
-
-            public bool IsSSIDNull() {
-                return this.IsNull(this.tableNetwork.SSIDColumn);
-            }
-
-            public void SetSSIDNull() {
-                this[this.tableNetwork.SSIDColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSSIDLengthNull() {
-                return this.IsNull(this.tableNetwork.SSIDLengthColumn);
-            }
-
-            public void SetSSIDLengthNull() {
-                this[this.tableNetwork.SSIDLengthColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsIPDHCPNull() {
-                return this.IsNull(this.tableNetwork.IPDHCPColumn);
-            }
-
-            public void SetIPDHCPNull() {
-                this[this.tableNetwork.IPDHCPColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsEncryptedNull() {
-                return this.IsNull(this.tableNetwork.EncryptedColumn);
-            }
-
             public void SetEncryptedNull() {
                 this[this.tableNetwork.EncryptedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsEncrypted2Null() {
                 return this.IsNull(this.tableNetwork.Encrypted2Column);
-            }
-
-            public void SetEncrypted2Null() {
-                this[this.tableNetwork.Encrypted2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableNetwork.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableNetwork.Profile_IdColumn] = global::System.Convert.DBNull;
             }
 
             public IPConfigurationRow[] GetIPConfigurationRows() {
@@ -2881,37 +1644,9 @@ namespace ToolLibWc {
         }
 
         /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkRowChangeEvent : global::System.EventArgs {
-
-            private NetworkRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public NetworkRowChangeEvent(NetworkRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public NetworkRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class IPConfigurationDataTable : global::System.Data.TypedTableBase<IPConfigurationRow> {
             private global::System.Data.DataColumn columnIPAddress;
             private global::System.Data.DataColumn columnSubnetMask;
@@ -2983,27 +1718,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public IPConfigurationRow this[int index] {
-                get {
-                    return ((IPConfigurationRow)(this.Rows[index]));
-                }
-            }
-
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowChanging;
-
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowChanged;
-
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowDeleting;
-
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowDeleted;
-
             public void AddIPConfigurationRow(IPConfigurationRow row) {
                 this.Rows.Add(row);
             }
@@ -3054,48 +1768,8 @@ namespace ToolLibWc {
                 return typeof(IPConfigurationRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.IPConfigurationRowChanged != null)) {
-                    this.IPConfigurationRowChanged(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.IPConfigurationRowChanging != null)) {
-                    this.IPConfigurationRowChanging(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.IPConfigurationRowDeleted != null)) {
-                    this.IPConfigurationRowDeleted(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.IPConfigurationRowDeleting != null)) {
-                    this.IPConfigurationRowDeleting(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-
             public void RemoveIPConfigurationRow(IPConfigurationRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
             }
         }
 
@@ -3181,111 +1855,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Network_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableIPConfiguration.Network_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Network_Id\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.Network_IdColumn] = value;
-                }
-            }
-
-            public NetworkRow NetworkRow {
-                get {
-                    return ((NetworkRow)(this.GetParentRow(this.Table.ParentRelations["Network_IPConfiguration"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Network_IPConfiguration"]);
-                }
-            }
-
-            public bool IsIPAddressNull() {
-                return this.IsNull(this.tableIPConfiguration.IPAddressColumn);
-            }
-
-            public void SetIPAddressNull() {
-                this[this.tableIPConfiguration.IPAddressColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSubnetMaskNull() {
-                return this.IsNull(this.tableIPConfiguration.SubnetMaskColumn);
-            }
-
-            public void SetSubnetMaskNull() {
-                this[this.tableIPConfiguration.SubnetMaskColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsDefaultGatewayNull() {
-                return this.IsNull(this.tableIPConfiguration.DefaultGatewayColumn);
-            }
-
-            public void SetDefaultGatewayNull() {
-                this[this.tableIPConfiguration.DefaultGatewayColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPrimaryDNSNull() {
-                return this.IsNull(this.tableIPConfiguration.PrimaryDNSColumn);
-            }
-
-            public void SetPrimaryDNSNull() {
-                this[this.tableIPConfiguration.PrimaryDNSColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSecondaryDNSNull() {
-                return this.IsNull(this.tableIPConfiguration.SecondaryDNSColumn);
-            }
-
-            public void SetSecondaryDNSNull() {
-                this[this.tableIPConfiguration.SecondaryDNSColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsNetwork_IdNull() {
-                return this.IsNull(this.tableIPConfiguration.Network_IdColumn);
-            }
-
-            public void SetNetwork_IdNull() {
-                this[this.tableIPConfiguration.Network_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class IPConfigurationRowChangeEvent : global::System.EventArgs {
-
-            private IPConfigurationRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public IPConfigurationRowChangeEvent(IPConfigurationRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public IPConfigurationRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SecurityDataTable : global::System.Data.TypedTableBase<SecurityRow> {
             private global::System.Data.DataColumn columnAuthenticationType;
             private global::System.Data.DataColumn columnAuthenticationType2;
@@ -3357,27 +1932,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public SecurityRow this[int index] {
-                get {
-                    return ((SecurityRow)(this.Rows[index]));
-                }
-            }
-
-            public event SecurityRowChangeEventHandler SecurityRowChanging;
-
-            public event SecurityRowChangeEventHandler SecurityRowChanged;
-
-            public event SecurityRowChangeEventHandler SecurityRowDeleting;
-
-            public event SecurityRowChangeEventHandler SecurityRowDeleted;
-
             public void AddSecurityRow(SecurityRow row) {
                 this.Rows.Add(row);
             }
@@ -3433,49 +1987,6 @@ namespace ToolLibWc {
                 return typeof(SecurityRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SecurityRowChanged != null)) {
-                    this.SecurityRowChanged(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SecurityRowChanging != null)) {
-                    this.SecurityRowChanging(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SecurityRowDeleted != null)) {
-                    this.SecurityRowDeleted(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SecurityRowDeleting != null)) {
-                    this.SecurityRowDeleting(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSecurityRow(SecurityRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -3546,29 +2057,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Security_Id {
-                get {
-                    return ((int)(this[this.tableSecurity.Security_IdColumn]));
-                }
-                set {
-                    this[this.tableSecurity.Security_IdColumn] = value;
-                }
-            }
-
-            public int Network_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSecurity.Network_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Network_Id\' in table \'Security\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSecurity.Network_IdColumn] = value;
-                }
-            }
-
             public NetworkRow NetworkRow {
                 get {
                     return ((NetworkRow)(this.GetParentRow(this.Table.ParentRelations["Network_Security"])));
@@ -3590,32 +2078,12 @@ namespace ToolLibWc {
                 return this.IsNull(this.tableSecurity.AuthenticationType2Column);
             }
 
-            public void SetAuthenticationType2Null() {
-                this[this.tableSecurity.AuthenticationType2Column] = global::System.Convert.DBNull;
-            }
-
             public bool IsEncryptionTypeNull() {
                 return this.IsNull(this.tableSecurity.EncryptionTypeColumn);
             }
 
-            public void SetEncryptionTypeNull() {
-                this[this.tableSecurity.EncryptionTypeColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsEAPTypeNull() {
                 return this.IsNull(this.tableSecurity.EAPTypeColumn);
-            }
-
-            public void SetEAPTypeNull() {
-                this[this.tableSecurity.EAPTypeColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsNetwork_IdNull() {
-                return this.IsNull(this.tableSecurity.Network_IdColumn);
-            }
-
-            public void SetNetwork_IdNull() {
-                this[this.tableSecurity.Network_IdColumn] = global::System.Convert.DBNull;
             }
 
             public IEEE8021XRow[] GetIEEE8021XRows() {
@@ -3636,15 +2104,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public CiscoOptionsRow[] GetCiscoOptionsRows() {
-                if ((this.Table.ChildRelations["Security_CiscoOptions"] == null)) {
-                    return new CiscoOptionsRow[0];
-                }
-                else {
-                    return ((CiscoOptionsRow[])(base.GetChildRows(this.Table.ChildRelations["Security_CiscoOptions"])));
-                }
-            }
-
             public WPARow[] GetWPARows() {
                 if ((this.Table.ChildRelations["Security_WPA"] == null)) {
                     return new WPARow[0];
@@ -3657,37 +2116,9 @@ namespace ToolLibWc {
         }
 
         /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SecurityRowChangeEvent : global::System.EventArgs {
-
-            private SecurityRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SecurityRowChangeEvent(SecurityRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SecurityRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class IEEE8021XDataTable : global::System.Data.TypedTableBase<IEEE8021XRow> {
             private global::System.Data.DataColumn columnUsername;
             private global::System.Data.DataColumn columnPassword;
@@ -3780,27 +2211,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public IEEE8021XRow this[int index] {
-                get {
-                    return ((IEEE8021XRow)(this.Rows[index]));
-                }
-            }
-
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowChanging;
-
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowChanged;
-
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowDeleting;
-
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowDeleted;
-
             public void AddIEEE8021XRow(IEEE8021XRow row) {
                 this.Rows.Add(row);
             }
@@ -3860,49 +2270,6 @@ namespace ToolLibWc {
                 return typeof(IEEE8021XRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.IEEE8021XRowChanged != null)) {
-                    this.IEEE8021XRowChanged(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.IEEE8021XRowChanging != null)) {
-                    this.IEEE8021XRowChanging(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.IEEE8021XRowDeleted != null)) {
-                    this.IEEE8021XRowDeleted(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.IEEE8021XRowDeleting != null)) {
-                    this.IEEE8021XRowDeleting(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveIEEE8021XRow(IEEE8021XRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -4029,135 +2396,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableIEEE8021X.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.Security_IdColumn] = value;
-                }
-            }
-
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_IEEE8021X"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_IEEE8021X"]);
-                }
-            }
-
-            public bool IsUsernameNull() {
-                return this.IsNull(this.tableIEEE8021X.UsernameColumn);
-            }
-
-            public void SetUsernameNull() {
-                this[this.tableIEEE8021X.UsernameColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPasswordNull() {
-                return this.IsNull(this.tableIEEE8021X.PasswordColumn);
-            }
-
-            public void SetPasswordNull() {
-                this[this.tableIEEE8021X.PasswordColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsCertificateNull() {
-                return this.IsNull(this.tableIEEE8021X.CertificateColumn);
-            }
-
-            public void SetCertificateNull() {
-                this[this.tableIEEE8021X.CertificateColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsAltIDNull() {
-                return this.IsNull(this.tableIEEE8021X.AltIDColumn);
-            }
-
-            public void SetAltIDNull() {
-                this[this.tableIEEE8021X.AltIDColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsCACertOptionNull() {
-                return this.IsNull(this.tableIEEE8021X.CACertOptionColumn);
-            }
-
-            public void SetCACertOptionNull() {
-                this[this.tableIEEE8021X.CACertOptionColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsCertIssuedByNull() {
-                return this.IsNull(this.tableIEEE8021X.CertIssuedByColumn);
-            }
-
-            public void SetCertIssuedByNull() {
-                this[this.tableIEEE8021X.CertIssuedByColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsCertIssuedToNull() {
-                return this.IsNull(this.tableIEEE8021X.CertIssuedToColumn);
-            }
-
-            public void SetCertIssuedToNull() {
-                this[this.tableIEEE8021X.CertIssuedToColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsCaCertFromFileNull() {
-                return this.IsNull(this.tableIEEE8021X.CaCertFromFileColumn);
-            }
-
-            public void SetCaCertFromFileNull() {
-                this[this.tableIEEE8021X.CaCertFromFileColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableIEEE8021X.Security_IdColumn);
-            }
-
-            public void SetSecurity_IdNull() {
-                this[this.tableIEEE8021X.Security_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class IEEE8021XRowChangeEvent : global::System.EventArgs {
-
-            private IEEE8021XRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public IEEE8021XRowChangeEvent(IEEE8021XRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public IEEE8021XRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WEPCKIPDataTable : global::System.Data.TypedTableBase<WEPCKIPRow> {
             private global::System.Data.DataColumn columnPassword0;
             private global::System.Data.DataColumn columnPassword1;
@@ -4250,27 +2494,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public WEPCKIPRow this[int index] {
-                get {
-                    return ((WEPCKIPRow)(this.Rows[index]));
-                }
-            }
-
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowChanging;
-
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowChanged;
-
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowDeleting;
-
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowDeleted;
-
             public void AddWEPCKIPRow(WEPCKIPRow row) {
                 this.Rows.Add(row);
             }
@@ -4330,49 +2553,6 @@ namespace ToolLibWc {
                 return typeof(WEPCKIPRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.WEPCKIPRowChanged != null)) {
-                    this.WEPCKIPRowChanged(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.WEPCKIPRowChanging != null)) {
-                    this.WEPCKIPRowChanging(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.WEPCKIPRowDeleted != null)) {
-                    this.WEPCKIPRowDeleted(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.WEPCKIPRowDeleting != null)) {
-                    this.WEPCKIPRowDeleting(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveWEPCKIPRow(WEPCKIPRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -4499,135 +2679,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableWEPCKIP.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.Security_IdColumn] = value;
-                }
-            }
-
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_WEPCKIP"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_WEPCKIP"]);
-                }
-            }
-
-            public bool IsPassword0Null() {
-                return this.IsNull(this.tableWEPCKIP.Password0Column);
-            }
-
-            public void SetPassword0Null() {
-                this[this.tableWEPCKIP.Password0Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPassword1Null() {
-                return this.IsNull(this.tableWEPCKIP.Password1Column);
-            }
-
-            public void SetPassword1Null() {
-                this[this.tableWEPCKIP.Password1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPassword2Null() {
-                return this.IsNull(this.tableWEPCKIP.Password2Column);
-            }
-
-            public void SetPassword2Null() {
-                this[this.tableWEPCKIP.Password2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPassword3Null() {
-                return this.IsNull(this.tableWEPCKIP.Password3Column);
-            }
-
-            public void SetPassword3Null() {
-                this[this.tableWEPCKIP.Password3Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPreferredNull() {
-                return this.IsNull(this.tableWEPCKIP.PreferredColumn);
-            }
-
-            public void SetPreferredNull() {
-                this[this.tableWEPCKIP.PreferredColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSecurityLevelNull() {
-                return this.IsNull(this.tableWEPCKIP.SecurityLevelColumn);
-            }
-
-            public void SetSecurityLevelNull() {
-                this[this.tableWEPCKIP.SecurityLevelColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsUsageMaskNull() {
-                return this.IsNull(this.tableWEPCKIP.UsageMaskColumn);
-            }
-
-            public void SetUsageMaskNull() {
-                this[this.tableWEPCKIP.UsageMaskColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsAlphaMaskNull() {
-                return this.IsNull(this.tableWEPCKIP.AlphaMaskColumn);
-            }
-
-            public void SetAlphaMaskNull() {
-                this[this.tableWEPCKIP.AlphaMaskColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableWEPCKIP.Security_IdColumn);
-            }
-
-            public void SetSecurity_IdNull() {
-                this[this.tableWEPCKIP.Security_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class WEPCKIPRowChangeEvent : global::System.EventArgs {
-
-            private WEPCKIPRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public WEPCKIPRowChangeEvent(WEPCKIPRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public WEPCKIPRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CiscoOptionsDataTable : global::System.Data.TypedTableBase<CiscoOptionsRow> {
             private global::System.Data.DataColumn columnSecurity_Id;
 
@@ -4664,31 +2721,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public CiscoOptionsRow this[int index] {
-                get {
-                    return ((CiscoOptionsRow)(this.Rows[index]));
-                }
-            }
-
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowChanging;
-
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowChanged;
-
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowDeleting;
-
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowDeleted;
-
-            public void AddCiscoOptionsRow(CiscoOptionsRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 CiscoOptionsDataTable cln = ((CiscoOptionsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -4708,10 +2740,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSecurity_Id);
             }
 
-            public CiscoOptionsRow NewCiscoOptionsRow() {
-                return ((CiscoOptionsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CiscoOptionsRow(builder);
             }
@@ -4720,49 +2748,6 @@ namespace ToolLibWc {
                 return typeof(CiscoOptionsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CiscoOptionsRowChanged != null)) {
-                    this.CiscoOptionsRowChanged(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CiscoOptionsRowChanging != null)) {
-                    this.CiscoOptionsRowChanging(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CiscoOptionsRowDeleted != null)) {
-                    this.CiscoOptionsRowDeleted(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CiscoOptionsRowDeleting != null)) {
-                    this.CiscoOptionsRowDeleting(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveCiscoOptionsRow(CiscoOptionsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -4777,71 +2762,12 @@ namespace ToolLibWc {
                 this.tableCiscoOptions = ((CiscoOptionsDataTable)(this.Table));
             }
 
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCiscoOptions.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'CiscoOptions\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCiscoOptions.Security_IdColumn] = value;
-                }
-            }
-
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_CiscoOptions"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_CiscoOptions"]);
-                }
-            }
-
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableCiscoOptions.Security_IdColumn);
-            }
-
-            public void SetSecurity_IdNull() {
-                this[this.tableCiscoOptions.Security_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CiscoOptionsRowChangeEvent : global::System.EventArgs {
-
-            private CiscoOptionsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public CiscoOptionsRowChangeEvent(CiscoOptionsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public CiscoOptionsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WPADataTable : global::System.Data.TypedTableBase<WPARow> {
             private global::System.Data.DataColumn columnPassword;
             private global::System.Data.DataColumn columnPasskey;
@@ -4892,27 +2818,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public WPARow this[int index] {
-                get {
-                    return ((WPARow)(this.Rows[index]));
-                }
-            }
-
-            public event WPARowChangeEventHandler WPARowChanging;
-
-            public event WPARowChangeEventHandler WPARowChanged;
-
-            public event WPARowChangeEventHandler WPARowDeleting;
-
-            public event WPARowChangeEventHandler WPARowDeleted;
-
             public void AddWPARow(WPARow row) {
                 this.Rows.Add(row);
             }
@@ -4954,49 +2859,6 @@ namespace ToolLibWc {
                 return typeof(WPARow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.WPARowChanged != null)) {
-                    this.WPARowChanged(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.WPARowChanging != null)) {
-                    this.WPARowChanging(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.WPARowDeleted != null)) {
-                    this.WPARowDeleted(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.WPARowDeleting != null)) {
-                    this.WPARowDeleting(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveWPARow(WPARow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -5039,87 +2901,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableWPA.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'WPA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWPA.Security_IdColumn] = value;
-                }
-            }
-
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_WPA"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_WPA"]);
-                }
-            }
-
-            public bool IsPasswordNull() {
-                return this.IsNull(this.tableWPA.PasswordColumn);
-            }
-
-            public void SetPasswordNull() {
-                this[this.tableWPA.PasswordColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsPasskeyNull() {
-                return this.IsNull(this.tableWPA.PasskeyColumn);
-            }
-
-            public void SetPasskeyNull() {
-                this[this.tableWPA.PasskeyColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableWPA.Security_IdColumn);
-            }
-
-            public void SetSecurity_IdNull() {
-                this[this.tableWPA.Security_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class WPARowChangeEvent : global::System.EventArgs {
-
-            private WPARow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public WPARowChangeEvent(WPARow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public WPARow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PingDataTable : global::System.Data.TypedTableBase<PingRow> {
             private global::System.Data.DataColumn columnTarget;
             private global::System.Data.DataColumn columnPort;
@@ -5197,14 +2984,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event PingRowChangeEventHandler PingRowChanging;
-
-            public event PingRowChangeEventHandler PingRowChanged;
-
-            public event PingRowChangeEventHandler PingRowDeleting;
-
-            public event PingRowChangeEventHandler PingRowDeleted;
-
             public void AddPingRow(PingRow row) {
                 this.Rows.Add(row);
             }
@@ -5252,48 +3031,8 @@ namespace ToolLibWc {
                 return typeof(PingRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PingRowChanged != null)) {
-                    this.PingRowChanged(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PingRowChanging != null)) {
-                    this.PingRowChanging(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PingRowDeleted != null)) {
-                    this.PingRowDeleted(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PingRowDeleting != null)) {
-                    this.PingRowDeleting(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-
             public void RemovePingRow(PingRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
             }
         }
 
@@ -5365,103 +3104,20 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePing.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'Ping\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePing.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_Ping"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_Ping"]);
-                }
-            }
-
             public bool IsTargetNull() {
                 return this.IsNull(this.tablePing.TargetColumn);
-            }
-
-            public void SetTargetNull() {
-                this[this.tablePing.TargetColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsPortNull() {
                 return this.IsNull(this.tablePing.PortColumn);
             }
 
-            public void SetPortNull() {
-                this[this.tablePing.PortColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsHostnameNotIPNull() {
-                return this.IsNull(this.tablePing.HostnameNotIPColumn);
-            }
-
-            public void SetHostnameNotIPNull() {
-                this[this.tablePing.HostnameNotIPColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsATPingNull() {
-                return this.IsNull(this.tablePing.ATPingColumn);
-            }
-
-            public void SetATPingNull() {
-                this[this.tablePing.ATPingColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tablePing.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tablePing.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PingRowChangeEvent : global::System.EventArgs {
-
-            private PingRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public PingRowChangeEvent(PingRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public PingRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HTTPGETDataTable : global::System.Data.TypedTableBase<HTTPGETRow> {
             private global::System.Data.DataColumn columnProfile_Id;
 
@@ -5498,31 +3154,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public HTTPGETRow this[int index] {
-                get {
-                    return ((HTTPGETRow)(this.Rows[index]));
-                }
-            }
-
-            public event HTTPGETRowChangeEventHandler HTTPGETRowChanging;
-
-            public event HTTPGETRowChangeEventHandler HTTPGETRowChanged;
-
-            public event HTTPGETRowChangeEventHandler HTTPGETRowDeleting;
-
-            public event HTTPGETRowChangeEventHandler HTTPGETRowDeleted;
-
-            public void AddHTTPGETRow(HTTPGETRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 HTTPGETDataTable cln = ((HTTPGETDataTable)(base.Clone()));
                 cln.InitVars();
@@ -5542,10 +3173,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
 
-            public HTTPGETRow NewHTTPGETRow() {
-                return ((HTTPGETRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HTTPGETRow(builder);
             }
@@ -5554,49 +3181,6 @@ namespace ToolLibWc {
                 return typeof(HTTPGETRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.HTTPGETRowChanged != null)) {
-                    this.HTTPGETRowChanged(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.HTTPGETRowChanging != null)) {
-                    this.HTTPGETRowChanging(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.HTTPGETRowDeleted != null)) {
-                    this.HTTPGETRowDeleted(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.HTTPGETRowDeleting != null)) {
-                    this.HTTPGETRowDeleting(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveHTTPGETRow(HTTPGETRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -5611,71 +3195,12 @@ namespace ToolLibWc {
                 this.tableHTTPGET = ((HTTPGETDataTable)(this.Table));
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableHTTPGET.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'HTTPGET\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableHTTPGET.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_HTTPGET"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_HTTPGET"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableHTTPGET.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableHTTPGET.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class HTTPGETRowChangeEvent : global::System.EventArgs {
-
-            private HTTPGETRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public HTTPGETRowChangeEvent(HTTPGETRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public HTTPGETRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APListSettingsDataTable : global::System.Data.TypedTableBase<APListSettingsRow> {
             private global::System.Data.DataColumn columnAPListSettings_Id;
             private global::System.Data.DataColumn columnProfile_Id;
@@ -5719,31 +3244,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public APListSettingsRow this[int index] {
-                get {
-                    return ((APListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event APListSettingsRowChangeEventHandler APListSettingsRowChanging;
-
-            public event APListSettingsRowChangeEventHandler APListSettingsRowChanged;
-
-            public event APListSettingsRowChangeEventHandler APListSettingsRowDeleting;
-
-            public event APListSettingsRowChangeEventHandler APListSettingsRowDeleted;
-
-            public void AddAPListSettingsRow(APListSettingsRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 APListSettingsDataTable cln = ((APListSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -5771,10 +3271,6 @@ namespace ToolLibWc {
                 this.columnAPListSettings_Id.Unique = true;
             }
 
-            public APListSettingsRow NewAPListSettingsRow() {
-                return ((APListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APListSettingsRow(builder);
             }
@@ -5783,49 +3279,6 @@ namespace ToolLibWc {
                 return typeof(APListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APListSettingsRowChanged != null)) {
-                    this.APListSettingsRowChanged(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APListSettingsRowChanging != null)) {
-                    this.APListSettingsRowChanging(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APListSettingsRowDeleted != null)) {
-                    this.APListSettingsRowDeleted(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APListSettingsRowDeleting != null)) {
-                    this.APListSettingsRowDeleting(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveAPListSettingsRow(APListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -5840,98 +3293,12 @@ namespace ToolLibWc {
                 this.tableAPListSettings = ((APListSettingsDataTable)(this.Table));
             }
 
-            public int APListSettings_Id {
-                get {
-                    return ((int)(this[this.tableAPListSettings.APListSettings_IdColumn]));
-                }
-                set {
-                    this[this.tableAPListSettings.APListSettings_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPListSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'APListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPListSettings.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_APListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_APListSettings"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableAPListSettings.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableAPListSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            public APVirtualAPListSettingsRow[] GetAPVirtualAPListSettingsRows() {
-                if ((this.Table.ChildRelations["APListSettings_APVirtualAPListSettings"] == null)) {
-                    return new APVirtualAPListSettingsRow[0];
-                }
-                else {
-                    return ((APVirtualAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["APListSettings_APVirtualAPListSettings"])));
-                }
-            }
-
-            public APPhysicalAPListSettingsRow[] GetAPPhysicalAPListSettingsRows() {
-                if ((this.Table.ChildRelations["APListSettings_APPhysicalAPListSettings"] == null)) {
-                    return new APPhysicalAPListSettingsRow[0];
-                }
-                else {
-                    return ((APPhysicalAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["APListSettings_APPhysicalAPListSettings"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private APListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public APListSettingsRowChangeEvent(APListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public APListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APVirtualAPListSettingsDataTable : global::System.Data.TypedTableBase<APVirtualAPListSettingsRow> {
             private global::System.Data.DataColumn columnSort1;
             private global::System.Data.DataColumn columnSort2;
@@ -5964,47 +3331,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-
             public global::System.Data.DataColumn APListSettings_IdColumn {
                 get {
                     return this.columnAPListSettings_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public APVirtualAPListSettingsRow this[int index] {
-                get {
-                    return ((APVirtualAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowChanging;
-
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowChanged;
-
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowDeleting;
-
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowDeleted;
-
-            public void AddAPVirtualAPListSettingsRow(APVirtualAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -6032,10 +3362,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAPListSettings_Id);
             }
 
-            public APVirtualAPListSettingsRow NewAPVirtualAPListSettingsRow() {
-                return ((APVirtualAPListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APVirtualAPListSettingsRow(builder);
             }
@@ -6044,49 +3370,6 @@ namespace ToolLibWc {
                 return typeof(APVirtualAPListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APVirtualAPListSettingsRowChanged != null)) {
-                    this.APVirtualAPListSettingsRowChanged(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APVirtualAPListSettingsRowChanging != null)) {
-                    this.APVirtualAPListSettingsRowChanging(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APVirtualAPListSettingsRowDeleted != null)) {
-                    this.APVirtualAPListSettingsRowDeleted(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APVirtualAPListSettingsRowDeleting != null)) {
-                    this.APVirtualAPListSettingsRowDeleting(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveAPVirtualAPListSettingsRow(APVirtualAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -6101,115 +3384,12 @@ namespace ToolLibWc {
                 this.tableAPVirtualAPListSettings = ((APVirtualAPListSettingsDataTable)(this.Table));
             }
 
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPVirtualAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'APVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPVirtualAPListSettings.Sort1Column] = value;
-                }
-            }
-
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPVirtualAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'APVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPVirtualAPListSettings.Sort2Column] = value;
-                }
-            }
-
-            public int APListSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPVirtualAPListSettings.APListSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'APListSettings_Id\' in table \'APVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPVirtualAPListSettings.APListSettings_IdColumn] = value;
-                }
-            }
-
-            public APListSettingsRow APListSettingsRow {
-                get {
-                    return ((APListSettingsRow)(this.GetParentRow(this.Table.ParentRelations["APListSettings_APVirtualAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["APListSettings_APVirtualAPListSettings"]);
-                }
-            }
-
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableAPVirtualAPListSettings.Sort1Column);
-            }
-
-            public void SetSort1Null() {
-                this[this.tableAPVirtualAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableAPVirtualAPListSettings.Sort2Column);
-            }
-
-            public void SetSort2Null() {
-                this[this.tableAPVirtualAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsAPListSettings_IdNull() {
-                return this.IsNull(this.tableAPVirtualAPListSettings.APListSettings_IdColumn);
-            }
-
-            public void SetAPListSettings_IdNull() {
-                this[this.tableAPVirtualAPListSettings.APListSettings_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APVirtualAPListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private APVirtualAPListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public APVirtualAPListSettingsRowChangeEvent(APVirtualAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public APVirtualAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APPhysicalAPListSettingsDataTable : global::System.Data.TypedTableBase<APPhysicalAPListSettingsRow> {
             private global::System.Data.DataColumn columnSort1;
             private global::System.Data.DataColumn columnSort2;
@@ -6242,47 +3422,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-
             public global::System.Data.DataColumn APListSettings_IdColumn {
                 get {
                     return this.columnAPListSettings_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public APPhysicalAPListSettingsRow this[int index] {
-                get {
-                    return ((APPhysicalAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowChanging;
-
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowChanged;
-
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowDeleting;
-
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowDeleted;
-
-            public void AddAPPhysicalAPListSettingsRow(APPhysicalAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -6310,10 +3453,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAPListSettings_Id);
             }
 
-            public APPhysicalAPListSettingsRow NewAPPhysicalAPListSettingsRow() {
-                return ((APPhysicalAPListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APPhysicalAPListSettingsRow(builder);
             }
@@ -6322,49 +3461,6 @@ namespace ToolLibWc {
                 return typeof(APPhysicalAPListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APPhysicalAPListSettingsRowChanged != null)) {
-                    this.APPhysicalAPListSettingsRowChanged(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APPhysicalAPListSettingsRowChanging != null)) {
-                    this.APPhysicalAPListSettingsRowChanging(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APPhysicalAPListSettingsRowDeleted != null)) {
-                    this.APPhysicalAPListSettingsRowDeleted(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APPhysicalAPListSettingsRowDeleting != null)) {
-                    this.APPhysicalAPListSettingsRowDeleting(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveAPPhysicalAPListSettingsRow(APPhysicalAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -6379,115 +3475,12 @@ namespace ToolLibWc {
                 this.tableAPPhysicalAPListSettings = ((APPhysicalAPListSettingsDataTable)(this.Table));
             }
 
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPPhysicalAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'APPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPPhysicalAPListSettings.Sort1Column] = value;
-                }
-            }
-
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPPhysicalAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'APPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPPhysicalAPListSettings.Sort2Column] = value;
-                }
-            }
-
-            public int APListSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPPhysicalAPListSettings.APListSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'APListSettings_Id\' in table \'APPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPPhysicalAPListSettings.APListSettings_IdColumn] = value;
-                }
-            }
-
-            public APListSettingsRow APListSettingsRow {
-                get {
-                    return ((APListSettingsRow)(this.GetParentRow(this.Table.ParentRelations["APListSettings_APPhysicalAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["APListSettings_APPhysicalAPListSettings"]);
-                }
-            }
-
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableAPPhysicalAPListSettings.Sort1Column);
-            }
-
-            public void SetSort1Null() {
-                this[this.tableAPPhysicalAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableAPPhysicalAPListSettings.Sort2Column);
-            }
-
-            public void SetSort2Null() {
-                this[this.tableAPPhysicalAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsAPListSettings_IdNull() {
-                return this.IsNull(this.tableAPPhysicalAPListSettings.APListSettings_IdColumn);
-            }
-
-            public void SetAPListSettings_IdNull() {
-                this[this.tableAPPhysicalAPListSettings.APListSettings_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APPhysicalAPListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private APPhysicalAPListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public APPhysicalAPListSettingsRowChangeEvent(APPhysicalAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public APPhysicalAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkListSettingsDataTable : global::System.Data.TypedTableBase<NetworkListSettingsRow> {
             private global::System.Data.DataColumn columnSort1;
             private global::System.Data.DataColumn columnSort2;
@@ -6521,18 +3514,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-
             public global::System.Data.DataColumn NetworkListSettings_IdColumn {
                 get {
                     return this.columnNetworkListSettings_Id;
@@ -6543,31 +3524,6 @@ namespace ToolLibWc {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public NetworkListSettingsRow this[int index] {
-                get {
-                    return ((NetworkListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowChanging;
-
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowChanged;
-
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowDeleting;
-
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowDeleted;
-
-            public void AddNetworkListSettingsRow(NetworkListSettingsRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -6603,10 +3559,6 @@ namespace ToolLibWc {
                 this.columnNetworkListSettings_Id.Unique = true;
             }
 
-            public NetworkListSettingsRow NewNetworkListSettingsRow() {
-                return ((NetworkListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NetworkListSettingsRow(builder);
             }
@@ -6615,49 +3567,6 @@ namespace ToolLibWc {
                 return typeof(NetworkListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkListSettingsRowChanged != null)) {
-                    this.NetworkListSettingsRowChanged(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkListSettingsRowChanging != null)) {
-                    this.NetworkListSettingsRowChanging(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkListSettingsRowDeleted != null)) {
-                    this.NetworkListSettingsRowDeleted(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkListSettingsRowDeleting != null)) {
-                    this.NetworkListSettingsRowDeleting(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveNetworkListSettingsRow(NetworkListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -6672,133 +3581,12 @@ namespace ToolLibWc {
                 this.tableNetworkListSettings = ((NetworkListSettingsDataTable)(this.Table));
             }
 
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'NetworkListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkListSettings.Sort1Column] = value;
-                }
-            }
-
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'NetworkListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkListSettings.Sort2Column] = value;
-                }
-            }
-
-            public int NetworkListSettings_Id {
-                get {
-                    return ((int)(this[this.tableNetworkListSettings.NetworkListSettings_IdColumn]));
-                }
-                set {
-                    this[this.tableNetworkListSettings.NetworkListSettings_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetworkListSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'NetworkListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkListSettings.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_NetworkListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_NetworkListSettings"]);
-                }
-            }
-
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableNetworkListSettings.Sort1Column);
-            }
-
-            public void SetSort1Null() {
-                this[this.tableNetworkListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableNetworkListSettings.Sort2Column);
-            }
-
-            public void SetSort2Null() {
-                this[this.tableNetworkListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableNetworkListSettings.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableNetworkListSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            public NetworkAPListSettingsRow[] GetNetworkAPListSettingsRows() {
-                if ((this.Table.ChildRelations["NetworkListSettings_NetworkAPListSettings"] == null)) {
-                    return new NetworkAPListSettingsRow[0];
-                }
-                else {
-                    return ((NetworkAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["NetworkListSettings_NetworkAPListSettings"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private NetworkListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public NetworkListSettingsRowChangeEvent(NetworkListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public NetworkListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkAPListSettingsDataTable : global::System.Data.TypedTableBase<NetworkAPListSettingsRow> {
             private global::System.Data.DataColumn columnSort1;
             private global::System.Data.DataColumn columnSort2;
@@ -6831,47 +3619,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-
             public global::System.Data.DataColumn NetworkListSettings_IdColumn {
                 get {
                     return this.columnNetworkListSettings_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public NetworkAPListSettingsRow this[int index] {
-                get {
-                    return ((NetworkAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowChanging;
-
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowChanged;
-
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowDeleting;
-
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowDeleted;
-
-            public void AddNetworkAPListSettingsRow(NetworkAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -6899,10 +3650,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnNetworkListSettings_Id);
             }
 
-            public NetworkAPListSettingsRow NewNetworkAPListSettingsRow() {
-                return ((NetworkAPListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NetworkAPListSettingsRow(builder);
             }
@@ -6911,49 +3658,6 @@ namespace ToolLibWc {
                 return typeof(NetworkAPListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkAPListSettingsRowChanged != null)) {
-                    this.NetworkAPListSettingsRowChanged(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkAPListSettingsRowChanging != null)) {
-                    this.NetworkAPListSettingsRowChanging(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkAPListSettingsRowDeleted != null)) {
-                    this.NetworkAPListSettingsRowDeleted(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkAPListSettingsRowDeleting != null)) {
-                    this.NetworkAPListSettingsRowDeleting(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveNetworkAPListSettingsRow(NetworkAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -6968,115 +3672,12 @@ namespace ToolLibWc {
                 this.tableNetworkAPListSettings = ((NetworkAPListSettingsDataTable)(this.Table));
             }
 
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'NetworkAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkAPListSettings.Sort1Column] = value;
-                }
-            }
-
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'NetworkAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkAPListSettings.Sort2Column] = value;
-                }
-            }
-
-            public int NetworkListSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetworkAPListSettings.NetworkListSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NetworkListSettings_Id\' in table \'NetworkAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkAPListSettings.NetworkListSettings_IdColumn] = value;
-                }
-            }
-
-            public NetworkListSettingsRow NetworkListSettingsRow {
-                get {
-                    return ((NetworkListSettingsRow)(this.GetParentRow(this.Table.ParentRelations["NetworkListSettings_NetworkAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["NetworkListSettings_NetworkAPListSettings"]);
-                }
-            }
-
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableNetworkAPListSettings.Sort1Column);
-            }
-
-            public void SetSort1Null() {
-                this[this.tableNetworkAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableNetworkAPListSettings.Sort2Column);
-            }
-
-            public void SetSort2Null() {
-                this[this.tableNetworkAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsNetworkListSettings_IdNull() {
-                return this.IsNull(this.tableNetworkAPListSettings.NetworkListSettings_IdColumn);
-            }
-
-            public void SetNetworkListSettings_IdNull() {
-                this[this.tableNetworkAPListSettings.NetworkListSettings_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkAPListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private NetworkAPListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public NetworkAPListSettingsRowChangeEvent(NetworkAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public NetworkAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelSettingsDataTable : global::System.Data.TypedTableBase<ChannelSettingsRow> {
             private global::System.Data.DataColumn columnChannelSettings_Id;
             private global::System.Data.DataColumn columnProfile_Id;
@@ -7120,31 +3721,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ChannelSettingsRow this[int index] {
-                get {
-                    return ((ChannelSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowChanging;
-
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowChanged;
-
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowDeleting;
-
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowDeleted;
-
-            public void AddChannelSettingsRow(ChannelSettingsRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 ChannelSettingsDataTable cln = ((ChannelSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -7172,10 +3748,6 @@ namespace ToolLibWc {
                 this.columnChannelSettings_Id.Unique = true;
             }
 
-            public ChannelSettingsRow NewChannelSettingsRow() {
-                return ((ChannelSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelSettingsRow(builder);
             }
@@ -7184,49 +3756,6 @@ namespace ToolLibWc {
                 return typeof(ChannelSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelSettingsRowChanged != null)) {
-                    this.ChannelSettingsRowChanged(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelSettingsRowChanging != null)) {
-                    this.ChannelSettingsRowChanging(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelSettingsRowDeleted != null)) {
-                    this.ChannelSettingsRowDeleted(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelSettingsRowDeleting != null)) {
-                    this.ChannelSettingsRowDeleting(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveChannelSettingsRow(ChannelSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -7241,98 +3770,12 @@ namespace ToolLibWc {
                 this.tableChannelSettings = ((ChannelSettingsDataTable)(this.Table));
             }
 
-            public int ChannelSettings_Id {
-                get {
-                    return ((int)(this[this.tableChannelSettings.ChannelSettings_IdColumn]));
-                }
-                set {
-                    this[this.tableChannelSettings.ChannelSettings_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ChannelSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelSettings.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ChannelSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ChannelSettings"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableChannelSettings.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableChannelSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            public ChannelVirtualAPListSettingsRow[] GetChannelVirtualAPListSettingsRows() {
-                if ((this.Table.ChildRelations["ChannelSettings_ChannelVirtualAPListSettings"] == null)) {
-                    return new ChannelVirtualAPListSettingsRow[0];
-                }
-                else {
-                    return ((ChannelVirtualAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["ChannelSettings_ChannelVirtualAPListSettings"])));
-                }
-            }
-
-            public ChannelPhysicalAPListSettingsRow[] GetChannelPhysicalAPListSettingsRows() {
-                if ((this.Table.ChildRelations["ChannelSettings_ChannelPhysicalAPListSettings"] == null)) {
-                    return new ChannelPhysicalAPListSettingsRow[0];
-                }
-                else {
-                    return ((ChannelPhysicalAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["ChannelSettings_ChannelPhysicalAPListSettings"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelSettingsRowChangeEvent : global::System.EventArgs {
-
-            private ChannelSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ChannelSettingsRowChangeEvent(ChannelSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ChannelSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelVirtualAPListSettingsDataTable : global::System.Data.TypedTableBase<ChannelVirtualAPListSettingsRow> {
             private global::System.Data.DataColumn columnSort1;
             private global::System.Data.DataColumn columnSort2;
@@ -7365,47 +3808,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-
             public global::System.Data.DataColumn ChannelSettings_IdColumn {
                 get {
                     return this.columnChannelSettings_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ChannelVirtualAPListSettingsRow this[int index] {
-                get {
-                    return ((ChannelVirtualAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowChanging;
-
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowChanged;
-
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowDeleting;
-
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowDeleted;
-
-            public void AddChannelVirtualAPListSettingsRow(ChannelVirtualAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -7433,10 +3839,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnChannelSettings_Id);
             }
 
-            public ChannelVirtualAPListSettingsRow NewChannelVirtualAPListSettingsRow() {
-                return ((ChannelVirtualAPListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelVirtualAPListSettingsRow(builder);
             }
@@ -7445,49 +3847,6 @@ namespace ToolLibWc {
                 return typeof(ChannelVirtualAPListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelVirtualAPListSettingsRowChanged != null)) {
-                    this.ChannelVirtualAPListSettingsRowChanged(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelVirtualAPListSettingsRowChanging != null)) {
-                    this.ChannelVirtualAPListSettingsRowChanging(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelVirtualAPListSettingsRowDeleted != null)) {
-                    this.ChannelVirtualAPListSettingsRowDeleted(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelVirtualAPListSettingsRowDeleting != null)) {
-                    this.ChannelVirtualAPListSettingsRowDeleting(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveChannelVirtualAPListSettingsRow(ChannelVirtualAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -7502,115 +3861,12 @@ namespace ToolLibWc {
                 this.tableChannelVirtualAPListSettings = ((ChannelVirtualAPListSettingsDataTable)(this.Table));
             }
 
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelVirtualAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'ChannelVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelVirtualAPListSettings.Sort1Column] = value;
-                }
-            }
-
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelVirtualAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'ChannelVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelVirtualAPListSettings.Sort2Column] = value;
-                }
-            }
-
-            public int ChannelSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelSettings_Id\' in table \'ChannelVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn] = value;
-                }
-            }
-
-            public ChannelSettingsRow ChannelSettingsRow {
-                get {
-                    return ((ChannelSettingsRow)(this.GetParentRow(this.Table.ParentRelations["ChannelSettings_ChannelVirtualAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ChannelSettings_ChannelVirtualAPListSettings"]);
-                }
-            }
-
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableChannelVirtualAPListSettings.Sort1Column);
-            }
-
-            public void SetSort1Null() {
-                this[this.tableChannelVirtualAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableChannelVirtualAPListSettings.Sort2Column);
-            }
-
-            public void SetSort2Null() {
-                this[this.tableChannelVirtualAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsChannelSettings_IdNull() {
-                return this.IsNull(this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn);
-            }
-
-            public void SetChannelSettings_IdNull() {
-                this[this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelVirtualAPListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private ChannelVirtualAPListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ChannelVirtualAPListSettingsRowChangeEvent(ChannelVirtualAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ChannelVirtualAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelPhysicalAPListSettingsDataTable : global::System.Data.TypedTableBase<ChannelPhysicalAPListSettingsRow> {
             private global::System.Data.DataColumn columnSort1;
             private global::System.Data.DataColumn columnSort2;
@@ -7643,47 +3899,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-
             public global::System.Data.DataColumn ChannelSettings_IdColumn {
                 get {
                     return this.columnChannelSettings_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ChannelPhysicalAPListSettingsRow this[int index] {
-                get {
-                    return ((ChannelPhysicalAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowChanging;
-
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowChanged;
-
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowDeleting;
-
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowDeleted;
-
-            public void AddChannelPhysicalAPListSettingsRow(ChannelPhysicalAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -7711,10 +3930,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnChannelSettings_Id);
             }
 
-            public ChannelPhysicalAPListSettingsRow NewChannelPhysicalAPListSettingsRow() {
-                return ((ChannelPhysicalAPListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelPhysicalAPListSettingsRow(builder);
             }
@@ -7723,49 +3938,6 @@ namespace ToolLibWc {
                 return typeof(ChannelPhysicalAPListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelPhysicalAPListSettingsRowChanged != null)) {
-                    this.ChannelPhysicalAPListSettingsRowChanged(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelPhysicalAPListSettingsRowChanging != null)) {
-                    this.ChannelPhysicalAPListSettingsRowChanging(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelPhysicalAPListSettingsRowDeleted != null)) {
-                    this.ChannelPhysicalAPListSettingsRowDeleted(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelPhysicalAPListSettingsRowDeleting != null)) {
-                    this.ChannelPhysicalAPListSettingsRowDeleting(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveChannelPhysicalAPListSettingsRow(ChannelPhysicalAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -7780,115 +3952,12 @@ namespace ToolLibWc {
                 this.tableChannelPhysicalAPListSettings = ((ChannelPhysicalAPListSettingsDataTable)(this.Table));
             }
 
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelPhysicalAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'ChannelPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelPhysicalAPListSettings.Sort1Column] = value;
-                }
-            }
-
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelPhysicalAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'ChannelPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelPhysicalAPListSettings.Sort2Column] = value;
-                }
-            }
-
-            public int ChannelSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelSettings_Id\' in table \'ChannelPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn] = value;
-                }
-            }
-
-            public ChannelSettingsRow ChannelSettingsRow {
-                get {
-                    return ((ChannelSettingsRow)(this.GetParentRow(this.Table.ParentRelations["ChannelSettings_ChannelPhysicalAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ChannelSettings_ChannelPhysicalAPListSettings"]);
-                }
-            }
-
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableChannelPhysicalAPListSettings.Sort1Column);
-            }
-
-            public void SetSort1Null() {
-                this[this.tableChannelPhysicalAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableChannelPhysicalAPListSettings.Sort2Column);
-            }
-
-            public void SetSort2Null() {
-                this[this.tableChannelPhysicalAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-
-            public bool IsChannelSettings_IdNull() {
-                return this.IsNull(this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn);
-            }
-
-            public void SetChannelSettings_IdNull() {
-                this[this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelPhysicalAPListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private ChannelPhysicalAPListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ChannelPhysicalAPListSettingsRowChangeEvent(ChannelPhysicalAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ChannelPhysicalAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SoundDataTable : global::System.Data.TypedTableBase<SoundRow> {
             private global::System.Data.DataColumn columnLocate;
             private global::System.Data.DataColumn columnUSBConnect;
@@ -7922,53 +3991,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
 
-            public global::System.Data.DataColumn LocateColumn {
-                get {
-                    return this.columnLocate;
-                }
-            }
-
-            public global::System.Data.DataColumn USBConnectColumn {
-                get {
-                    return this.columnUSBConnect;
-                }
-            }
-
-            public global::System.Data.DataColumn LANConnectColumn {
-                get {
-                    return this.columnLANConnect;
-                }
-            }
-
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public SoundRow this[int index] {
-                get {
-                    return ((SoundRow)(this.Rows[index]));
-                }
-            }
-
-            public event SoundRowChangeEventHandler SoundRowChanging;
-
-            public event SoundRowChangeEventHandler SoundRowChanged;
-
-            public event SoundRowChangeEventHandler SoundRowDeleting;
-
-            public event SoundRowChangeEventHandler SoundRowDeleted;
-
-            public void AddSoundRow(SoundRow row) {
-                this.Rows.Add(row);
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -7999,10 +4025,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
 
-            public SoundRow NewSoundRow() {
-                return ((SoundRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SoundRow(builder);
             }
@@ -8011,49 +4033,6 @@ namespace ToolLibWc {
                 return typeof(SoundRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SoundRowChanged != null)) {
-                    this.SoundRowChanged(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SoundRowChanging != null)) {
-                    this.SoundRowChanging(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SoundRowDeleted != null)) {
-                    this.SoundRowDeleted(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SoundRowDeleting != null)) {
-                    this.SoundRowDeleting(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSoundRow(SoundRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -8068,137 +4047,12 @@ namespace ToolLibWc {
                 this.tableSound = ((SoundDataTable)(this.Table));
             }
 
-            public string Locate {
-                get {
-                    try {
-                        return ((string)(this[this.tableSound.LocateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Locate\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.LocateColumn] = value;
-                }
-            }
-
-            public string USBConnect {
-                get {
-                    try {
-                        return ((string)(this[this.tableSound.USBConnectColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'USBConnect\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.USBConnectColumn] = value;
-                }
-            }
-
-            public string LANConnect {
-                get {
-                    try {
-                        return ((string)(this[this.tableSound.LANConnectColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LANConnect\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.LANConnectColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSound.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_Sound"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_Sound"]);
-                }
-            }
-
-            public bool IsLocateNull() {
-                return this.IsNull(this.tableSound.LocateColumn);
-            }
-
-            public void SetLocateNull() {
-                this[this.tableSound.LocateColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsUSBConnectNull() {
-                return this.IsNull(this.tableSound.USBConnectColumn);
-            }
-
-            public void SetUSBConnectNull() {
-                this[this.tableSound.USBConnectColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsLANConnectNull() {
-                return this.IsNull(this.tableSound.LANConnectColumn);
-            }
-
-            public void SetLANConnectNull() {
-                this[this.tableSound.LANConnectColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSound.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableSound.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SoundRowChangeEvent : global::System.EventArgs {
-
-            private SoundRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SoundRowChangeEvent(SoundRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SoundRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalMetricsDataTable : global::System.Data.TypedTableBase<SignalMetricsRow> {
             private global::System.Data.DataColumn columnNetCovAps;
             private global::System.Data.DataColumn columnMinSig;
@@ -8269,14 +4123,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowChanging;
-
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowChanged;
-
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowDeleting;
-
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowDeleted;
-
             public void AddSignalMetricsRow(SignalMetricsRow row) {
                 this.Rows.Add(row);
             }
@@ -8326,49 +4172,6 @@ namespace ToolLibWc {
                 return typeof(SignalMetricsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalMetricsRowChanged != null)) {
-                    this.SignalMetricsRowChanged(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalMetricsRowChanging != null)) {
-                    this.SignalMetricsRowChanging(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalMetricsRowDeleted != null)) {
-                    this.SignalMetricsRowDeleted(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalMetricsRowDeleting != null)) {
-                    this.SignalMetricsRowDeleting(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSignalMetricsRow(SignalMetricsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -8411,177 +4214,20 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    return ((int)(this[this.tableSignalMetrics.SignalMetrics_IdColumn]));
-                }
-                set {
-                    this[this.tableSignalMetrics.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalMetrics.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SignalMetrics\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalMetrics.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SignalMetrics"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SignalMetrics"]);
-                }
-            }
-
             public bool IsNetCovApsNull() {
                 return this.IsNull(this.tableSignalMetrics.NetCovApsColumn);
-            }
-
-            public void SetNetCovApsNull() {
-                this[this.tableSignalMetrics.NetCovApsColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsMinSigNull() {
                 return this.IsNull(this.tableSignalMetrics.MinSigColumn);
             }
 
-            public void SetMinSigNull() {
-                this[this.tableSignalMetrics.MinSigColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSignalMetrics.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableSignalMetrics.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            public SignalRow[] GetSignalRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_Signal"] == null)) {
-                    return new SignalRow[0];
-                }
-                else {
-                    return ((SignalRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_Signal"])));
-                }
-            }
-
-            public NoiseRow[] GetNoiseRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_Noise"] == null)) {
-                    return new NoiseRow[0];
-                }
-                else {
-                    return ((NoiseRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_Noise"])));
-                }
-            }
-
-            public SignalToNoiseRow[] GetSignalToNoiseRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_SignalToNoise"] == null)) {
-                    return new SignalToNoiseRow[0];
-                }
-                else {
-                    return ((SignalToNoiseRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_SignalToNoise"])));
-                }
-            }
-
-            public WiFiTrafficRow[] GetWiFiTrafficRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_WiFiTraffic"] == null)) {
-                    return new WiFiTrafficRow[0];
-                }
-                else {
-                    return ((WiFiTrafficRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_WiFiTraffic"])));
-                }
-            }
-
-            public NonWiFiNoiseRow[] GetNonWiFiNoiseRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_NonWiFiNoise"] == null)) {
-                    return new NonWiFiNoiseRow[0];
-                }
-                else {
-                    return ((NonWiFiNoiseRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_NonWiFiNoise"])));
-                }
-            }
-
-            public CHOccupancyRow[] GetCHOccupancyRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_CHOccupancy"] == null)) {
-                    return new CHOccupancyRow[0];
-                }
-                else {
-                    return ((CHOccupancyRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_CHOccupancy"])));
-                }
-            }
-
-            public CHOverlapRow[] GetCHOverlapRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_CHOverlap"] == null)) {
-                    return new CHOverlapRow[0];
-                }
-                else {
-                    return ((CHOverlapRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_CHOverlap"])));
-                }
-            }
-
-            public PktRetryRateRow[] GetPktRetryRateRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_PktRetryRate"] == null)) {
-                    return new PktRetryRateRow[0];
-                }
-                else {
-                    return ((PktRetryRateRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_PktRetryRate"])));
-                }
-            }
-
-            public TxRateRow[] GetTxRateRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_TxRate"] == null)) {
-                    return new TxRateRow[0];
-                }
-                else {
-                    return ((TxRateRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_TxRate"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalMetricsRowChangeEvent : global::System.EventArgs {
-
-            private SignalMetricsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SignalMetricsRowChangeEvent(SignalMetricsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SignalMetricsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalDataTable : global::System.Data.TypedTableBase<SignalRow> {
             private global::System.Data.DataColumn columnSignalRed;
             private global::System.Data.DataColumn columnSignalYellow;
@@ -8652,14 +4298,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event SignalRowChangeEventHandler SignalRowChanging;
-
-            public event SignalRowChangeEventHandler SignalRowChanged;
-
-            public event SignalRowChangeEventHandler SignalRowDeleting;
-
-            public event SignalRowChangeEventHandler SignalRowDeleted;
-
             public void AddSignalRow(SignalRow row) {
                 this.Rows.Add(row);
             }
@@ -8704,49 +4342,6 @@ namespace ToolLibWc {
                 return typeof(SignalRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalRowChanged != null)) {
-                    this.SignalRowChanged(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalRowChanging != null)) {
-                    this.SignalRowChanging(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalRowDeleted != null)) {
-                    this.SignalRowDeleted(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalRowDeleting != null)) {
-                    this.SignalRowDeleting(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSignalRow(SignalRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -8803,95 +4398,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignal.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'Signal\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignal.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_Signal"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_Signal"]);
-                }
-            }
-
             public bool IsSignalRedNull() {
                 return this.IsNull(this.tableSignal.SignalRedColumn);
-            }
-
-            public void SetSignalRedNull() {
-                this[this.tableSignal.SignalRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsSignalYellowNull() {
                 return this.IsNull(this.tableSignal.SignalYellowColumn);
             }
 
-            public void SetSignalYellowNull() {
-                this[this.tableSignal.SignalYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsSignalGreenNull() {
                 return this.IsNull(this.tableSignal.SignalGreenColumn);
             }
 
-            public void SetSignalGreenNull() {
-                this[this.tableSignal.SignalGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableSignal.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableSignal.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalRowChangeEvent : global::System.EventArgs {
-
-            private SignalRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SignalRowChangeEvent(SignalRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SignalRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NoiseDataTable : global::System.Data.TypedTableBase<NoiseRow> {
             private global::System.Data.DataColumn columnNoiseRed;
             private global::System.Data.DataColumn columnNoiseYellow;
@@ -8962,14 +4486,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event NoiseRowChangeEventHandler NoiseRowChanging;
-
-            public event NoiseRowChangeEventHandler NoiseRowChanged;
-
-            public event NoiseRowChangeEventHandler NoiseRowDeleting;
-
-            public event NoiseRowChangeEventHandler NoiseRowDeleted;
-
             public void AddNoiseRow(NoiseRow row) {
                 this.Rows.Add(row);
             }
@@ -9014,49 +4530,6 @@ namespace ToolLibWc {
                 return typeof(NoiseRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NoiseRowChanged != null)) {
-                    this.NoiseRowChanged(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NoiseRowChanging != null)) {
-                    this.NoiseRowChanging(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NoiseRowDeleted != null)) {
-                    this.NoiseRowDeleted(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NoiseRowDeleting != null)) {
-                    this.NoiseRowDeleting(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveNoiseRow(NoiseRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -9113,95 +4586,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNoise.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'Noise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNoise.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_Noise"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_Noise"]);
-                }
-            }
-
             public bool IsNoiseRedNull() {
                 return this.IsNull(this.tableNoise.NoiseRedColumn);
-            }
-
-            public void SetNoiseRedNull() {
-                this[this.tableNoise.NoiseRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsNoiseYellowNull() {
                 return this.IsNull(this.tableNoise.NoiseYellowColumn);
             }
 
-            public void SetNoiseYellowNull() {
-                this[this.tableNoise.NoiseYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsNoiseGreenNull() {
                 return this.IsNull(this.tableNoise.NoiseGreenColumn);
             }
 
-            public void SetNoiseGreenNull() {
-                this[this.tableNoise.NoiseGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableNoise.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableNoise.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NoiseRowChangeEvent : global::System.EventArgs {
-
-            private NoiseRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public NoiseRowChangeEvent(NoiseRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public NoiseRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalToNoiseDataTable : global::System.Data.TypedTableBase<SignalToNoiseRow> {
             private global::System.Data.DataColumn columnSNRed;
             private global::System.Data.DataColumn columnSNYellow;
@@ -9272,14 +4674,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowChanging;
-
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowChanged;
-
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowDeleting;
-
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowDeleted;
-
             public void AddSignalToNoiseRow(SignalToNoiseRow row) {
                 this.Rows.Add(row);
             }
@@ -9324,49 +4718,6 @@ namespace ToolLibWc {
                 return typeof(SignalToNoiseRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalToNoiseRowChanged != null)) {
-                    this.SignalToNoiseRowChanged(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalToNoiseRowChanging != null)) {
-                    this.SignalToNoiseRowChanging(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalToNoiseRowDeleted != null)) {
-                    this.SignalToNoiseRowDeleted(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalToNoiseRowDeleting != null)) {
-                    this.SignalToNoiseRowDeleting(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSignalToNoiseRow(SignalToNoiseRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -9423,95 +4774,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalToNoise.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'SignalToNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalToNoise.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_SignalToNoise"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_SignalToNoise"]);
-                }
-            }
-
             public bool IsSNRedNull() {
                 return this.IsNull(this.tableSignalToNoise.SNRedColumn);
-            }
-
-            public void SetSNRedNull() {
-                this[this.tableSignalToNoise.SNRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsSNYellowNull() {
                 return this.IsNull(this.tableSignalToNoise.SNYellowColumn);
             }
 
-            public void SetSNYellowNull() {
-                this[this.tableSignalToNoise.SNYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsSNGreenNull() {
                 return this.IsNull(this.tableSignalToNoise.SNGreenColumn);
             }
 
-            public void SetSNGreenNull() {
-                this[this.tableSignalToNoise.SNGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableSignalToNoise.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableSignalToNoise.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalToNoiseRowChangeEvent : global::System.EventArgs {
-
-            private SignalToNoiseRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SignalToNoiseRowChangeEvent(SignalToNoiseRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SignalToNoiseRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WiFiTrafficDataTable : global::System.Data.TypedTableBase<WiFiTrafficRow> {
             private global::System.Data.DataColumn columnWFTRed;
             private global::System.Data.DataColumn columnWFTYellow;
@@ -9582,14 +4862,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowChanging;
-
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowChanged;
-
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowDeleting;
-
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowDeleted;
-
             public void AddWiFiTrafficRow(WiFiTrafficRow row) {
                 this.Rows.Add(row);
             }
@@ -9634,49 +4906,6 @@ namespace ToolLibWc {
                 return typeof(WiFiTrafficRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.WiFiTrafficRowChanged != null)) {
-                    this.WiFiTrafficRowChanged(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.WiFiTrafficRowChanging != null)) {
-                    this.WiFiTrafficRowChanging(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.WiFiTrafficRowDeleted != null)) {
-                    this.WiFiTrafficRowDeleted(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.WiFiTrafficRowDeleting != null)) {
-                    this.WiFiTrafficRowDeleting(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveWiFiTrafficRow(WiFiTrafficRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -9733,95 +4962,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableWiFiTraffic.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'WiFiTraffic\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWiFiTraffic.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_WiFiTraffic"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_WiFiTraffic"]);
-                }
-            }
-
             public bool IsWFTRedNull() {
                 return this.IsNull(this.tableWiFiTraffic.WFTRedColumn);
-            }
-
-            public void SetWFTRedNull() {
-                this[this.tableWiFiTraffic.WFTRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsWFTYellowNull() {
                 return this.IsNull(this.tableWiFiTraffic.WFTYellowColumn);
             }
 
-            public void SetWFTYellowNull() {
-                this[this.tableWiFiTraffic.WFTYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsWFTGreenNull() {
                 return this.IsNull(this.tableWiFiTraffic.WFTGreenColumn);
             }
 
-            public void SetWFTGreenNull() {
-                this[this.tableWiFiTraffic.WFTGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableWiFiTraffic.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableWiFiTraffic.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class WiFiTrafficRowChangeEvent : global::System.EventArgs {
-
-            private WiFiTrafficRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public WiFiTrafficRowChangeEvent(WiFiTrafficRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public WiFiTrafficRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NonWiFiNoiseDataTable : global::System.Data.TypedTableBase<NonWiFiNoiseRow> {
             private global::System.Data.DataColumn columnNWFNRed;
             private global::System.Data.DataColumn columnNWFNYellow;
@@ -9892,14 +5050,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowChanging;
-
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowChanged;
-
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowDeleting;
-
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowDeleted;
-
             public void AddNonWiFiNoiseRow(NonWiFiNoiseRow row) {
                 this.Rows.Add(row);
             }
@@ -9944,49 +5094,6 @@ namespace ToolLibWc {
                 return typeof(NonWiFiNoiseRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NonWiFiNoiseRowChanged != null)) {
-                    this.NonWiFiNoiseRowChanged(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NonWiFiNoiseRowChanging != null)) {
-                    this.NonWiFiNoiseRowChanging(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NonWiFiNoiseRowDeleted != null)) {
-                    this.NonWiFiNoiseRowDeleted(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NonWiFiNoiseRowDeleting != null)) {
-                    this.NonWiFiNoiseRowDeleting(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveNonWiFiNoiseRow(NonWiFiNoiseRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -10043,95 +5150,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNonWiFiNoise.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'NonWiFiNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNonWiFiNoise.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_NonWiFiNoise"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_NonWiFiNoise"]);
-                }
-            }
-
             public bool IsNWFNRedNull() {
                 return this.IsNull(this.tableNonWiFiNoise.NWFNRedColumn);
-            }
-
-            public void SetNWFNRedNull() {
-                this[this.tableNonWiFiNoise.NWFNRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsNWFNYellowNull() {
                 return this.IsNull(this.tableNonWiFiNoise.NWFNYellowColumn);
             }
 
-            public void SetNWFNYellowNull() {
-                this[this.tableNonWiFiNoise.NWFNYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsNWFNGreenNull() {
                 return this.IsNull(this.tableNonWiFiNoise.NWFNGreenColumn);
             }
 
-            public void SetNWFNGreenNull() {
-                this[this.tableNonWiFiNoise.NWFNGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableNonWiFiNoise.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableNonWiFiNoise.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NonWiFiNoiseRowChangeEvent : global::System.EventArgs {
-
-            private NonWiFiNoiseRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public NonWiFiNoiseRowChangeEvent(NonWiFiNoiseRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public NonWiFiNoiseRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CHOccupancyDataTable : global::System.Data.TypedTableBase<CHOccupancyRow> {
             private global::System.Data.DataColumn columnCHoccRed;
             private global::System.Data.DataColumn columnCHoccYellow;
@@ -10202,14 +5238,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowChanging;
-
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowChanged;
-
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowDeleting;
-
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowDeleted;
-
             public void AddCHOccupancyRow(CHOccupancyRow row) {
                 this.Rows.Add(row);
             }
@@ -10254,49 +5282,6 @@ namespace ToolLibWc {
                 return typeof(CHOccupancyRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CHOccupancyRowChanged != null)) {
-                    this.CHOccupancyRowChanged(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CHOccupancyRowChanging != null)) {
-                    this.CHOccupancyRowChanging(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CHOccupancyRowDeleted != null)) {
-                    this.CHOccupancyRowDeleted(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CHOccupancyRowDeleting != null)) {
-                    this.CHOccupancyRowDeleting(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveCHOccupancyRow(CHOccupancyRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -10353,95 +5338,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCHOccupancy.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'CHOccupancy\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOccupancy.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_CHOccupancy"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_CHOccupancy"]);
-                }
-            }
-
             public bool IsCHoccRedNull() {
                 return this.IsNull(this.tableCHOccupancy.CHoccRedColumn);
-            }
-
-            public void SetCHoccRedNull() {
-                this[this.tableCHOccupancy.CHoccRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsCHoccYellowNull() {
                 return this.IsNull(this.tableCHOccupancy.CHoccYellowColumn);
             }
 
-            public void SetCHoccYellowNull() {
-                this[this.tableCHOccupancy.CHoccYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsCHoccGreenNull() {
                 return this.IsNull(this.tableCHOccupancy.CHoccGreenColumn);
             }
 
-            public void SetCHoccGreenNull() {
-                this[this.tableCHOccupancy.CHoccGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableCHOccupancy.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableCHOccupancy.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CHOccupancyRowChangeEvent : global::System.EventArgs {
-
-            private CHOccupancyRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public CHOccupancyRowChangeEvent(CHOccupancyRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public CHOccupancyRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CHOverlapDataTable : global::System.Data.TypedTableBase<CHOverlapRow> {
             private global::System.Data.DataColumn columnCHolapRed;
             private global::System.Data.DataColumn columnCHolapYellow;
@@ -10512,14 +5426,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event CHOverlapRowChangeEventHandler CHOverlapRowChanging;
-
-            public event CHOverlapRowChangeEventHandler CHOverlapRowChanged;
-
-            public event CHOverlapRowChangeEventHandler CHOverlapRowDeleting;
-
-            public event CHOverlapRowChangeEventHandler CHOverlapRowDeleted;
-
             public void AddCHOverlapRow(CHOverlapRow row) {
                 this.Rows.Add(row);
             }
@@ -10564,49 +5470,6 @@ namespace ToolLibWc {
                 return typeof(CHOverlapRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CHOverlapRowChanged != null)) {
-                    this.CHOverlapRowChanged(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CHOverlapRowChanging != null)) {
-                    this.CHOverlapRowChanging(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CHOverlapRowDeleted != null)) {
-                    this.CHOverlapRowDeleted(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CHOverlapRowDeleting != null)) {
-                    this.CHOverlapRowDeleting(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveCHOverlapRow(CHOverlapRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -10663,95 +5526,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCHOverlap.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'CHOverlap\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOverlap.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_CHOverlap"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_CHOverlap"]);
-                }
-            }
-
             public bool IsCHolapRedNull() {
                 return this.IsNull(this.tableCHOverlap.CHolapRedColumn);
-            }
-
-            public void SetCHolapRedNull() {
-                this[this.tableCHOverlap.CHolapRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsCHolapYellowNull() {
                 return this.IsNull(this.tableCHOverlap.CHolapYellowColumn);
             }
 
-            public void SetCHolapYellowNull() {
-                this[this.tableCHOverlap.CHolapYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsCHolapGreenNull() {
                 return this.IsNull(this.tableCHOverlap.CHolapGreenColumn);
             }
 
-            public void SetCHolapGreenNull() {
-                this[this.tableCHOverlap.CHolapGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableCHOverlap.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableCHOverlap.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CHOverlapRowChangeEvent : global::System.EventArgs {
-
-            private CHOverlapRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public CHOverlapRowChangeEvent(CHOverlapRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public CHOverlapRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PktRetryRateDataTable : global::System.Data.TypedTableBase<PktRetryRateRow> {
             private global::System.Data.DataColumn columnPRtryRtRed;
             private global::System.Data.DataColumn columnPRtryRtYellow;
@@ -10822,14 +5614,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowChanging;
-
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowChanged;
-
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowDeleting;
-
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowDeleted;
-
             public void AddPktRetryRateRow(PktRetryRateRow row) {
                 this.Rows.Add(row);
             }
@@ -10874,49 +5658,6 @@ namespace ToolLibWc {
                 return typeof(PktRetryRateRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PktRetryRateRowChanged != null)) {
-                    this.PktRetryRateRowChanged(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PktRetryRateRowChanging != null)) {
-                    this.PktRetryRateRowChanging(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PktRetryRateRowDeleted != null)) {
-                    this.PktRetryRateRowDeleted(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PktRetryRateRowDeleting != null)) {
-                    this.PktRetryRateRowDeleting(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemovePktRetryRateRow(PktRetryRateRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -10973,95 +5714,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePktRetryRate.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'PktRetryRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePktRetryRate.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_PktRetryRate"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_PktRetryRate"]);
-                }
-            }
-
             public bool IsPRtryRtRedNull() {
                 return this.IsNull(this.tablePktRetryRate.PRtryRtRedColumn);
-            }
-
-            public void SetPRtryRtRedNull() {
-                this[this.tablePktRetryRate.PRtryRtRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsPRtryRtYellowNull() {
                 return this.IsNull(this.tablePktRetryRate.PRtryRtYellowColumn);
             }
 
-            public void SetPRtryRtYellowNull() {
-                this[this.tablePktRetryRate.PRtryRtYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsPRtryRtGreenNull() {
                 return this.IsNull(this.tablePktRetryRate.PRtryRtGreenColumn);
             }
 
-            public void SetPRtryRtGreenNull() {
-                this[this.tablePktRetryRate.PRtryRtGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tablePktRetryRate.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tablePktRetryRate.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PktRetryRateRowChangeEvent : global::System.EventArgs {
-
-            private PktRetryRateRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public PktRetryRateRowChangeEvent(PktRetryRateRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public PktRetryRateRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TxRateDataTable : global::System.Data.TypedTableBase<TxRateRow> {
             private global::System.Data.DataColumn columnTxRtRed;
             private global::System.Data.DataColumn columnTxRtYellow;
@@ -11132,14 +5802,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event TxRateRowChangeEventHandler TxRateRowChanging;
-
-            public event TxRateRowChangeEventHandler TxRateRowChanged;
-
-            public event TxRateRowChangeEventHandler TxRateRowDeleting;
-
-            public event TxRateRowChangeEventHandler TxRateRowDeleted;
-
             public void AddTxRateRow(TxRateRow row) {
                 this.Rows.Add(row);
             }
@@ -11184,49 +5846,6 @@ namespace ToolLibWc {
                 return typeof(TxRateRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.TxRateRowChanged != null)) {
-                    this.TxRateRowChanged(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.TxRateRowChanging != null)) {
-                    this.TxRateRowChanging(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.TxRateRowDeleted != null)) {
-                    this.TxRateRowDeleted(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.TxRateRowDeleting != null)) {
-                    this.TxRateRowDeleting(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveTxRateRow(TxRateRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -11283,95 +5902,24 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableTxRate.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'TxRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTxRate.SignalMetrics_IdColumn] = value;
-                }
-            }
-
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_TxRate"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_TxRate"]);
-                }
-            }
-
             public bool IsTxRtRedNull() {
                 return this.IsNull(this.tableTxRate.TxRtRedColumn);
-            }
-
-            public void SetTxRtRedNull() {
-                this[this.tableTxRate.TxRtRedColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsTxRtYellowNull() {
                 return this.IsNull(this.tableTxRate.TxRtYellowColumn);
             }
 
-            public void SetTxRtYellowNull() {
-                this[this.tableTxRate.TxRtYellowColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsTxRtGreenNull() {
                 return this.IsNull(this.tableTxRate.TxRtGreenColumn);
             }
 
-            public void SetTxRtGreenNull() {
-                this[this.tableTxRate.TxRtGreenColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableTxRate.SignalMetrics_IdColumn);
-            }
-
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableTxRate.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class TxRateRowChangeEvent : global::System.EventArgs {
-
-            private TxRateRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public TxRateRowChangeEvent(TxRateRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public TxRateRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientListSettingsDataTable : global::System.Data.TypedTableBase<ClientListSettingsRow> {
             private global::System.Data.DataColumn columnProfile_Id;
 
@@ -11408,31 +5956,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ClientListSettingsRow this[int index] {
-                get {
-                    return ((ClientListSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowChanging;
-
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowChanged;
-
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowDeleting;
-
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowDeleted;
-
-            public void AddClientListSettingsRow(ClientListSettingsRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 ClientListSettingsDataTable cln = ((ClientListSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -11452,10 +5975,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
 
-            public ClientListSettingsRow NewClientListSettingsRow() {
-                return ((ClientListSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientListSettingsRow(builder);
             }
@@ -11464,49 +5983,6 @@ namespace ToolLibWc {
                 return typeof(ClientListSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientListSettingsRowChanged != null)) {
-                    this.ClientListSettingsRowChanged(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientListSettingsRowChanging != null)) {
-                    this.ClientListSettingsRowChanging(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientListSettingsRowDeleted != null)) {
-                    this.ClientListSettingsRowDeleted(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientListSettingsRowDeleting != null)) {
-                    this.ClientListSettingsRowDeleting(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveClientListSettingsRow(ClientListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -11521,71 +5997,12 @@ namespace ToolLibWc {
                 this.tableClientListSettings = ((ClientListSettingsDataTable)(this.Table));
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClientListSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ClientListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClientListSettings.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ClientListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ClientListSettings"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableClientListSettings.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableClientListSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientListSettingsRowChangeEvent : global::System.EventArgs {
-
-            private ClientListSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ClientListSettingsRowChangeEvent(ClientListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ClientListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalOffsetsDataTable : global::System.Data.TypedTableBase<SignalOffsetsRow> {
             private global::System.Data.DataColumn columnSignalOffsets_Id;
             private global::System.Data.DataColumn columnProfile_Id;
@@ -11642,14 +6059,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowChanging;
-
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowChanged;
-
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowDeleting;
-
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowDeleted;
-
             public void AddSignalOffsetsRow(SignalOffsetsRow row) {
                 this.Rows.Add(row);
             }
@@ -11693,49 +6102,6 @@ namespace ToolLibWc {
                 return typeof(SignalOffsetsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalOffsetsRowChanged != null)) {
-                    this.SignalOffsetsRowChanged(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalOffsetsRowChanging != null)) {
-                    this.SignalOffsetsRowChanging(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalOffsetsRowDeleted != null)) {
-                    this.SignalOffsetsRowDeleted(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalOffsetsRowDeleting != null)) {
-                    this.SignalOffsetsRowDeleting(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSignalOffsetsRow(SignalOffsetsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -11750,89 +6116,12 @@ namespace ToolLibWc {
                 this.tableSignalOffsets = ((SignalOffsetsDataTable)(this.Table));
             }
 
-            public int SignalOffsets_Id {
-                get {
-                    return ((int)(this[this.tableSignalOffsets.SignalOffsets_IdColumn]));
-                }
-                set {
-                    this[this.tableSignalOffsets.SignalOffsets_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalOffsets.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SignalOffsets\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalOffsets.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SignalOffsets"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SignalOffsets"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSignalOffsets.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableSignalOffsets.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            public ChOffsetRow[] GetChOffsetRows() {
-                if ((this.Table.ChildRelations["SignalOffsets_ChOffset"] == null)) {
-                    return new ChOffsetRow[0];
-                }
-                else {
-                    return ((ChOffsetRow[])(base.GetChildRows(this.Table.ChildRelations["SignalOffsets_ChOffset"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalOffsetsRowChangeEvent : global::System.EventArgs {
-
-            private SignalOffsetsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SignalOffsetsRowChangeEvent(SignalOffsetsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SignalOffsetsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChOffsetDataTable : global::System.Data.TypedTableBase<ChOffsetRow> {
             private global::System.Data.DataColumn columnF;
             private global::System.Data.DataColumn columnV;
@@ -11896,14 +6185,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event ChOffsetRowChangeEventHandler ChOffsetRowChanging;
-
-            public event ChOffsetRowChangeEventHandler ChOffsetRowChanged;
-
-            public event ChOffsetRowChangeEventHandler ChOffsetRowDeleting;
-
-            public event ChOffsetRowChangeEventHandler ChOffsetRowDeleted;
-
             public void AddChOffsetRow(ChOffsetRow row) {
                 this.Rows.Add(row);
             }
@@ -11945,48 +6226,8 @@ namespace ToolLibWc {
                 return typeof(ChOffsetRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChOffsetRowChanged != null)) {
-                    this.ChOffsetRowChanged(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChOffsetRowChanging != null)) {
-                    this.ChOffsetRowChanging(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChOffsetRowDeleted != null)) {
-                    this.ChOffsetRowDeleted(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChOffsetRowDeleting != null)) {
-                    this.ChOffsetRowDeleting(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-
             public void RemoveChOffsetRow(ChOffsetRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
             }
         }
 
@@ -12030,87 +6271,16 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SignalOffsets_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChOffset.SignalOffsets_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalOffsets_Id\' in table \'ChOffset\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChOffset.SignalOffsets_IdColumn] = value;
-                }
-            }
-
-            public SignalOffsetsRow SignalOffsetsRow {
-                get {
-                    return ((SignalOffsetsRow)(this.GetParentRow(this.Table.ParentRelations["SignalOffsets_ChOffset"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalOffsets_ChOffset"]);
-                }
-            }
-
-            public bool IsFNull() {
-                return this.IsNull(this.tableChOffset.FColumn);
-            }
-
-            public void SetFNull() {
-                this[this.tableChOffset.FColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsVNull() {
-                return this.IsNull(this.tableChOffset.VColumn);
-            }
-
-            public void SetVNull() {
-                this[this.tableChOffset.VColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsSignalOffsets_IdNull() {
                 return this.IsNull(this.tableChOffset.SignalOffsets_IdColumn);
             }
 
-            public void SetSignalOffsets_IdNull() {
-                this[this.tableChOffset.SignalOffsets_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChOffsetRowChangeEvent : global::System.EventArgs {
-
-            private ChOffsetRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ChOffsetRowChangeEvent(ChOffsetRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ChOffsetRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientsOfApsSettingsDataTable : global::System.Data.TypedTableBase<ClientsOfApsSettingsRow> {
             private global::System.Data.DataColumn columnProfile_Id;
 
@@ -12147,31 +6317,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ClientsOfApsSettingsRow this[int index] {
-                get {
-                    return ((ClientsOfApsSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowChanging;
-
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowChanged;
-
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowDeleting;
-
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowDeleted;
-
-            public void AddClientsOfApsSettingsRow(ClientsOfApsSettingsRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 ClientsOfApsSettingsDataTable cln = ((ClientsOfApsSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -12191,10 +6336,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
 
-            public ClientsOfApsSettingsRow NewClientsOfApsSettingsRow() {
-                return ((ClientsOfApsSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientsOfApsSettingsRow(builder);
             }
@@ -12203,49 +6344,6 @@ namespace ToolLibWc {
                 return typeof(ClientsOfApsSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientsOfApsSettingsRowChanged != null)) {
-                    this.ClientsOfApsSettingsRowChanged(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientsOfApsSettingsRowChanging != null)) {
-                    this.ClientsOfApsSettingsRowChanging(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientsOfApsSettingsRowDeleted != null)) {
-                    this.ClientsOfApsSettingsRowDeleted(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientsOfApsSettingsRowDeleting != null)) {
-                    this.ClientsOfApsSettingsRowDeleting(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveClientsOfApsSettingsRow(ClientsOfApsSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -12260,71 +6358,12 @@ namespace ToolLibWc {
                 this.tableClientsOfApsSettings = ((ClientsOfApsSettingsDataTable)(this.Table));
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClientsOfApsSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ClientsOfApsSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClientsOfApsSettings.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ClientsOfApsSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ClientsOfApsSettings"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableClientsOfApsSettings.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableClientsOfApsSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientsOfApsSettingsRowChangeEvent : global::System.EventArgs {
-
-            private ClientsOfApsSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ClientsOfApsSettingsRowChangeEvent(ClientsOfApsSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ClientsOfApsSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientsOnChannelsSettingsDataTable : global::System.Data.TypedTableBase<ClientsOnChannelsSettingsRow> {
             private global::System.Data.DataColumn columnProfile_Id;
 
@@ -12361,31 +6400,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ClientsOnChannelsSettingsRow this[int index] {
-                get {
-                    return ((ClientsOnChannelsSettingsRow)(this.Rows[index]));
-                }
-            }
-
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowChanging;
-
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowChanged;
-
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowDeleting;
-
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowDeleted;
-
-            public void AddClientsOnChannelsSettingsRow(ClientsOnChannelsSettingsRow row) {
-                this.Rows.Add(row);
-            }
-
             public override global::System.Data.DataTable Clone() {
                 ClientsOnChannelsSettingsDataTable cln = ((ClientsOnChannelsSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -12405,10 +6419,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
 
-            public ClientsOnChannelsSettingsRow NewClientsOnChannelsSettingsRow() {
-                return ((ClientsOnChannelsSettingsRow)(this.NewRow()));
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientsOnChannelsSettingsRow(builder);
             }
@@ -12417,49 +6427,6 @@ namespace ToolLibWc {
                 return typeof(ClientsOnChannelsSettingsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientsOnChannelsSettingsRowChanged != null)) {
-                    this.ClientsOnChannelsSettingsRowChanged(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientsOnChannelsSettingsRowChanging != null)) {
-                    this.ClientsOnChannelsSettingsRowChanging(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientsOnChannelsSettingsRowDeleted != null)) {
-                    this.ClientsOnChannelsSettingsRowDeleted(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientsOnChannelsSettingsRowDeleting != null)) {
-                    this.ClientsOnChannelsSettingsRowDeleting(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveClientsOnChannelsSettingsRow(ClientsOnChannelsSettingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -12474,71 +6441,12 @@ namespace ToolLibWc {
                 this.tableClientsOnChannelsSettings = ((ClientsOnChannelsSettingsDataTable)(this.Table));
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClientsOnChannelsSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ClientsOnChannelsSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClientsOnChannelsSettings.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ClientsOnChannelsSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ClientsOnChannelsSettings"]);
-                }
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableClientsOnChannelsSettings.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableClientsOnChannelsSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientsOnChannelsSettingsRowChangeEvent : global::System.EventArgs {
-
-            private ClientsOnChannelsSettingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public ClientsOnChannelsSettingsRowChangeEvent(ClientsOnChannelsSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public ClientsOnChannelsSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalLevelFilterDataTable : global::System.Data.TypedTableBase<SignalLevelFilterRow> {
             private global::System.Data.DataColumn columnEnableFilter;
             private global::System.Data.DataColumn columnSignalLevel;
@@ -12589,26 +6497,11 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             public SignalLevelFilterRow this[int index] {
                 get {
                     return ((SignalLevelFilterRow)(this.Rows[index]));
                 }
             }
-
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowChanging;
-
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowChanged;
-
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowDeleting;
-
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowDeleted;
 
             public void AddSignalLevelFilterRow(SignalLevelFilterRow row) {
                 this.Rows.Add(row);
@@ -12651,49 +6544,6 @@ namespace ToolLibWc {
                 return typeof(SignalLevelFilterRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalLevelFilterRowChanged != null)) {
-                    this.SignalLevelFilterRowChanged(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalLevelFilterRowChanging != null)) {
-                    this.SignalLevelFilterRowChanging(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalLevelFilterRowDeleted != null)) {
-                    this.SignalLevelFilterRowDeleted(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalLevelFilterRowDeleting != null)) {
-                    this.SignalLevelFilterRowDeleting(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSignalLevelFilterRow(SignalLevelFilterRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -12736,87 +6586,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalLevelFilter.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SignalLevelFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalLevelFilter.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SignalLevelFilter"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SignalLevelFilter"]);
-                }
-            }
-
-            public bool IsEnableFilterNull() {
-                return this.IsNull(this.tableSignalLevelFilter.EnableFilterColumn);
-            }
-
-            public void SetEnableFilterNull() {
-                this[this.tableSignalLevelFilter.EnableFilterColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSignalLevelNull() {
-                return this.IsNull(this.tableSignalLevelFilter.SignalLevelColumn);
-            }
-
-            public void SetSignalLevelNull() {
-                this[this.tableSignalLevelFilter.SignalLevelColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSignalLevelFilter.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableSignalLevelFilter.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalLevelFilterRowChangeEvent : global::System.EventArgs {
-
-            private SignalLevelFilterRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SignalLevelFilterRowChangeEvent(SignalLevelFilterRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SignalLevelFilterRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SSIDFilterDataTable : global::System.Data.TypedTableBase<SSIDFilterRow> {
             private global::System.Data.DataColumn columnEnableFilter;
             private global::System.Data.DataColumn columnSSIDFilter_Id;
@@ -12880,14 +6655,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowChanging;
-
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowChanged;
-
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowDeleting;
-
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowDeleted;
-
             public void AddSSIDFilterRow(SSIDFilterRow row) {
                 this.Rows.Add(row);
             }
@@ -12934,49 +6701,6 @@ namespace ToolLibWc {
                 return typeof(SSIDFilterRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SSIDFilterRowChanged != null)) {
-                    this.SSIDFilterRowChanged(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SSIDFilterRowChanging != null)) {
-                    this.SSIDFilterRowChanging(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SSIDFilterRowDeleted != null)) {
-                    this.SSIDFilterRowDeleted(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SSIDFilterRowDeleting != null)) {
-                    this.SSIDFilterRowDeleting(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void RemoveSSIDFilterRow(SSIDFilterRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
-            }
         }
 
         /// <summary>
@@ -13005,97 +6729,12 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SSIDFilter_Id {
-                get {
-                    return ((int)(this[this.tableSSIDFilter.SSIDFilter_IdColumn]));
-                }
-                set {
-                    this[this.tableSSIDFilter.SSIDFilter_IdColumn] = value;
-                }
-            }
-
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSSIDFilter.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SSIDFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDFilter.Profile_IdColumn] = value;
-                }
-            }
-
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SSIDFilter"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SSIDFilter"]);
-                }
-            }
-
-            public bool IsEnableFilterNull() {
-                return this.IsNull(this.tableSSIDFilter.EnableFilterColumn);
-            }
-
-            public void SetEnableFilterNull() {
-                this[this.tableSSIDFilter.EnableFilterColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSSIDFilter.Profile_IdColumn);
-            }
-
-            public void SetProfile_IdNull() {
-                this[this.tableSSIDFilter.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-
-            public SSIDsRow[] GetSSIDsRows() {
-                if ((this.Table.ChildRelations["SSIDFilter_SSIDs"] == null)) {
-                    return new SSIDsRow[0];
-                }
-                else {
-                    return ((SSIDsRow[])(base.GetChildRows(this.Table.ChildRelations["SSIDFilter_SSIDs"])));
-                }
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SSIDFilterRowChangeEvent : global::System.EventArgs {
-
-            private SSIDFilterRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SSIDFilterRowChangeEvent(SSIDFilterRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SSIDFilterRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SSIDsDataTable : global::System.Data.TypedTableBase<SSIDsRow> {
             private global::System.Data.DataColumn columnName;
             private global::System.Data.DataColumn columnchecked;
@@ -13146,27 +6785,6 @@ namespace ToolLibWc {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public SSIDsRow this[int index] {
-                get {
-                    return ((SSIDsRow)(this.Rows[index]));
-                }
-            }
-
-            public event SSIDsRowChangeEventHandler SSIDsRowChanging;
-
-            public event SSIDsRowChangeEventHandler SSIDsRowChanged;
-
-            public event SSIDsRowChangeEventHandler SSIDsRowDeleting;
-
-            public event SSIDsRowChangeEventHandler SSIDsRowDeleted;
-
             public void AddSSIDsRow(SSIDsRow row) {
                 this.Rows.Add(row);
             }
@@ -13209,48 +6827,8 @@ namespace ToolLibWc {
                 return typeof(SSIDsRow);
             }
 
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SSIDsRowChanged != null)) {
-                    this.SSIDsRowChanged(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SSIDsRowChanging != null)) {
-                    this.SSIDsRowChanging(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SSIDsRowDeleted != null)) {
-                    this.SSIDsRowDeleted(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SSIDsRowDeleting != null)) {
-                    this.SSIDsRowDeleting(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-
             public void RemoveSSIDsRow(SSIDsRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                WaffleProfileDS ds = new WaffleProfileDS();
-                global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-                any.Namespace = ds.Namespace;
-                sequence.Items.Add(any);
-                type.Particle = sequence;
-                xs.Add(ds.GetSchemaSerializable());
-                return type;
             }
         }
 
@@ -13294,80 +6872,6 @@ namespace ToolLibWc {
                 }
             }
 
-            public int SSIDFilter_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSSIDs.SSIDFilter_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSIDFilter_Id\' in table \'SSIDs\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDs.SSIDFilter_IdColumn] = value;
-                }
-            }
-
-            public SSIDFilterRow SSIDFilterRow {
-                get {
-                    return ((SSIDFilterRow)(this.GetParentRow(this.Table.ParentRelations["SSIDFilter_SSIDs"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SSIDFilter_SSIDs"]);
-                }
-            }
-
-            public bool IsNameNull() {
-                return this.IsNull(this.tableSSIDs.NameColumn);
-            }
-
-            public void SetNameNull() {
-                this[this.tableSSIDs.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool Is_checkedNull() {
-                return this.IsNull(this.tableSSIDs.checkedColumn);
-            }
-
-            public void Set_checkedNull() {
-                this[this.tableSSIDs.checkedColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSSIDFilter_IdNull() {
-                return this.IsNull(this.tableSSIDs.SSIDFilter_IdColumn);
-            }
-
-            public void SetSSIDFilter_IdNull() {
-                this[this.tableSSIDs.SSIDFilter_IdColumn] = global::System.Convert.DBNull;
-            }
-
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SSIDsRowChangeEvent : global::System.EventArgs {
-
-            private SSIDsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public SSIDsRowChangeEvent(SSIDsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public SSIDsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
 
     }

@@ -494,246 +494,6 @@ namespace ToolLibWc {
             return false;
         }
         
-        private bool ShouldSerializeSession() {
-            return false;
-        }
-        
-        private bool ShouldSerializeDeviceUsed() {
-            return false;
-        }
-        
-        private bool ShouldSerializeConfigUsed() {
-            return false;
-        }
-        
-        private bool ShouldSerializeProfile() {
-            return false;
-        }
-        
-        private bool ShouldSerializeFrequencyBands() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAP() {
-            return false;
-        }
-        
-        private bool ShouldSerializeNetwork() {
-            return false;
-        }
-        
-        private bool ShouldSerializeIPConfiguration() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSecurity() {
-            return false;
-        }
-        
-        private bool ShouldSerializeIEEE8021X() {
-            return false;
-        }
-        
-        private bool ShouldSerializeWEPCKIP() {
-            return false;
-        }
-        
-        private bool ShouldSerializeCiscoOptions() {
-            return false;
-        }
-        
-        private bool ShouldSerializeWPA() {
-            return false;
-        }
-        
-        private bool ShouldSerializePing() {
-            return false;
-        }
-        
-        private bool ShouldSerializeHTTPGET() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAPListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAPVirtualAPListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAPPhysicalAPListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeNetworkListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeNetworkAPListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeChannelSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeChannelVirtualAPListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeChannelPhysicalAPListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSound() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSignalMetrics() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSignal() {
-            return false;
-        }
-        
-        private bool ShouldSerializeNoise() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSignalToNoise() {
-            return false;
-        }
-        
-        private bool ShouldSerializeWiFiTraffic() {
-            return false;
-        }
-        
-        private bool ShouldSerializeNonWiFiNoise() {
-            return false;
-        }
-        
-        private bool ShouldSerializeCHOccupancy() {
-            return false;
-        }
-        
-        private bool ShouldSerializeCHOverlap() {
-            return false;
-        }
-        
-        private bool ShouldSerializePktRetryRate() {
-            return false;
-        }
-        
-        private bool ShouldSerializeTxRate() {
-            return false;
-        }
-        
-        private bool ShouldSerializeClientListSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSignalOffsets() {
-            return false;
-        }
-        
-        private bool ShouldSerializeChOffset() {
-            return false;
-        }
-        
-        private bool ShouldSerializeClientsOfApsSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeClientsOnChannelsSettings() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSignalLevelFilter() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSSIDFilter() {
-            return false;
-        }
-        
-        private bool ShouldSerializeSSIDs() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAPFound() {
-            return false;
-        }
-        
-        private bool ShouldSerializeCF() {
-            return false;
-        }
-        
-        private bool ShouldSerializeChannelData() {
-            return false;
-        }
-        
-        private bool ShouldSerializeClient() {
-            return false;
-        }
-        
-        private bool ShouldSerializeNetworkFound() {
-            return false;
-        }
-        
-        private bool ShouldSerializePhysicalAPFound() {
-            return false;
-        }
-        
-        private bool ShouldSerializeConnection() {
-            return false;
-        }
-        
-        private bool ShouldSerializeLogItem() {
-            return false;
-        }
-        
-        private bool ShouldSerializeConnectionStep() {
-            return false;
-        }
-        
-        private bool ShouldSerializePingResult() {
-            return false;
-        }
-        
-        private bool ShouldSerializePingListResult() {
-            return false;
-        }
-        
-        private bool ShouldSerializeHTTPGETResult() {
-            return false;
-        }
-        
-        private bool ShouldSerializeGETStats() {
-            return false;
-        }
-        
-        private bool ShouldSerializeTcpResult_C() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAT() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAT_TrView() {
-            return false;
-        }
-        
-        private bool ShouldSerializeParam() {
-            return false;
-        }
-        
-        private bool ShouldSerializeAT_Thresh() {
-            return false;
-        }
-        
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -785,131 +545,10 @@ namespace ToolLibWc {
             return type;
         }
         
-        public delegate void SessionRowChangeEventHandler(object sender, SessionRowChangeEvent e);
-        
-        public delegate void DeviceUsedRowChangeEventHandler(object sender, DeviceUsedRowChangeEvent e);
-        
-        public delegate void ConfigUsedRowChangeEventHandler(object sender, ConfigUsedRowChangeEvent e);
-        
-        public delegate void ProfileRowChangeEventHandler(object sender, ProfileRowChangeEvent e);
-        
-        public delegate void FrequencyBandsRowChangeEventHandler(object sender, FrequencyBandsRowChangeEvent e);
-        
-        public delegate void APRowChangeEventHandler(object sender, APRowChangeEvent e);
-        
-        public delegate void NetworkRowChangeEventHandler(object sender, NetworkRowChangeEvent e);
-        
-        public delegate void IPConfigurationRowChangeEventHandler(object sender, IPConfigurationRowChangeEvent e);
-        
-        public delegate void SecurityRowChangeEventHandler(object sender, SecurityRowChangeEvent e);
-        
-        public delegate void IEEE8021XRowChangeEventHandler(object sender, IEEE8021XRowChangeEvent e);
-        
-        public delegate void WEPCKIPRowChangeEventHandler(object sender, WEPCKIPRowChangeEvent e);
-        
-        public delegate void CiscoOptionsRowChangeEventHandler(object sender, CiscoOptionsRowChangeEvent e);
-        
-        public delegate void WPARowChangeEventHandler(object sender, WPARowChangeEvent e);
-        
-        public delegate void PingRowChangeEventHandler(object sender, PingRowChangeEvent e);
-        
-        public delegate void HTTPGETRowChangeEventHandler(object sender, HTTPGETRowChangeEvent e);
-        
-        public delegate void APListSettingsRowChangeEventHandler(object sender, APListSettingsRowChangeEvent e);
-        
-        public delegate void APVirtualAPListSettingsRowChangeEventHandler(object sender, APVirtualAPListSettingsRowChangeEvent e);
-        
-        public delegate void APPhysicalAPListSettingsRowChangeEventHandler(object sender, APPhysicalAPListSettingsRowChangeEvent e);
-        
-        public delegate void NetworkListSettingsRowChangeEventHandler(object sender, NetworkListSettingsRowChangeEvent e);
-        
-        public delegate void NetworkAPListSettingsRowChangeEventHandler(object sender, NetworkAPListSettingsRowChangeEvent e);
-        
-        public delegate void ChannelSettingsRowChangeEventHandler(object sender, ChannelSettingsRowChangeEvent e);
-        
-        public delegate void ChannelVirtualAPListSettingsRowChangeEventHandler(object sender, ChannelVirtualAPListSettingsRowChangeEvent e);
-        
-        public delegate void ChannelPhysicalAPListSettingsRowChangeEventHandler(object sender, ChannelPhysicalAPListSettingsRowChangeEvent e);
-        
-        public delegate void SoundRowChangeEventHandler(object sender, SoundRowChangeEvent e);
-        
-        public delegate void SignalMetricsRowChangeEventHandler(object sender, SignalMetricsRowChangeEvent e);
-        
-        public delegate void SignalRowChangeEventHandler(object sender, SignalRowChangeEvent e);
-        
-        public delegate void NoiseRowChangeEventHandler(object sender, NoiseRowChangeEvent e);
-        
-        public delegate void SignalToNoiseRowChangeEventHandler(object sender, SignalToNoiseRowChangeEvent e);
-        
-        public delegate void WiFiTrafficRowChangeEventHandler(object sender, WiFiTrafficRowChangeEvent e);
-        
-        public delegate void NonWiFiNoiseRowChangeEventHandler(object sender, NonWiFiNoiseRowChangeEvent e);
-        
-        public delegate void CHOccupancyRowChangeEventHandler(object sender, CHOccupancyRowChangeEvent e);
-        
-        public delegate void CHOverlapRowChangeEventHandler(object sender, CHOverlapRowChangeEvent e);
-        
-        public delegate void PktRetryRateRowChangeEventHandler(object sender, PktRetryRateRowChangeEvent e);
-        
-        public delegate void TxRateRowChangeEventHandler(object sender, TxRateRowChangeEvent e);
-        
-        public delegate void ClientListSettingsRowChangeEventHandler(object sender, ClientListSettingsRowChangeEvent e);
-        
-        public delegate void SignalOffsetsRowChangeEventHandler(object sender, SignalOffsetsRowChangeEvent e);
-        
-        public delegate void ChOffsetRowChangeEventHandler(object sender, ChOffsetRowChangeEvent e);
-        
-        public delegate void ClientsOfApsSettingsRowChangeEventHandler(object sender, ClientsOfApsSettingsRowChangeEvent e);
-        
-        public delegate void ClientsOnChannelsSettingsRowChangeEventHandler(object sender, ClientsOnChannelsSettingsRowChangeEvent e);
-        
-        public delegate void SignalLevelFilterRowChangeEventHandler(object sender, SignalLevelFilterRowChangeEvent e);
-        
-        public delegate void SSIDFilterRowChangeEventHandler(object sender, SSIDFilterRowChangeEvent e);
-        
-        public delegate void SSIDsRowChangeEventHandler(object sender, SSIDsRowChangeEvent e);
-        
-        public delegate void APFoundRowChangeEventHandler(object sender, APFoundRowChangeEvent e);
-        
-        public delegate void CFRowChangeEventHandler(object sender, CFRowChangeEvent e);
-        
-        public delegate void ChannelDataRowChangeEventHandler(object sender, ChannelDataRowChangeEvent e);
-        
-        public delegate void ClientRowChangeEventHandler(object sender, ClientRowChangeEvent e);
-        
-        public delegate void NetworkFoundRowChangeEventHandler(object sender, NetworkFoundRowChangeEvent e);
-        
-        public delegate void PhysicalAPFoundRowChangeEventHandler(object sender, PhysicalAPFoundRowChangeEvent e);
-        
-        public delegate void ConnectionRowChangeEventHandler(object sender, ConnectionRowChangeEvent e);
-        
-        public delegate void LogItemRowChangeEventHandler(object sender, LogItemRowChangeEvent e);
-        
-        public delegate void ConnectionStepRowChangeEventHandler(object sender, ConnectionStepRowChangeEvent e);
-        
-        public delegate void PingResultRowChangeEventHandler(object sender, PingResultRowChangeEvent e);
-        
-        public delegate void PingListResultRowChangeEventHandler(object sender, PingListResultRowChangeEvent e);
-        
-        public delegate void HTTPGETResultRowChangeEventHandler(object sender, HTTPGETResultRowChangeEvent e);
-        
-        public delegate void GETStatsRowChangeEventHandler(object sender, GETStatsRowChangeEvent e);
-        
-        public delegate void TcpResult_CRowChangeEventHandler(object sender, TcpResult_CRowChangeEvent e);
-        
-        public delegate void ATRowChangeEventHandler(object sender, ATRowChangeEvent e);
-        
-        public delegate void AT_TrViewRowChangeEventHandler(object sender, AT_TrViewRowChangeEvent e);
-        
-        public delegate void ParamRowChangeEventHandler(object sender, ParamRowChangeEvent e);
-        
-        public delegate void AT_ThreshRowChangeEventHandler(object sender, AT_ThreshRowChangeEvent e);
-        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SessionDataTable : global::System.Data.TypedTableBase<SessionRow> {
             
             private global::System.Data.DataColumn columnProfileName;
@@ -992,18 +631,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public event SessionRowChangeEventHandler SessionRowChanging;
-            
-            public event SessionRowChangeEventHandler SessionRowChanged;
-            
-            public event SessionRowChangeEventHandler SessionRowDeleting;
-            
-            public event SessionRowChangeEventHandler SessionRowDeleted;
-            
-            public void AddSessionRow(SessionRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 SessionDataTable cln = ((SessionDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1040,10 +667,6 @@ namespace ToolLibWc {
                 this.columnSession_Id.Unique = true;
             }
             
-            public SessionRow NewSessionRow() {
-                return ((SessionRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SessionRow(builder);
             }
@@ -1052,37 +675,6 @@ namespace ToolLibWc {
                 return typeof(SessionRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SessionRowChanged != null)) {
-                    this.SessionRowChanged(this, new SessionRowChangeEvent(((SessionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SessionRowChanging != null)) {
-                    this.SessionRowChanging(this, new SessionRowChangeEvent(((SessionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SessionRowDeleted != null)) {
-                    this.SessionRowDeleted(this, new SessionRowChangeEvent(((SessionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SessionRowDeleting != null)) {
-                    this.SessionRowDeleting(this, new SessionRowChangeEvent(((SessionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSessionRow(SessionRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -1095,34 +687,6 @@ namespace ToolLibWc {
             internal SessionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSession = ((SessionDataTable)(this.Table));
-            }
-            
-            public string ProfileName {
-                get {
-                    try {
-                        return ((string)(this[this.tableSession.ProfileNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProfileName\' in table \'Session\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSession.ProfileNameColumn] = value;
-                }
-            }
-            
-            public string SessionNotes {
-                get {
-                    try {
-                        return ((string)(this[this.tableSession.SessionNotesColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SessionNotes\' in table \'Session\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSession.SessionNotesColumn] = value;
-                }
             }
             
             public uint SessionDateTime {
@@ -1153,134 +717,20 @@ namespace ToolLibWc {
                 }
             }
             
-            public bool IsProfileNameNull() {
-                return this.IsNull(this.tableSession.ProfileNameColumn);
-            }
-            
-            public void SetProfileNameNull() {
-                this[this.tableSession.ProfileNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSessionNotesNull() {
-                return this.IsNull(this.tableSession.SessionNotesColumn);
-            }
-            
-            public void SetSessionNotesNull() {
-                this[this.tableSession.SessionNotesColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsSessionDateTimeNull() {
                 return this.IsNull(this.tableSession.SessionDateTimeColumn);
-            }
-            
-            public void SetSessionDateTimeNull() {
-                this[this.tableSession.SessionDateTimeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsSessionDurationNull() {
                 return this.IsNull(this.tableSession.SessionDurationColumn);
             }
             
-            public void SetSessionDurationNull() {
-                this[this.tableSession.SessionDurationColumn] = global::System.Convert.DBNull;
-            }
-            
-            public DeviceUsedRow[] GetDeviceUsedRows() {
-                if ((this.Table.ChildRelations["Session_DeviceUsed"] == null)) {
-                    return new DeviceUsedRow[0];
-                }
-                else {
-                    return ((DeviceUsedRow[])(base.GetChildRows(this.Table.ChildRelations["Session_DeviceUsed"])));
-                }
-            }
-            
-            public ConfigUsedRow[] GetConfigUsedRows() {
-                if ((this.Table.ChildRelations["Session_ConfigUsed"] == null)) {
-                    return new ConfigUsedRow[0];
-                }
-                else {
-                    return ((ConfigUsedRow[])(base.GetChildRows(this.Table.ChildRelations["Session_ConfigUsed"])));
-                }
-            }
-            
-            public ProfileRow[] GetProfileRows() {
-                if ((this.Table.ChildRelations["Session_Profile"] == null)) {
-                    return new ProfileRow[0];
-                }
-                else {
-                    return ((ProfileRow[])(base.GetChildRows(this.Table.ChildRelations["Session_Profile"])));
-                }
-            }
-            
-            public APFoundRow[] GetAPFoundRows() {
-                if ((this.Table.ChildRelations["Session_APFound"] == null)) {
-                    return new APFoundRow[0];
-                }
-                else {
-                    return ((APFoundRow[])(base.GetChildRows(this.Table.ChildRelations["Session_APFound"])));
-                }
-            }
-            
-            public ChannelDataRow[] GetChannelDataRows() {
-                if ((this.Table.ChildRelations["Session_ChannelData"] == null)) {
-                    return new ChannelDataRow[0];
-                }
-                else {
-                    return ((ChannelDataRow[])(base.GetChildRows(this.Table.ChildRelations["Session_ChannelData"])));
-                }
-            }
-            
-            public ClientRow[] GetClientRows() {
-                if ((this.Table.ChildRelations["Session_Client"] == null)) {
-                    return new ClientRow[0];
-                }
-                else {
-                    return ((ClientRow[])(base.GetChildRows(this.Table.ChildRelations["Session_Client"])));
-                }
-            }
-            
-            public NetworkFoundRow[] GetNetworkFoundRows() {
-                if ((this.Table.ChildRelations["Session_NetworkFound"] == null)) {
-                    return new NetworkFoundRow[0];
-                }
-                else {
-                    return ((NetworkFoundRow[])(base.GetChildRows(this.Table.ChildRelations["Session_NetworkFound"])));
-                }
-            }
-            
-            public PhysicalAPFoundRow[] GetPhysicalAPFoundRows() {
-                if ((this.Table.ChildRelations["Session_PhysicalAPFound"] == null)) {
-                    return new PhysicalAPFoundRow[0];
-                }
-                else {
-                    return ((PhysicalAPFoundRow[])(base.GetChildRows(this.Table.ChildRelations["Session_PhysicalAPFound"])));
-                }
-            }
-            
-            public ConnectionRow[] GetConnectionRows() {
-                if ((this.Table.ChildRelations["Session_Connection"] == null)) {
-                    return new ConnectionRow[0];
-                }
-                else {
-                    return ((ConnectionRow[])(base.GetChildRows(this.Table.ChildRelations["Session_Connection"])));
-                }
-            }
-            
-            public ATRow[] GetATRows() {
-                if ((this.Table.ChildRelations["Session_AT"] == null)) {
-                    return new ATRow[0];
-                }
-                else {
-                    return ((ATRow[])(base.GetChildRows(this.Table.ChildRelations["Session_AT"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DeviceUsedDataTable : global::System.Data.TypedTableBase<DeviceUsedRow> {
             
             private global::System.Data.DataColumn columnSerialNumber;
@@ -1395,18 +845,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public event DeviceUsedRowChangeEventHandler DeviceUsedRowChanging;
-            
-            public event DeviceUsedRowChangeEventHandler DeviceUsedRowChanged;
-            
-            public event DeviceUsedRowChangeEventHandler DeviceUsedRowDeleting;
-            
-            public event DeviceUsedRowChangeEventHandler DeviceUsedRowDeleted;
-            
-            public void AddDeviceUsedRow(DeviceUsedRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 DeviceUsedDataTable cln = ((DeviceUsedDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1450,10 +888,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSession_Id);
             }
             
-            public DeviceUsedRow NewDeviceUsedRow() {
-                return ((DeviceUsedRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DeviceUsedRow(builder);
             }
@@ -1462,37 +896,6 @@ namespace ToolLibWc {
                 return typeof(DeviceUsedRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.DeviceUsedRowChanged != null)) {
-                    this.DeviceUsedRowChanged(this, new DeviceUsedRowChangeEvent(((DeviceUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.DeviceUsedRowChanging != null)) {
-                    this.DeviceUsedRowChanging(this, new DeviceUsedRowChangeEvent(((DeviceUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.DeviceUsedRowDeleted != null)) {
-                    this.DeviceUsedRowDeleted(this, new DeviceUsedRowChangeEvent(((DeviceUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.DeviceUsedRowDeleting != null)) {
-                    this.DeviceUsedRowDeleting(this, new DeviceUsedRowChangeEvent(((DeviceUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveDeviceUsedRow(DeviceUsedRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -1507,219 +910,12 @@ namespace ToolLibWc {
                 this.tableDeviceUsed = ((DeviceUsedDataTable)(this.Table));
             }
             
-            public string SerialNumber {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.SerialNumberColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNumber\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.SerialNumberColumn] = value;
-                }
-            }
-            
-            public string WaffleMAC {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.WaffleMACColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WaffleMAC\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.WaffleMACColumn] = value;
-                }
-            }
-            
-            public string UIVersion {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.UIVersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UIVersion\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.UIVersionColumn] = value;
-                }
-            }
-            
-            public string NetVersion {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.NetVersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NetVersion\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.NetVersionColumn] = value;
-                }
-            }
-            
-            public string HWVersion {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.HWVersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HWVersion\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.HWVersionColumn] = value;
-                }
-            }
-            
-            public string RadioVersion {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.RadioVersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RadioVersion\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.RadioVersionColumn] = value;
-                }
-            }
-            
-            public string FUSBVersion {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.FUSBVersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FUSBVersion\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.FUSBVersionColumn] = value;
-                }
-            }
-            
-            public string FUSBReflasher {
-                get {
-                    try {
-                        return ((string)(this[this.tableDeviceUsed.FUSBReflasherColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FUSBReflasher\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.FUSBReflasherColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableDeviceUsed.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'DeviceUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDeviceUsed.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_DeviceUsed"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_DeviceUsed"]);
-                }
-            }
-            
-            public bool IsSerialNumberNull() {
-                return this.IsNull(this.tableDeviceUsed.SerialNumberColumn);
-            }
-            
-            public void SetSerialNumberNull() {
-                this[this.tableDeviceUsed.SerialNumberColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsWaffleMACNull() {
-                return this.IsNull(this.tableDeviceUsed.WaffleMACColumn);
-            }
-            
-            public void SetWaffleMACNull() {
-                this[this.tableDeviceUsed.WaffleMACColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsUIVersionNull() {
-                return this.IsNull(this.tableDeviceUsed.UIVersionColumn);
-            }
-            
-            public void SetUIVersionNull() {
-                this[this.tableDeviceUsed.UIVersionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNetVersionNull() {
-                return this.IsNull(this.tableDeviceUsed.NetVersionColumn);
-            }
-            
-            public void SetNetVersionNull() {
-                this[this.tableDeviceUsed.NetVersionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsHWVersionNull() {
-                return this.IsNull(this.tableDeviceUsed.HWVersionColumn);
-            }
-            
-            public void SetHWVersionNull() {
-                this[this.tableDeviceUsed.HWVersionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsRadioVersionNull() {
-                return this.IsNull(this.tableDeviceUsed.RadioVersionColumn);
-            }
-            
-            public void SetRadioVersionNull() {
-                this[this.tableDeviceUsed.RadioVersionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsFUSBVersionNull() {
-                return this.IsNull(this.tableDeviceUsed.FUSBVersionColumn);
-            }
-            
-            public void SetFUSBVersionNull() {
-                this[this.tableDeviceUsed.FUSBVersionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsFUSBReflasherNull() {
-                return this.IsNull(this.tableDeviceUsed.FUSBReflasherColumn);
-            }
-            
-            public void SetFUSBReflasherNull() {
-                this[this.tableDeviceUsed.FUSBReflasherColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableDeviceUsed.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableDeviceUsed.Session_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ConfigUsedDataTable : global::System.Data.TypedTableBase<ConfigUsedRow> {
             
             private global::System.Data.DataColumn columnInternalRegion;
@@ -1802,18 +998,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public event ConfigUsedRowChangeEventHandler ConfigUsedRowChanging;
-            
-            public event ConfigUsedRowChangeEventHandler ConfigUsedRowChanged;
-            
-            public event ConfigUsedRowChangeEventHandler ConfigUsedRowDeleting;
-            
-            public event ConfigUsedRowChangeEventHandler ConfigUsedRowDeleted;
-            
-            public void AddConfigUsedRow(ConfigUsedRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ConfigUsedDataTable cln = ((ConfigUsedDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1845,10 +1029,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSession_Id);
             }
             
-            public ConfigUsedRow NewConfigUsedRow() {
-                return ((ConfigUsedRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ConfigUsedRow(builder);
             }
@@ -1857,37 +1037,6 @@ namespace ToolLibWc {
                 return typeof(ConfigUsedRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ConfigUsedRowChanged != null)) {
-                    this.ConfigUsedRowChanged(this, new ConfigUsedRowChangeEvent(((ConfigUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ConfigUsedRowChanging != null)) {
-                    this.ConfigUsedRowChanging(this, new ConfigUsedRowChangeEvent(((ConfigUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ConfigUsedRowDeleted != null)) {
-                    this.ConfigUsedRowDeleted(this, new ConfigUsedRowChangeEvent(((ConfigUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ConfigUsedRowDeleting != null)) {
-                    this.ConfigUsedRowDeleting(this, new ConfigUsedRowChangeEvent(((ConfigUsedRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveConfigUsedRow(ConfigUsedRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -1900,20 +1049,6 @@ namespace ToolLibWc {
             internal ConfigUsedRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableConfigUsed = ((ConfigUsedDataTable)(this.Table));
-            }
-            
-            public string InternalRegion {
-                get {
-                    try {
-                        return ((string)(this[this.tableConfigUsed.InternalRegionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'InternalRegion\' in table \'ConfigUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConfigUsed.InternalRegionColumn] = value;
-                }
             }
             
             public int Language {
@@ -1944,89 +1079,20 @@ namespace ToolLibWc {
                 }
             }
             
-            public string AllowedChannels {
-                get {
-                    try {
-                        return ((string)(this[this.tableConfigUsed.AllowedChannelsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AllowedChannels\' in table \'ConfigUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConfigUsed.AllowedChannelsColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableConfigUsed.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'ConfigUsed\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConfigUsed.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_ConfigUsed"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_ConfigUsed"]);
-                }
-            }
-            
-            public bool IsInternalRegionNull() {
-                return this.IsNull(this.tableConfigUsed.InternalRegionColumn);
-            }
-            
-            public void SetInternalRegionNull() {
-                this[this.tableConfigUsed.InternalRegionColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsLanguageNull() {
                 return this.IsNull(this.tableConfigUsed.LanguageColumn);
-            }
-            
-            public void SetLanguageNull() {
-                this[this.tableConfigUsed.LanguageColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsUIRegionNull() {
                 return this.IsNull(this.tableConfigUsed.UIRegionColumn);
             }
             
-            public void SetUIRegionNull() {
-                this[this.tableConfigUsed.UIRegionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAllowedChannelsNull() {
-                return this.IsNull(this.tableConfigUsed.AllowedChannelsColumn);
-            }
-            
-            public void SetAllowedChannelsNull() {
-                this[this.tableConfigUsed.AllowedChannelsColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableConfigUsed.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableConfigUsed.Session_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProfileDataTable : global::System.Data.TypedTableBase<ProfileRow> {
             
             private global::System.Data.DataColumn columnVersion;
@@ -2106,144 +1172,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn VersionColumn {
-                get {
-                    return this.columnVersion;
-                }
-            }
-            
-            public global::System.Data.DataColumn OriginalProfileColumn {
-                get {
-                    return this.columnOriginalProfile;
-                }
-            }
-            
-            public global::System.Data.DataColumn OriginalProfileTimestampColumn {
-                get {
-                    return this.columnOriginalProfileTimestamp;
-                }
-            }
-            
-            public global::System.Data.DataColumn AlteredColumn {
-                get {
-                    return this.columnAltered;
-                }
-            }
-            
-            public global::System.Data.DataColumn ProfileIDColumn {
-                get {
-                    return this.columnProfileID;
-                }
-            }
-            
-            public global::System.Data.DataColumn AESCheckColumn {
-                get {
-                    return this.columnAESCheck;
-                }
-            }
-            
-            public global::System.Data.DataColumn AESCheckNetColumn {
-                get {
-                    return this.columnAESCheckNet;
-                }
-            }
-            
-            public global::System.Data.DataColumn DateCreatedColumn {
-                get {
-                    return this.columnDateCreated;
-                }
-            }
-            
-            public global::System.Data.DataColumn DateModifiedColumn {
-                get {
-                    return this.columnDateModified;
-                }
-            }
-            
-            public global::System.Data.DataColumn LanguageColumn {
-                get {
-                    return this.columnLanguage;
-                }
-            }
-            
-            public global::System.Data.DataColumn RegionColumn {
-                get {
-                    return this.columnRegion;
-                }
-            }
-            
-            public global::System.Data.DataColumn ActiveScanningModeColumn {
-                get {
-                    return this.columnActiveScanningMode;
-                }
-            }
-            
-            public global::System.Data.DataColumn PingGatewayColumn {
-                get {
-                    return this.columnPingGateway;
-                }
-            }
-            
-            public global::System.Data.DataColumn PingDNS1Column {
-                get {
-                    return this.columnPingDNS1;
-                }
-            }
-            
-            public global::System.Data.DataColumn PingDNS2Column {
-                get {
-                    return this.columnPingDNS2;
-                }
-            }
-            
-            public global::System.Data.DataColumn PingDHCPColumn {
-                get {
-                    return this.columnPingDHCP;
-                }
-            }
-            
-            public global::System.Data.DataColumn AgingColumn {
-                get {
-                    return this.columnAging;
-                }
-            }
-            
-            public global::System.Data.DataColumn ApGroupingColumn {
-                get {
-                    return this.columnApGrouping;
-                }
-            }
-            
-            public global::System.Data.DataColumn ClientsSort1Column {
-                get {
-                    return this.columnClientsSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn DoHealthConnectsColumn {
-                get {
-                    return this.columnDoHealthConnects;
-                }
-            }
-            
-            public global::System.Data.DataColumn DoRogueTest_CColumn {
-                get {
-                    return this.columnDoRogueTest_C;
-                }
-            }
-            
-            public global::System.Data.DataColumn SetAclDefault_CColumn {
-                get {
-                    return this.columnSetAclDefault_C;
-                }
-            }
-            
-            public global::System.Data.DataColumn HideHealthSavePopupColumn {
-                get {
-                    return this.columnHideHealthSavePopup;
-                }
-            }
-            
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
@@ -2261,24 +1189,6 @@ namespace ToolLibWc {
                 get {
                     return this.Rows.Count;
                 }
-            }
-            
-            public ProfileRow this[int index] {
-                get {
-                    return ((ProfileRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ProfileRowChangeEventHandler ProfileRowChanging;
-            
-            public event ProfileRowChangeEventHandler ProfileRowChanged;
-            
-            public event ProfileRowChangeEventHandler ProfileRowDeleting;
-            
-            public event ProfileRowChangeEventHandler ProfileRowDeleted;
-            
-            public void AddProfileRow(ProfileRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -2377,10 +1287,6 @@ namespace ToolLibWc {
                 this.columnProfile_Id.Unique = true;
             }
             
-            public ProfileRow NewProfileRow() {
-                return ((ProfileRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProfileRow(builder);
             }
@@ -2389,37 +1295,6 @@ namespace ToolLibWc {
                 return typeof(ProfileRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ProfileRowChanged != null)) {
-                    this.ProfileRowChanged(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ProfileRowChanging != null)) {
-                    this.ProfileRowChanging(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ProfileRowDeleted != null)) {
-                    this.ProfileRowDeleted(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ProfileRowDeleting != null)) {
-                    this.ProfileRowDeleting(this, new ProfileRowChangeEvent(((ProfileRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveProfileRow(ProfileRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -2434,693 +1309,12 @@ namespace ToolLibWc {
                 this.tableProfile = ((ProfileDataTable)(this.Table));
             }
             
-            public string Version {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.VersionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Version\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.VersionColumn] = value;
-                }
-            }
-            
-            public string OriginalProfile {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.OriginalProfileColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalProfile\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.OriginalProfileColumn] = value;
-                }
-            }
-            
-            public string OriginalProfileTimestamp {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.OriginalProfileTimestampColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalProfileTimestamp\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.OriginalProfileTimestampColumn] = value;
-                }
-            }
-            
-            public string Altered {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.AlteredColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Altered\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.AlteredColumn] = value;
-                }
-            }
-            
-            public string ProfileID {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.ProfileIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProfileID\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.ProfileIDColumn] = value;
-                }
-            }
-            
-            public string AESCheck {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.AESCheckColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AESCheck\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.AESCheckColumn] = value;
-                }
-            }
-            
-            public string AESCheckNet {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.AESCheckNetColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AESCheckNet\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.AESCheckNetColumn] = value;
-                }
-            }
-            
-            public string DateCreated {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.DateCreatedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DateCreated\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.DateCreatedColumn] = value;
-                }
-            }
-            
-            public string DateModified {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.DateModifiedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DateModified\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.DateModifiedColumn] = value;
-                }
-            }
-            
-            public string Language {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.LanguageColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Language\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.LanguageColumn] = value;
-                }
-            }
-            
-            public string Region {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.RegionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Region\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.RegionColumn] = value;
-                }
-            }
-            
-            public bool ActiveScanningMode {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.ActiveScanningModeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ActiveScanningMode\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.ActiveScanningModeColumn] = value;
-                }
-            }
-            
-            public bool PingGateway {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.PingGatewayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PingGateway\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.PingGatewayColumn] = value;
-                }
-            }
-            
-            public bool PingDNS1 {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.PingDNS1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PingDNS1\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.PingDNS1Column] = value;
-                }
-            }
-            
-            public bool PingDNS2 {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.PingDNS2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PingDNS2\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.PingDNS2Column] = value;
-                }
-            }
-            
-            public bool PingDHCP {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.PingDHCPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PingDHCP\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.PingDHCPColumn] = value;
-                }
-            }
-            
-            public bool Aging {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.AgingColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Aging\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.AgingColumn] = value;
-                }
-            }
-            
-            public bool ApGrouping {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.ApGroupingColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ApGrouping\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.ApGroupingColumn] = value;
-                }
-            }
-            
-            public string ClientsSort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.ClientsSort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ClientsSort1\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.ClientsSort1Column] = value;
-                }
-            }
-            
-            public bool DoHealthConnects {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.DoHealthConnectsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DoHealthConnects\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.DoHealthConnectsColumn] = value;
-                }
-            }
-            
-            public bool DoRogueTest_C {
-                get {
-                    try {
-                        return ((bool)(this[this.tableProfile.DoRogueTest_CColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DoRogueTest_C\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.DoRogueTest_CColumn] = value;
-                }
-            }
-            
-            public string SetAclDefault_C {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.SetAclDefault_CColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SetAclDefault_C\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.SetAclDefault_CColumn] = value;
-                }
-            }
-            
-            public string HideHealthSavePopup {
-                get {
-                    try {
-                        return ((string)(this[this.tableProfile.HideHealthSavePopupColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HideHealthSavePopup\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.HideHealthSavePopupColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableProfile.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'Profile\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProfile.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_Profile"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_Profile"]);
-                }
-            }
-            
-            public bool IsVersionNull() {
-                return this.IsNull(this.tableProfile.VersionColumn);
-            }
-            
-            public void SetVersionNull() {
-                this[this.tableProfile.VersionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsOriginalProfileNull() {
-                return this.IsNull(this.tableProfile.OriginalProfileColumn);
-            }
-            
-            public void SetOriginalProfileNull() {
-                this[this.tableProfile.OriginalProfileColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsOriginalProfileTimestampNull() {
-                return this.IsNull(this.tableProfile.OriginalProfileTimestampColumn);
-            }
-            
-            public void SetOriginalProfileTimestampNull() {
-                this[this.tableProfile.OriginalProfileTimestampColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAlteredNull() {
-                return this.IsNull(this.tableProfile.AlteredColumn);
-            }
-            
-            public void SetAlteredNull() {
-                this[this.tableProfile.AlteredColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfileIDNull() {
-                return this.IsNull(this.tableProfile.ProfileIDColumn);
-            }
-            
-            public void SetProfileIDNull() {
-                this[this.tableProfile.ProfileIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAESCheckNull() {
-                return this.IsNull(this.tableProfile.AESCheckColumn);
-            }
-            
-            public void SetAESCheckNull() {
-                this[this.tableProfile.AESCheckColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAESCheckNetNull() {
-                return this.IsNull(this.tableProfile.AESCheckNetColumn);
-            }
-            
-            public void SetAESCheckNetNull() {
-                this[this.tableProfile.AESCheckNetColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDateCreatedNull() {
-                return this.IsNull(this.tableProfile.DateCreatedColumn);
-            }
-            
-            public void SetDateCreatedNull() {
-                this[this.tableProfile.DateCreatedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDateModifiedNull() {
-                return this.IsNull(this.tableProfile.DateModifiedColumn);
-            }
-            
-            public void SetDateModifiedNull() {
-                this[this.tableProfile.DateModifiedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsLanguageNull() {
-                return this.IsNull(this.tableProfile.LanguageColumn);
-            }
-            
-            public void SetLanguageNull() {
-                this[this.tableProfile.LanguageColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsRegionNull() {
-                return this.IsNull(this.tableProfile.RegionColumn);
-            }
-            
-            public void SetRegionNull() {
-                this[this.tableProfile.RegionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsActiveScanningModeNull() {
-                return this.IsNull(this.tableProfile.ActiveScanningModeColumn);
-            }
-            
-            public void SetActiveScanningModeNull() {
-                this[this.tableProfile.ActiveScanningModeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPingGatewayNull() {
-                return this.IsNull(this.tableProfile.PingGatewayColumn);
-            }
-            
-            public void SetPingGatewayNull() {
-                this[this.tableProfile.PingGatewayColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPingDNS1Null() {
-                return this.IsNull(this.tableProfile.PingDNS1Column);
-            }
-            
-            public void SetPingDNS1Null() {
-                this[this.tableProfile.PingDNS1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPingDNS2Null() {
-                return this.IsNull(this.tableProfile.PingDNS2Column);
-            }
-            
-            public void SetPingDNS2Null() {
-                this[this.tableProfile.PingDNS2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPingDHCPNull() {
-                return this.IsNull(this.tableProfile.PingDHCPColumn);
-            }
-            
-            public void SetPingDHCPNull() {
-                this[this.tableProfile.PingDHCPColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAgingNull() {
-                return this.IsNull(this.tableProfile.AgingColumn);
-            }
-            
-            public void SetAgingNull() {
-                this[this.tableProfile.AgingColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsApGroupingNull() {
-                return this.IsNull(this.tableProfile.ApGroupingColumn);
-            }
-            
-            public void SetApGroupingNull() {
-                this[this.tableProfile.ApGroupingColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsClientsSort1Null() {
-                return this.IsNull(this.tableProfile.ClientsSort1Column);
-            }
-            
-            public void SetClientsSort1Null() {
-                this[this.tableProfile.ClientsSort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDoHealthConnectsNull() {
-                return this.IsNull(this.tableProfile.DoHealthConnectsColumn);
-            }
-            
-            public void SetDoHealthConnectsNull() {
-                this[this.tableProfile.DoHealthConnectsColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDoRogueTest_CNull() {
-                return this.IsNull(this.tableProfile.DoRogueTest_CColumn);
-            }
-            
-            public void SetDoRogueTest_CNull() {
-                this[this.tableProfile.DoRogueTest_CColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSetAclDefault_CNull() {
-                return this.IsNull(this.tableProfile.SetAclDefault_CColumn);
-            }
-            
-            public void SetSetAclDefault_CNull() {
-                this[this.tableProfile.SetAclDefault_CColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsHideHealthSavePopupNull() {
-                return this.IsNull(this.tableProfile.HideHealthSavePopupColumn);
-            }
-            
-            public void SetHideHealthSavePopupNull() {
-                this[this.tableProfile.HideHealthSavePopupColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableProfile.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableProfile.Session_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public FrequencyBandsRow[] GetFrequencyBandsRows() {
-                if ((this.Table.ChildRelations["Profile_FrequencyBands"] == null)) {
-                    return new FrequencyBandsRow[0];
-                }
-                else {
-                    return ((FrequencyBandsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_FrequencyBands"])));
-                }
-            }
-            
-            public APRow[] GetAPRows() {
-                if ((this.Table.ChildRelations["Profile_AP"] == null)) {
-                    return new APRow[0];
-                }
-                else {
-                    return ((APRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_AP"])));
-                }
-            }
-            
-            public NetworkRow[] GetNetworkRows() {
-                if ((this.Table.ChildRelations["Profile_Network"] == null)) {
-                    return new NetworkRow[0];
-                }
-                else {
-                    return ((NetworkRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_Network"])));
-                }
-            }
-            
-            public PingRow[] GetPingRows() {
-                if ((this.Table.ChildRelations["Profile_Ping"] == null)) {
-                    return new PingRow[0];
-                }
-                else {
-                    return ((PingRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_Ping"])));
-                }
-            }
-            
-            public HTTPGETRow[] GetHTTPGETRows() {
-                if ((this.Table.ChildRelations["Profile_HTTPGET"] == null)) {
-                    return new HTTPGETRow[0];
-                }
-                else {
-                    return ((HTTPGETRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_HTTPGET"])));
-                }
-            }
-            
-            public APListSettingsRow[] GetAPListSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_APListSettings"] == null)) {
-                    return new APListSettingsRow[0];
-                }
-                else {
-                    return ((APListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_APListSettings"])));
-                }
-            }
-            
-            public NetworkListSettingsRow[] GetNetworkListSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_NetworkListSettings"] == null)) {
-                    return new NetworkListSettingsRow[0];
-                }
-                else {
-                    return ((NetworkListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_NetworkListSettings"])));
-                }
-            }
-            
-            public ChannelSettingsRow[] GetChannelSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ChannelSettings"] == null)) {
-                    return new ChannelSettingsRow[0];
-                }
-                else {
-                    return ((ChannelSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ChannelSettings"])));
-                }
-            }
-            
-            public SoundRow[] GetSoundRows() {
-                if ((this.Table.ChildRelations["Profile_Sound"] == null)) {
-                    return new SoundRow[0];
-                }
-                else {
-                    return ((SoundRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_Sound"])));
-                }
-            }
-            
-            public SignalMetricsRow[] GetSignalMetricsRows() {
-                if ((this.Table.ChildRelations["Profile_SignalMetrics"] == null)) {
-                    return new SignalMetricsRow[0];
-                }
-                else {
-                    return ((SignalMetricsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SignalMetrics"])));
-                }
-            }
-            
-            public ClientListSettingsRow[] GetClientListSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ClientListSettings"] == null)) {
-                    return new ClientListSettingsRow[0];
-                }
-                else {
-                    return ((ClientListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ClientListSettings"])));
-                }
-            }
-            
-            public SignalOffsetsRow[] GetSignalOffsetsRows() {
-                if ((this.Table.ChildRelations["Profile_SignalOffsets"] == null)) {
-                    return new SignalOffsetsRow[0];
-                }
-                else {
-                    return ((SignalOffsetsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SignalOffsets"])));
-                }
-            }
-            
-            public ClientsOfApsSettingsRow[] GetClientsOfApsSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ClientsOfApsSettings"] == null)) {
-                    return new ClientsOfApsSettingsRow[0];
-                }
-                else {
-                    return ((ClientsOfApsSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ClientsOfApsSettings"])));
-                }
-            }
-            
-            public ClientsOnChannelsSettingsRow[] GetClientsOnChannelsSettingsRows() {
-                if ((this.Table.ChildRelations["Profile_ClientsOnChannelsSettings"] == null)) {
-                    return new ClientsOnChannelsSettingsRow[0];
-                }
-                else {
-                    return ((ClientsOnChannelsSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_ClientsOnChannelsSettings"])));
-                }
-            }
-            
-            public SignalLevelFilterRow[] GetSignalLevelFilterRows() {
-                if ((this.Table.ChildRelations["Profile_SignalLevelFilter"] == null)) {
-                    return new SignalLevelFilterRow[0];
-                }
-                else {
-                    return ((SignalLevelFilterRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SignalLevelFilter"])));
-                }
-            }
-            
-            public SSIDFilterRow[] GetSSIDFilterRows() {
-                if ((this.Table.ChildRelations["Profile_SSIDFilter"] == null)) {
-                    return new SSIDFilterRow[0];
-                }
-                else {
-                    return ((SSIDFilterRow[])(base.GetChildRows(this.Table.ChildRelations["Profile_SSIDFilter"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class FrequencyBandsDataTable : global::System.Data.TypedTableBase<FrequencyBandsRow> {
             
             private global::System.Data.DataColumn columnFreq24GHz;
@@ -3158,53 +1352,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Freq24GHzColumn {
-                get {
-                    return this.columnFreq24GHz;
-                }
-            }
-            
-            public global::System.Data.DataColumn Freq49GHzColumn {
-                get {
-                    return this.columnFreq49GHz;
-                }
-            }
-            
-            public global::System.Data.DataColumn Freq5GHzColumn {
-                get {
-                    return this.columnFreq5GHz;
-                }
-            }
-            
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public FrequencyBandsRow this[int index] {
-                get {
-                    return ((FrequencyBandsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowChanging;
-            
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowChanged;
-            
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowDeleting;
-            
-            public event FrequencyBandsRowChangeEventHandler FrequencyBandsRowDeleted;
-            
-            public void AddFrequencyBandsRow(FrequencyBandsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -3235,10 +1386,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public FrequencyBandsRow NewFrequencyBandsRow() {
-                return ((FrequencyBandsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FrequencyBandsRow(builder);
             }
@@ -3247,37 +1394,6 @@ namespace ToolLibWc {
                 return typeof(FrequencyBandsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.FrequencyBandsRowChanged != null)) {
-                    this.FrequencyBandsRowChanged(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.FrequencyBandsRowChanging != null)) {
-                    this.FrequencyBandsRowChanging(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.FrequencyBandsRowDeleted != null)) {
-                    this.FrequencyBandsRowDeleted(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.FrequencyBandsRowDeleting != null)) {
-                    this.FrequencyBandsRowDeleting(this, new FrequencyBandsRowChangeEvent(((FrequencyBandsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveFrequencyBandsRow(FrequencyBandsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -3292,109 +1408,12 @@ namespace ToolLibWc {
                 this.tableFrequencyBands = ((FrequencyBandsDataTable)(this.Table));
             }
             
-            public bool Freq24GHz {
-                get {
-                    try {
-                        return ((bool)(this[this.tableFrequencyBands.Freq24GHzColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Freq24GHz\' in table \'FrequencyBands\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFrequencyBands.Freq24GHzColumn] = value;
-                }
-            }
-            
-            public bool Freq49GHz {
-                get {
-                    try {
-                        return ((bool)(this[this.tableFrequencyBands.Freq49GHzColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Freq49GHz\' in table \'FrequencyBands\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFrequencyBands.Freq49GHzColumn] = value;
-                }
-            }
-            
-            public bool Freq5GHz {
-                get {
-                    try {
-                        return ((bool)(this[this.tableFrequencyBands.Freq5GHzColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Freq5GHz\' in table \'FrequencyBands\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFrequencyBands.Freq5GHzColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableFrequencyBands.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'FrequencyBands\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableFrequencyBands.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_FrequencyBands"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_FrequencyBands"]);
-                }
-            }
-            
-            public bool IsFreq24GHzNull() {
-                return this.IsNull(this.tableFrequencyBands.Freq24GHzColumn);
-            }
-            
-            public void SetFreq24GHzNull() {
-                this[this.tableFrequencyBands.Freq24GHzColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsFreq49GHzNull() {
-                return this.IsNull(this.tableFrequencyBands.Freq49GHzColumn);
-            }
-            
-            public void SetFreq49GHzNull() {
-                this[this.tableFrequencyBands.Freq49GHzColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsFreq5GHzNull() {
-                return this.IsNull(this.tableFrequencyBands.Freq5GHzColumn);
-            }
-            
-            public void SetFreq5GHzNull() {
-                this[this.tableFrequencyBands.Freq5GHzColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableFrequencyBands.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableFrequencyBands.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APDataTable : global::System.Data.TypedTableBase<APRow> {
             
             private global::System.Data.DataColumn columnM;
@@ -3434,59 +1453,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn MColumn {
-                get {
-                    return this.columnM;
-                }
-            }
-            
-            public global::System.Data.DataColumn NColumn {
-                get {
-                    return this.columnN;
-                }
-            }
-            
-            public global::System.Data.DataColumn AColumn {
-                get {
-                    return this.columnA;
-                }
-            }
-            
-            public global::System.Data.DataColumn V_CColumn {
-                get {
-                    return this.columnV_C;
-                }
-            }
-            
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public APRow this[int index] {
-                get {
-                    return ((APRow)(this.Rows[index]));
-                }
-            }
-            
-            public event APRowChangeEventHandler APRowChanging;
-            
-            public event APRowChangeEventHandler APRowChanged;
-            
-            public event APRowChangeEventHandler APRowDeleting;
-            
-            public event APRowChangeEventHandler APRowDeleted;
-            
-            public void AddAPRow(APRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -3520,10 +1490,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public APRow NewAPRow() {
-                return ((APRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APRow(builder);
             }
@@ -3532,37 +1498,6 @@ namespace ToolLibWc {
                 return typeof(APRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APRowChanged != null)) {
-                    this.APRowChanged(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APRowChanging != null)) {
-                    this.APRowChanging(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APRowDeleted != null)) {
-                    this.APRowDeleted(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APRowDeleting != null)) {
-                    this.APRowDeleting(this, new APRowChangeEvent(((APRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAPRow(APRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -3577,131 +1512,12 @@ namespace ToolLibWc {
                 this.tableAP = ((APDataTable)(this.Table));
             }
             
-            public string M {
-                get {
-                    try {
-                        return ((string)(this[this.tableAP.MColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'M\' in table \'AP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAP.MColumn] = value;
-                }
-            }
-            
-            public string N {
-                get {
-                    try {
-                        return ((string)(this[this.tableAP.NColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'N\' in table \'AP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAP.NColumn] = value;
-                }
-            }
-            
-            public string A {
-                get {
-                    try {
-                        return ((string)(this[this.tableAP.AColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'A\' in table \'AP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAP.AColumn] = value;
-                }
-            }
-            
-            public string V_C {
-                get {
-                    try {
-                        return ((string)(this[this.tableAP.V_CColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'V_C\' in table \'AP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAP.V_CColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAP.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'AP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAP.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_AP"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_AP"]);
-                }
-            }
-            
-            public bool IsMNull() {
-                return this.IsNull(this.tableAP.MColumn);
-            }
-            
-            public void SetMNull() {
-                this[this.tableAP.MColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNNull() {
-                return this.IsNull(this.tableAP.NColumn);
-            }
-            
-            public void SetNNull() {
-                this[this.tableAP.NColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsANull() {
-                return this.IsNull(this.tableAP.AColumn);
-            }
-            
-            public void SetANull() {
-                this[this.tableAP.AColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsV_CNull() {
-                return this.IsNull(this.tableAP.V_CColumn);
-            }
-            
-            public void SetV_CNull() {
-                this[this.tableAP.V_CColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableAP.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableAP.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkDataTable : global::System.Data.TypedTableBase<NetworkRow> {
             
             private global::System.Data.DataColumn columnSSID;
@@ -3745,36 +1561,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn SSIDColumn {
-                get {
-                    return this.columnSSID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SSIDLengthColumn {
-                get {
-                    return this.columnSSIDLength;
-                }
-            }
-            
-            public global::System.Data.DataColumn IPDHCPColumn {
-                get {
-                    return this.columnIPDHCP;
-                }
-            }
-            
-            public global::System.Data.DataColumn EncryptedColumn {
-                get {
-                    return this.columnEncrypted;
-                }
-            }
-            
-            public global::System.Data.DataColumn Encrypted2Column {
-                get {
-                    return this.columnEncrypted2;
-                }
-            }
-            
             public global::System.Data.DataColumn Network_IdColumn {
                 get {
                     return this.columnNetwork_Id;
@@ -3785,31 +1571,6 @@ namespace ToolLibWc {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public NetworkRow this[int index] {
-                get {
-                    return ((NetworkRow)(this.Rows[index]));
-                }
-            }
-            
-            public event NetworkRowChangeEventHandler NetworkRowChanging;
-            
-            public event NetworkRowChangeEventHandler NetworkRowChanged;
-            
-            public event NetworkRowChangeEventHandler NetworkRowDeleting;
-            
-            public event NetworkRowChangeEventHandler NetworkRowDeleted;
-            
-            public void AddNetworkRow(NetworkRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -3854,10 +1615,6 @@ namespace ToolLibWc {
                 this.columnNetwork_Id.Unique = true;
             }
             
-            public NetworkRow NewNetworkRow() {
-                return ((NetworkRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NetworkRow(builder);
             }
@@ -3866,37 +1623,6 @@ namespace ToolLibWc {
                 return typeof(NetworkRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkRowChanged != null)) {
-                    this.NetworkRowChanged(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkRowChanging != null)) {
-                    this.NetworkRowChanging(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkRowDeleted != null)) {
-                    this.NetworkRowDeleted(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkRowDeleting != null)) {
-                    this.NetworkRowDeleting(this, new NetworkRowChangeEvent(((NetworkRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveNetworkRow(NetworkRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -3911,171 +1637,12 @@ namespace ToolLibWc {
                 this.tableNetwork = ((NetworkDataTable)(this.Table));
             }
             
-            public string SSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetwork.SSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSID\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.SSIDColumn] = value;
-                }
-            }
-            
-            public string SSIDLength {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetwork.SSIDLengthColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSIDLength\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.SSIDLengthColumn] = value;
-                }
-            }
-            
-            public bool IPDHCP {
-                get {
-                    try {
-                        return ((bool)(this[this.tableNetwork.IPDHCPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IPDHCP\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.IPDHCPColumn] = value;
-                }
-            }
-            
-            public string Encrypted {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetwork.EncryptedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Encrypted\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.EncryptedColumn] = value;
-                }
-            }
-            
-            public string Encrypted2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetwork.Encrypted2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Encrypted2\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.Encrypted2Column] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetwork.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'Network\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetwork.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_Network"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_Network"]);
-                }
-            }
-            
-            public bool IsSSIDNull() {
-                return this.IsNull(this.tableNetwork.SSIDColumn);
-            }
-            
-            public void SetSSIDNull() {
-                this[this.tableNetwork.SSIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSSIDLengthNull() {
-                return this.IsNull(this.tableNetwork.SSIDLengthColumn);
-            }
-            
-            public void SetSSIDLengthNull() {
-                this[this.tableNetwork.SSIDLengthColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsIPDHCPNull() {
-                return this.IsNull(this.tableNetwork.IPDHCPColumn);
-            }
-            
-            public void SetIPDHCPNull() {
-                this[this.tableNetwork.IPDHCPColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEncryptedNull() {
-                return this.IsNull(this.tableNetwork.EncryptedColumn);
-            }
-            
-            public void SetEncryptedNull() {
-                this[this.tableNetwork.EncryptedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEncrypted2Null() {
-                return this.IsNull(this.tableNetwork.Encrypted2Column);
-            }
-            
-            public void SetEncrypted2Null() {
-                this[this.tableNetwork.Encrypted2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableNetwork.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableNetwork.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public IPConfigurationRow[] GetIPConfigurationRows() {
-                if ((this.Table.ChildRelations["Network_IPConfiguration"] == null)) {
-                    return new IPConfigurationRow[0];
-                }
-                else {
-                    return ((IPConfigurationRow[])(base.GetChildRows(this.Table.ChildRelations["Network_IPConfiguration"])));
-                }
-            }
-            
-            public SecurityRow[] GetSecurityRows() {
-                if ((this.Table.ChildRelations["Network_Security"] == null)) {
-                    return new SecurityRow[0];
-                }
-                else {
-                    return ((SecurityRow[])(base.GetChildRows(this.Table.ChildRelations["Network_Security"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class IPConfigurationDataTable : global::System.Data.TypedTableBase<IPConfigurationRow> {
             
             private global::System.Data.DataColumn columnIPAddress;
@@ -4117,65 +1684,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn IPAddressColumn {
-                get {
-                    return this.columnIPAddress;
-                }
-            }
-            
-            public global::System.Data.DataColumn SubnetMaskColumn {
-                get {
-                    return this.columnSubnetMask;
-                }
-            }
-            
-            public global::System.Data.DataColumn DefaultGatewayColumn {
-                get {
-                    return this.columnDefaultGateway;
-                }
-            }
-            
-            public global::System.Data.DataColumn PrimaryDNSColumn {
-                get {
-                    return this.columnPrimaryDNS;
-                }
-            }
-            
-            public global::System.Data.DataColumn SecondaryDNSColumn {
-                get {
-                    return this.columnSecondaryDNS;
-                }
-            }
-            
             public global::System.Data.DataColumn Network_IdColumn {
                 get {
                     return this.columnNetwork_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public IPConfigurationRow this[int index] {
-                get {
-                    return ((IPConfigurationRow)(this.Rows[index]));
-                }
-            }
-            
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowChanging;
-            
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowChanged;
-            
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowDeleting;
-            
-            public event IPConfigurationRowChangeEventHandler IPConfigurationRowDeleted;
-            
-            public void AddIPConfigurationRow(IPConfigurationRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -4212,10 +1724,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnNetwork_Id);
             }
             
-            public IPConfigurationRow NewIPConfigurationRow() {
-                return ((IPConfigurationRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new IPConfigurationRow(builder);
             }
@@ -4224,37 +1732,6 @@ namespace ToolLibWc {
                 return typeof(IPConfigurationRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.IPConfigurationRowChanged != null)) {
-                    this.IPConfigurationRowChanged(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.IPConfigurationRowChanging != null)) {
-                    this.IPConfigurationRowChanging(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.IPConfigurationRowDeleted != null)) {
-                    this.IPConfigurationRowDeleted(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.IPConfigurationRowDeleting != null)) {
-                    this.IPConfigurationRowDeleting(this, new IPConfigurationRowChangeEvent(((IPConfigurationRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveIPConfigurationRow(IPConfigurationRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -4269,153 +1746,12 @@ namespace ToolLibWc {
                 this.tableIPConfiguration = ((IPConfigurationDataTable)(this.Table));
             }
             
-            public string IPAddress {
-                get {
-                    try {
-                        return ((string)(this[this.tableIPConfiguration.IPAddressColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IPAddress\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.IPAddressColumn] = value;
-                }
-            }
-            
-            public string SubnetMask {
-                get {
-                    try {
-                        return ((string)(this[this.tableIPConfiguration.SubnetMaskColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SubnetMask\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.SubnetMaskColumn] = value;
-                }
-            }
-            
-            public string DefaultGateway {
-                get {
-                    try {
-                        return ((string)(this[this.tableIPConfiguration.DefaultGatewayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultGateway\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.DefaultGatewayColumn] = value;
-                }
-            }
-            
-            public string PrimaryDNS {
-                get {
-                    try {
-                        return ((string)(this[this.tableIPConfiguration.PrimaryDNSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PrimaryDNS\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.PrimaryDNSColumn] = value;
-                }
-            }
-            
-            public string SecondaryDNS {
-                get {
-                    try {
-                        return ((string)(this[this.tableIPConfiguration.SecondaryDNSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryDNS\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.SecondaryDNSColumn] = value;
-                }
-            }
-            
-            public int Network_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableIPConfiguration.Network_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Network_Id\' in table \'IPConfiguration\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIPConfiguration.Network_IdColumn] = value;
-                }
-            }
-            
-            public NetworkRow NetworkRow {
-                get {
-                    return ((NetworkRow)(this.GetParentRow(this.Table.ParentRelations["Network_IPConfiguration"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Network_IPConfiguration"]);
-                }
-            }
-            
-            public bool IsIPAddressNull() {
-                return this.IsNull(this.tableIPConfiguration.IPAddressColumn);
-            }
-            
-            public void SetIPAddressNull() {
-                this[this.tableIPConfiguration.IPAddressColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSubnetMaskNull() {
-                return this.IsNull(this.tableIPConfiguration.SubnetMaskColumn);
-            }
-            
-            public void SetSubnetMaskNull() {
-                this[this.tableIPConfiguration.SubnetMaskColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDefaultGatewayNull() {
-                return this.IsNull(this.tableIPConfiguration.DefaultGatewayColumn);
-            }
-            
-            public void SetDefaultGatewayNull() {
-                this[this.tableIPConfiguration.DefaultGatewayColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPrimaryDNSNull() {
-                return this.IsNull(this.tableIPConfiguration.PrimaryDNSColumn);
-            }
-            
-            public void SetPrimaryDNSNull() {
-                this[this.tableIPConfiguration.PrimaryDNSColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSecondaryDNSNull() {
-                return this.IsNull(this.tableIPConfiguration.SecondaryDNSColumn);
-            }
-            
-            public void SetSecondaryDNSNull() {
-                this[this.tableIPConfiguration.SecondaryDNSColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNetwork_IdNull() {
-                return this.IsNull(this.tableIPConfiguration.Network_IdColumn);
-            }
-            
-            public void SetNetwork_IdNull() {
-                this[this.tableIPConfiguration.Network_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SecurityDataTable : global::System.Data.TypedTableBase<SecurityRow> {
             
             private global::System.Data.DataColumn columnAuthenticationType;
@@ -4457,30 +1793,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn AuthenticationTypeColumn {
-                get {
-                    return this.columnAuthenticationType;
-                }
-            }
-            
-            public global::System.Data.DataColumn AuthenticationType2Column {
-                get {
-                    return this.columnAuthenticationType2;
-                }
-            }
-            
-            public global::System.Data.DataColumn EncryptionTypeColumn {
-                get {
-                    return this.columnEncryptionType;
-                }
-            }
-            
-            public global::System.Data.DataColumn EAPTypeColumn {
-                get {
-                    return this.columnEAPType;
-                }
-            }
-            
             public global::System.Data.DataColumn Security_IdColumn {
                 get {
                     return this.columnSecurity_Id;
@@ -4491,31 +1803,6 @@ namespace ToolLibWc {
                 get {
                     return this.columnNetwork_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SecurityRow this[int index] {
-                get {
-                    return ((SecurityRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SecurityRowChangeEventHandler SecurityRowChanging;
-            
-            public event SecurityRowChangeEventHandler SecurityRowChanged;
-            
-            public event SecurityRowChangeEventHandler SecurityRowDeleting;
-            
-            public event SecurityRowChangeEventHandler SecurityRowDeleted;
-            
-            public void AddSecurityRow(SecurityRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -4557,10 +1844,6 @@ namespace ToolLibWc {
                 this.columnSecurity_Id.Unique = true;
             }
             
-            public SecurityRow NewSecurityRow() {
-                return ((SecurityRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SecurityRow(builder);
             }
@@ -4569,37 +1852,6 @@ namespace ToolLibWc {
                 return typeof(SecurityRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SecurityRowChanged != null)) {
-                    this.SecurityRowChanged(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SecurityRowChanging != null)) {
-                    this.SecurityRowChanging(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SecurityRowDeleted != null)) {
-                    this.SecurityRowDeleted(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SecurityRowDeleting != null)) {
-                    this.SecurityRowDeleting(this, new SecurityRowChangeEvent(((SecurityRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSecurityRow(SecurityRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -4614,167 +1866,12 @@ namespace ToolLibWc {
                 this.tableSecurity = ((SecurityDataTable)(this.Table));
             }
             
-            public string AuthenticationType {
-                get {
-                    try {
-                        return ((string)(this[this.tableSecurity.AuthenticationTypeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AuthenticationType\' in table \'Security\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSecurity.AuthenticationTypeColumn] = value;
-                }
-            }
-            
-            public string AuthenticationType2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableSecurity.AuthenticationType2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AuthenticationType2\' in table \'Security\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSecurity.AuthenticationType2Column] = value;
-                }
-            }
-            
-            public string EncryptionType {
-                get {
-                    try {
-                        return ((string)(this[this.tableSecurity.EncryptionTypeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EncryptionType\' in table \'Security\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSecurity.EncryptionTypeColumn] = value;
-                }
-            }
-            
-            public string EAPType {
-                get {
-                    try {
-                        return ((string)(this[this.tableSecurity.EAPTypeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EAPType\' in table \'Security\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSecurity.EAPTypeColumn] = value;
-                }
-            }
-            
-            public int Network_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSecurity.Network_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Network_Id\' in table \'Security\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSecurity.Network_IdColumn] = value;
-                }
-            }
-            
-            public NetworkRow NetworkRow {
-                get {
-                    return ((NetworkRow)(this.GetParentRow(this.Table.ParentRelations["Network_Security"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Network_Security"]);
-                }
-            }
-            
-            public bool IsAuthenticationTypeNull() {
-                return this.IsNull(this.tableSecurity.AuthenticationTypeColumn);
-            }
-            
-            public void SetAuthenticationTypeNull() {
-                this[this.tableSecurity.AuthenticationTypeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAuthenticationType2Null() {
-                return this.IsNull(this.tableSecurity.AuthenticationType2Column);
-            }
-            
-            public void SetAuthenticationType2Null() {
-                this[this.tableSecurity.AuthenticationType2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEncryptionTypeNull() {
-                return this.IsNull(this.tableSecurity.EncryptionTypeColumn);
-            }
-            
-            public void SetEncryptionTypeNull() {
-                this[this.tableSecurity.EncryptionTypeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEAPTypeNull() {
-                return this.IsNull(this.tableSecurity.EAPTypeColumn);
-            }
-            
-            public void SetEAPTypeNull() {
-                this[this.tableSecurity.EAPTypeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNetwork_IdNull() {
-                return this.IsNull(this.tableSecurity.Network_IdColumn);
-            }
-            
-            public void SetNetwork_IdNull() {
-                this[this.tableSecurity.Network_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public IEEE8021XRow[] GetIEEE8021XRows() {
-                if ((this.Table.ChildRelations["Security_IEEE8021X"] == null)) {
-                    return new IEEE8021XRow[0];
-                }
-                else {
-                    return ((IEEE8021XRow[])(base.GetChildRows(this.Table.ChildRelations["Security_IEEE8021X"])));
-                }
-            }
-            
-            public WEPCKIPRow[] GetWEPCKIPRows() {
-                if ((this.Table.ChildRelations["Security_WEPCKIP"] == null)) {
-                    return new WEPCKIPRow[0];
-                }
-                else {
-                    return ((WEPCKIPRow[])(base.GetChildRows(this.Table.ChildRelations["Security_WEPCKIP"])));
-                }
-            }
-            
-            public CiscoOptionsRow[] GetCiscoOptionsRows() {
-                if ((this.Table.ChildRelations["Security_CiscoOptions"] == null)) {
-                    return new CiscoOptionsRow[0];
-                }
-                else {
-                    return ((CiscoOptionsRow[])(base.GetChildRows(this.Table.ChildRelations["Security_CiscoOptions"])));
-                }
-            }
-            
-            public WPARow[] GetWPARows() {
-                if ((this.Table.ChildRelations["Security_WPA"] == null)) {
-                    return new WPARow[0];
-                }
-                else {
-                    return ((WPARow[])(base.GetChildRows(this.Table.ChildRelations["Security_WPA"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class IEEE8021XDataTable : global::System.Data.TypedTableBase<IEEE8021XRow> {
             
             private global::System.Data.DataColumn columnUsername;
@@ -4822,83 +1919,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn UsernameColumn {
-                get {
-                    return this.columnUsername;
-                }
-            }
-            
-            public global::System.Data.DataColumn PasswordColumn {
-                get {
-                    return this.columnPassword;
-                }
-            }
-            
-            public global::System.Data.DataColumn CertificateColumn {
-                get {
-                    return this.columnCertificate;
-                }
-            }
-            
-            public global::System.Data.DataColumn AltIDColumn {
-                get {
-                    return this.columnAltID;
-                }
-            }
-            
-            public global::System.Data.DataColumn CACertOptionColumn {
-                get {
-                    return this.columnCACertOption;
-                }
-            }
-            
-            public global::System.Data.DataColumn CertIssuedByColumn {
-                get {
-                    return this.columnCertIssuedBy;
-                }
-            }
-            
-            public global::System.Data.DataColumn CertIssuedToColumn {
-                get {
-                    return this.columnCertIssuedTo;
-                }
-            }
-            
-            public global::System.Data.DataColumn CaCertFromFileColumn {
-                get {
-                    return this.columnCaCertFromFile;
-                }
-            }
-            
             public global::System.Data.DataColumn Security_IdColumn {
                 get {
                     return this.columnSecurity_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public IEEE8021XRow this[int index] {
-                get {
-                    return ((IEEE8021XRow)(this.Rows[index]));
-                }
-            }
-            
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowChanging;
-            
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowChanged;
-            
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowDeleting;
-            
-            public event IEEE8021XRowChangeEventHandler IEEE8021XRowDeleted;
-            
-            public void AddIEEE8021XRow(IEEE8021XRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -4944,10 +1968,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSecurity_Id);
             }
             
-            public IEEE8021XRow NewIEEE8021XRow() {
-                return ((IEEE8021XRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new IEEE8021XRow(builder);
             }
@@ -4956,37 +1976,6 @@ namespace ToolLibWc {
                 return typeof(IEEE8021XRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.IEEE8021XRowChanged != null)) {
-                    this.IEEE8021XRowChanged(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.IEEE8021XRowChanging != null)) {
-                    this.IEEE8021XRowChanging(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.IEEE8021XRowDeleted != null)) {
-                    this.IEEE8021XRowDeleted(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.IEEE8021XRowDeleting != null)) {
-                    this.IEEE8021XRowDeleting(this, new IEEE8021XRowChangeEvent(((IEEE8021XRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveIEEE8021XRow(IEEE8021XRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -5001,219 +1990,12 @@ namespace ToolLibWc {
                 this.tableIEEE8021X = ((IEEE8021XDataTable)(this.Table));
             }
             
-            public string Username {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.UsernameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Username\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.UsernameColumn] = value;
-                }
-            }
-            
-            public string Password {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.PasswordColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.PasswordColumn] = value;
-                }
-            }
-            
-            public string Certificate {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.CertificateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Certificate\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.CertificateColumn] = value;
-                }
-            }
-            
-            public string AltID {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.AltIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AltID\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.AltIDColumn] = value;
-                }
-            }
-            
-            public string CACertOption {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.CACertOptionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CACertOption\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.CACertOptionColumn] = value;
-                }
-            }
-            
-            public string CertIssuedBy {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.CertIssuedByColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CertIssuedBy\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.CertIssuedByColumn] = value;
-                }
-            }
-            
-            public string CertIssuedTo {
-                get {
-                    try {
-                        return ((string)(this[this.tableIEEE8021X.CertIssuedToColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CertIssuedTo\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.CertIssuedToColumn] = value;
-                }
-            }
-            
-            public bool CaCertFromFile {
-                get {
-                    try {
-                        return ((bool)(this[this.tableIEEE8021X.CaCertFromFileColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CaCertFromFile\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.CaCertFromFileColumn] = value;
-                }
-            }
-            
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableIEEE8021X.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'IEEE8021X\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableIEEE8021X.Security_IdColumn] = value;
-                }
-            }
-            
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_IEEE8021X"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_IEEE8021X"]);
-                }
-            }
-            
-            public bool IsUsernameNull() {
-                return this.IsNull(this.tableIEEE8021X.UsernameColumn);
-            }
-            
-            public void SetUsernameNull() {
-                this[this.tableIEEE8021X.UsernameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPasswordNull() {
-                return this.IsNull(this.tableIEEE8021X.PasswordColumn);
-            }
-            
-            public void SetPasswordNull() {
-                this[this.tableIEEE8021X.PasswordColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCertificateNull() {
-                return this.IsNull(this.tableIEEE8021X.CertificateColumn);
-            }
-            
-            public void SetCertificateNull() {
-                this[this.tableIEEE8021X.CertificateColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAltIDNull() {
-                return this.IsNull(this.tableIEEE8021X.AltIDColumn);
-            }
-            
-            public void SetAltIDNull() {
-                this[this.tableIEEE8021X.AltIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCACertOptionNull() {
-                return this.IsNull(this.tableIEEE8021X.CACertOptionColumn);
-            }
-            
-            public void SetCACertOptionNull() {
-                this[this.tableIEEE8021X.CACertOptionColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCertIssuedByNull() {
-                return this.IsNull(this.tableIEEE8021X.CertIssuedByColumn);
-            }
-            
-            public void SetCertIssuedByNull() {
-                this[this.tableIEEE8021X.CertIssuedByColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCertIssuedToNull() {
-                return this.IsNull(this.tableIEEE8021X.CertIssuedToColumn);
-            }
-            
-            public void SetCertIssuedToNull() {
-                this[this.tableIEEE8021X.CertIssuedToColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCaCertFromFileNull() {
-                return this.IsNull(this.tableIEEE8021X.CaCertFromFileColumn);
-            }
-            
-            public void SetCaCertFromFileNull() {
-                this[this.tableIEEE8021X.CaCertFromFileColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableIEEE8021X.Security_IdColumn);
-            }
-            
-            public void SetSecurity_IdNull() {
-                this[this.tableIEEE8021X.Security_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WEPCKIPDataTable : global::System.Data.TypedTableBase<WEPCKIPRow> {
             
             private global::System.Data.DataColumn columnPassword0;
@@ -5261,83 +2043,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Password0Column {
-                get {
-                    return this.columnPassword0;
-                }
-            }
-            
-            public global::System.Data.DataColumn Password1Column {
-                get {
-                    return this.columnPassword1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Password2Column {
-                get {
-                    return this.columnPassword2;
-                }
-            }
-            
-            public global::System.Data.DataColumn Password3Column {
-                get {
-                    return this.columnPassword3;
-                }
-            }
-            
-            public global::System.Data.DataColumn PreferredColumn {
-                get {
-                    return this.columnPreferred;
-                }
-            }
-            
-            public global::System.Data.DataColumn SecurityLevelColumn {
-                get {
-                    return this.columnSecurityLevel;
-                }
-            }
-            
-            public global::System.Data.DataColumn UsageMaskColumn {
-                get {
-                    return this.columnUsageMask;
-                }
-            }
-            
-            public global::System.Data.DataColumn AlphaMaskColumn {
-                get {
-                    return this.columnAlphaMask;
-                }
-            }
-            
             public global::System.Data.DataColumn Security_IdColumn {
                 get {
                     return this.columnSecurity_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public WEPCKIPRow this[int index] {
-                get {
-                    return ((WEPCKIPRow)(this.Rows[index]));
-                }
-            }
-            
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowChanging;
-            
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowChanged;
-            
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowDeleting;
-            
-            public event WEPCKIPRowChangeEventHandler WEPCKIPRowDeleted;
-            
-            public void AddWEPCKIPRow(WEPCKIPRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -5383,10 +2092,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSecurity_Id);
             }
             
-            public WEPCKIPRow NewWEPCKIPRow() {
-                return ((WEPCKIPRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WEPCKIPRow(builder);
             }
@@ -5395,37 +2100,6 @@ namespace ToolLibWc {
                 return typeof(WEPCKIPRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.WEPCKIPRowChanged != null)) {
-                    this.WEPCKIPRowChanged(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.WEPCKIPRowChanging != null)) {
-                    this.WEPCKIPRowChanging(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.WEPCKIPRowDeleted != null)) {
-                    this.WEPCKIPRowDeleted(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.WEPCKIPRowDeleting != null)) {
-                    this.WEPCKIPRowDeleting(this, new WEPCKIPRowChangeEvent(((WEPCKIPRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveWEPCKIPRow(WEPCKIPRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -5440,219 +2114,12 @@ namespace ToolLibWc {
                 this.tableWEPCKIP = ((WEPCKIPDataTable)(this.Table));
             }
             
-            public string Password0 {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.Password0Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password0\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.Password0Column] = value;
-                }
-            }
-            
-            public string Password1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.Password1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password1\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.Password1Column] = value;
-                }
-            }
-            
-            public string Password2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.Password2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password2\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.Password2Column] = value;
-                }
-            }
-            
-            public string Password3 {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.Password3Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password3\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.Password3Column] = value;
-                }
-            }
-            
-            public string Preferred {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.PreferredColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Preferred\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.PreferredColumn] = value;
-                }
-            }
-            
-            public string SecurityLevel {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.SecurityLevelColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SecurityLevel\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.SecurityLevelColumn] = value;
-                }
-            }
-            
-            public string UsageMask {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.UsageMaskColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UsageMask\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.UsageMaskColumn] = value;
-                }
-            }
-            
-            public string AlphaMask {
-                get {
-                    try {
-                        return ((string)(this[this.tableWEPCKIP.AlphaMaskColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AlphaMask\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.AlphaMaskColumn] = value;
-                }
-            }
-            
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableWEPCKIP.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'WEPCKIP\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWEPCKIP.Security_IdColumn] = value;
-                }
-            }
-            
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_WEPCKIP"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_WEPCKIP"]);
-                }
-            }
-            
-            public bool IsPassword0Null() {
-                return this.IsNull(this.tableWEPCKIP.Password0Column);
-            }
-            
-            public void SetPassword0Null() {
-                this[this.tableWEPCKIP.Password0Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPassword1Null() {
-                return this.IsNull(this.tableWEPCKIP.Password1Column);
-            }
-            
-            public void SetPassword1Null() {
-                this[this.tableWEPCKIP.Password1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPassword2Null() {
-                return this.IsNull(this.tableWEPCKIP.Password2Column);
-            }
-            
-            public void SetPassword2Null() {
-                this[this.tableWEPCKIP.Password2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPassword3Null() {
-                return this.IsNull(this.tableWEPCKIP.Password3Column);
-            }
-            
-            public void SetPassword3Null() {
-                this[this.tableWEPCKIP.Password3Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPreferredNull() {
-                return this.IsNull(this.tableWEPCKIP.PreferredColumn);
-            }
-            
-            public void SetPreferredNull() {
-                this[this.tableWEPCKIP.PreferredColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSecurityLevelNull() {
-                return this.IsNull(this.tableWEPCKIP.SecurityLevelColumn);
-            }
-            
-            public void SetSecurityLevelNull() {
-                this[this.tableWEPCKIP.SecurityLevelColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsUsageMaskNull() {
-                return this.IsNull(this.tableWEPCKIP.UsageMaskColumn);
-            }
-            
-            public void SetUsageMaskNull() {
-                this[this.tableWEPCKIP.UsageMaskColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAlphaMaskNull() {
-                return this.IsNull(this.tableWEPCKIP.AlphaMaskColumn);
-            }
-            
-            public void SetAlphaMaskNull() {
-                this[this.tableWEPCKIP.AlphaMaskColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableWEPCKIP.Security_IdColumn);
-            }
-            
-            public void SetSecurity_IdNull() {
-                this[this.tableWEPCKIP.Security_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CiscoOptionsDataTable : global::System.Data.TypedTableBase<CiscoOptionsRow> {
             
             private global::System.Data.DataColumn columnSecurity_Id;
@@ -5690,31 +2157,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public CiscoOptionsRow this[int index] {
-                get {
-                    return ((CiscoOptionsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowChanging;
-            
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowChanged;
-            
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowDeleting;
-            
-            public event CiscoOptionsRowChangeEventHandler CiscoOptionsRowDeleted;
-            
-            public void AddCiscoOptionsRow(CiscoOptionsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 CiscoOptionsDataTable cln = ((CiscoOptionsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -5734,10 +2176,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSecurity_Id);
             }
             
-            public CiscoOptionsRow NewCiscoOptionsRow() {
-                return ((CiscoOptionsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CiscoOptionsRow(builder);
             }
@@ -5746,37 +2184,6 @@ namespace ToolLibWc {
                 return typeof(CiscoOptionsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CiscoOptionsRowChanged != null)) {
-                    this.CiscoOptionsRowChanged(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CiscoOptionsRowChanging != null)) {
-                    this.CiscoOptionsRowChanging(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CiscoOptionsRowDeleted != null)) {
-                    this.CiscoOptionsRowDeleted(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CiscoOptionsRowDeleting != null)) {
-                    this.CiscoOptionsRowDeleting(this, new CiscoOptionsRowChangeEvent(((CiscoOptionsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveCiscoOptionsRow(CiscoOptionsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -5791,43 +2198,12 @@ namespace ToolLibWc {
                 this.tableCiscoOptions = ((CiscoOptionsDataTable)(this.Table));
             }
             
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCiscoOptions.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'CiscoOptions\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCiscoOptions.Security_IdColumn] = value;
-                }
-            }
-            
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_CiscoOptions"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_CiscoOptions"]);
-                }
-            }
-            
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableCiscoOptions.Security_IdColumn);
-            }
-            
-            public void SetSecurity_IdNull() {
-                this[this.tableCiscoOptions.Security_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WPADataTable : global::System.Data.TypedTableBase<WPARow> {
             
             private global::System.Data.DataColumn columnPassword;
@@ -5863,47 +2239,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn PasswordColumn {
-                get {
-                    return this.columnPassword;
-                }
-            }
-            
-            public global::System.Data.DataColumn PasskeyColumn {
-                get {
-                    return this.columnPasskey;
-                }
-            }
-            
             public global::System.Data.DataColumn Security_IdColumn {
                 get {
                     return this.columnSecurity_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public WPARow this[int index] {
-                get {
-                    return ((WPARow)(this.Rows[index]));
-                }
-            }
-            
-            public event WPARowChangeEventHandler WPARowChanging;
-            
-            public event WPARowChangeEventHandler WPARowChanged;
-            
-            public event WPARowChangeEventHandler WPARowDeleting;
-            
-            public event WPARowChangeEventHandler WPARowDeleted;
-            
-            public void AddWPARow(WPARow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -5931,10 +2270,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSecurity_Id);
             }
             
-            public WPARow NewWPARow() {
-                return ((WPARow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WPARow(builder);
             }
@@ -5943,37 +2278,6 @@ namespace ToolLibWc {
                 return typeof(WPARow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.WPARowChanged != null)) {
-                    this.WPARowChanged(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.WPARowChanging != null)) {
-                    this.WPARowChanging(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.WPARowDeleted != null)) {
-                    this.WPARowDeleted(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.WPARowDeleting != null)) {
-                    this.WPARowDeleting(this, new WPARowChangeEvent(((WPARow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveWPARow(WPARow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -5988,87 +2292,12 @@ namespace ToolLibWc {
                 this.tableWPA = ((WPADataTable)(this.Table));
             }
             
-            public string Password {
-                get {
-                    try {
-                        return ((string)(this[this.tableWPA.PasswordColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Password\' in table \'WPA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWPA.PasswordColumn] = value;
-                }
-            }
-            
-            public string Passkey {
-                get {
-                    try {
-                        return ((string)(this[this.tableWPA.PasskeyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Passkey\' in table \'WPA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWPA.PasskeyColumn] = value;
-                }
-            }
-            
-            public int Security_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableWPA.Security_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Security_Id\' in table \'WPA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWPA.Security_IdColumn] = value;
-                }
-            }
-            
-            public SecurityRow SecurityRow {
-                get {
-                    return ((SecurityRow)(this.GetParentRow(this.Table.ParentRelations["Security_WPA"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Security_WPA"]);
-                }
-            }
-            
-            public bool IsPasswordNull() {
-                return this.IsNull(this.tableWPA.PasswordColumn);
-            }
-            
-            public void SetPasswordNull() {
-                this[this.tableWPA.PasswordColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPasskeyNull() {
-                return this.IsNull(this.tableWPA.PasskeyColumn);
-            }
-            
-            public void SetPasskeyNull() {
-                this[this.tableWPA.PasskeyColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSecurity_IdNull() {
-                return this.IsNull(this.tableWPA.Security_IdColumn);
-            }
-            
-            public void SetSecurity_IdNull() {
-                this[this.tableWPA.Security_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PingDataTable : global::System.Data.TypedTableBase<PingRow> {
             
             private global::System.Data.DataColumn columnTarget;
@@ -6108,59 +2337,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn TargetColumn {
-                get {
-                    return this.columnTarget;
-                }
-            }
-            
-            public global::System.Data.DataColumn PortColumn {
-                get {
-                    return this.columnPort;
-                }
-            }
-            
-            public global::System.Data.DataColumn HostnameNotIPColumn {
-                get {
-                    return this.columnHostnameNotIP;
-                }
-            }
-            
-            public global::System.Data.DataColumn ATPingColumn {
-                get {
-                    return this.columnATPing;
-                }
-            }
-            
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public PingRow this[int index] {
-                get {
-                    return ((PingRow)(this.Rows[index]));
-                }
-            }
-            
-            public event PingRowChangeEventHandler PingRowChanging;
-            
-            public event PingRowChangeEventHandler PingRowChanged;
-            
-            public event PingRowChangeEventHandler PingRowDeleting;
-            
-            public event PingRowChangeEventHandler PingRowDeleted;
-            
-            public void AddPingRow(PingRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -6194,10 +2374,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public PingRow NewPingRow() {
-                return ((PingRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PingRow(builder);
             }
@@ -6206,37 +2382,6 @@ namespace ToolLibWc {
                 return typeof(PingRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PingRowChanged != null)) {
-                    this.PingRowChanged(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PingRowChanging != null)) {
-                    this.PingRowChanging(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PingRowDeleted != null)) {
-                    this.PingRowDeleted(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PingRowDeleting != null)) {
-                    this.PingRowDeleting(this, new PingRowChangeEvent(((PingRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemovePingRow(PingRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -6251,131 +2396,12 @@ namespace ToolLibWc {
                 this.tablePing = ((PingDataTable)(this.Table));
             }
             
-            public string Target {
-                get {
-                    try {
-                        return ((string)(this[this.tablePing.TargetColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Target\' in table \'Ping\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePing.TargetColumn] = value;
-                }
-            }
-            
-            public string Port {
-                get {
-                    try {
-                        return ((string)(this[this.tablePing.PortColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Port\' in table \'Ping\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePing.PortColumn] = value;
-                }
-            }
-            
-            public bool HostnameNotIP {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePing.HostnameNotIPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HostnameNotIP\' in table \'Ping\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePing.HostnameNotIPColumn] = value;
-                }
-            }
-            
-            public bool ATPing {
-                get {
-                    try {
-                        return ((bool)(this[this.tablePing.ATPingColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ATPing\' in table \'Ping\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePing.ATPingColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePing.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'Ping\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePing.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_Ping"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_Ping"]);
-                }
-            }
-            
-            public bool IsTargetNull() {
-                return this.IsNull(this.tablePing.TargetColumn);
-            }
-            
-            public void SetTargetNull() {
-                this[this.tablePing.TargetColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPortNull() {
-                return this.IsNull(this.tablePing.PortColumn);
-            }
-            
-            public void SetPortNull() {
-                this[this.tablePing.PortColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsHostnameNotIPNull() {
-                return this.IsNull(this.tablePing.HostnameNotIPColumn);
-            }
-            
-            public void SetHostnameNotIPNull() {
-                this[this.tablePing.HostnameNotIPColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsATPingNull() {
-                return this.IsNull(this.tablePing.ATPingColumn);
-            }
-            
-            public void SetATPingNull() {
-                this[this.tablePing.ATPingColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tablePing.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tablePing.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HTTPGETDataTable : global::System.Data.TypedTableBase<HTTPGETRow> {
             
             private global::System.Data.DataColumn columnProfile_Id;
@@ -6413,31 +2439,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public HTTPGETRow this[int index] {
-                get {
-                    return ((HTTPGETRow)(this.Rows[index]));
-                }
-            }
-            
-            public event HTTPGETRowChangeEventHandler HTTPGETRowChanging;
-            
-            public event HTTPGETRowChangeEventHandler HTTPGETRowChanged;
-            
-            public event HTTPGETRowChangeEventHandler HTTPGETRowDeleting;
-            
-            public event HTTPGETRowChangeEventHandler HTTPGETRowDeleted;
-            
-            public void AddHTTPGETRow(HTTPGETRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 HTTPGETDataTable cln = ((HTTPGETDataTable)(base.Clone()));
                 cln.InitVars();
@@ -6457,10 +2458,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public HTTPGETRow NewHTTPGETRow() {
-                return ((HTTPGETRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HTTPGETRow(builder);
             }
@@ -6469,37 +2466,6 @@ namespace ToolLibWc {
                 return typeof(HTTPGETRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.HTTPGETRowChanged != null)) {
-                    this.HTTPGETRowChanged(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.HTTPGETRowChanging != null)) {
-                    this.HTTPGETRowChanging(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.HTTPGETRowDeleted != null)) {
-                    this.HTTPGETRowDeleted(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.HTTPGETRowDeleting != null)) {
-                    this.HTTPGETRowDeleting(this, new HTTPGETRowChangeEvent(((HTTPGETRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveHTTPGETRow(HTTPGETRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -6514,43 +2480,12 @@ namespace ToolLibWc {
                 this.tableHTTPGET = ((HTTPGETDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableHTTPGET.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'HTTPGET\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableHTTPGET.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_HTTPGET"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_HTTPGET"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableHTTPGET.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableHTTPGET.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APListSettingsDataTable : global::System.Data.TypedTableBase<APListSettingsRow> {
             
             private global::System.Data.DataColumn columnAPListSettings_Id;
@@ -6596,31 +2531,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public APListSettingsRow this[int index] {
-                get {
-                    return ((APListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event APListSettingsRowChangeEventHandler APListSettingsRowChanging;
-            
-            public event APListSettingsRowChangeEventHandler APListSettingsRowChanged;
-            
-            public event APListSettingsRowChangeEventHandler APListSettingsRowDeleting;
-            
-            public event APListSettingsRowChangeEventHandler APListSettingsRowDeleted;
-            
-            public void AddAPListSettingsRow(APListSettingsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 APListSettingsDataTable cln = ((APListSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -6648,10 +2558,6 @@ namespace ToolLibWc {
                 this.columnAPListSettings_Id.Unique = true;
             }
             
-            public APListSettingsRow NewAPListSettingsRow() {
-                return ((APListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APListSettingsRow(builder);
             }
@@ -6660,37 +2566,6 @@ namespace ToolLibWc {
                 return typeof(APListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APListSettingsRowChanged != null)) {
-                    this.APListSettingsRowChanged(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APListSettingsRowChanging != null)) {
-                    this.APListSettingsRowChanging(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APListSettingsRowDeleted != null)) {
-                    this.APListSettingsRowDeleted(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APListSettingsRowDeleting != null)) {
-                    this.APListSettingsRowDeleting(this, new APListSettingsRowChangeEvent(((APListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAPListSettingsRow(APListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -6705,61 +2580,12 @@ namespace ToolLibWc {
                 this.tableAPListSettings = ((APListSettingsDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPListSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'APListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPListSettings.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_APListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_APListSettings"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableAPListSettings.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableAPListSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public APVirtualAPListSettingsRow[] GetAPVirtualAPListSettingsRows() {
-                if ((this.Table.ChildRelations["APListSettings_APVirtualAPListSettings"] == null)) {
-                    return new APVirtualAPListSettingsRow[0];
-                }
-                else {
-                    return ((APVirtualAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["APListSettings_APVirtualAPListSettings"])));
-                }
-            }
-            
-            public APPhysicalAPListSettingsRow[] GetAPPhysicalAPListSettingsRows() {
-                if ((this.Table.ChildRelations["APListSettings_APPhysicalAPListSettings"] == null)) {
-                    return new APPhysicalAPListSettingsRow[0];
-                }
-                else {
-                    return ((APPhysicalAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["APListSettings_APPhysicalAPListSettings"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APVirtualAPListSettingsDataTable : global::System.Data.TypedTableBase<APVirtualAPListSettingsRow> {
             
             private global::System.Data.DataColumn columnSort1;
@@ -6795,47 +2621,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-            
             public global::System.Data.DataColumn APListSettings_IdColumn {
                 get {
                     return this.columnAPListSettings_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public APVirtualAPListSettingsRow this[int index] {
-                get {
-                    return ((APVirtualAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowChanging;
-            
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowChanged;
-            
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowDeleting;
-            
-            public event APVirtualAPListSettingsRowChangeEventHandler APVirtualAPListSettingsRowDeleted;
-            
-            public void AddAPVirtualAPListSettingsRow(APVirtualAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -6863,10 +2652,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAPListSettings_Id);
             }
             
-            public APVirtualAPListSettingsRow NewAPVirtualAPListSettingsRow() {
-                return ((APVirtualAPListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APVirtualAPListSettingsRow(builder);
             }
@@ -6875,37 +2660,6 @@ namespace ToolLibWc {
                 return typeof(APVirtualAPListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APVirtualAPListSettingsRowChanged != null)) {
-                    this.APVirtualAPListSettingsRowChanged(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APVirtualAPListSettingsRowChanging != null)) {
-                    this.APVirtualAPListSettingsRowChanging(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APVirtualAPListSettingsRowDeleted != null)) {
-                    this.APVirtualAPListSettingsRowDeleted(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APVirtualAPListSettingsRowDeleting != null)) {
-                    this.APVirtualAPListSettingsRowDeleting(this, new APVirtualAPListSettingsRowChangeEvent(((APVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAPVirtualAPListSettingsRow(APVirtualAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -6920,87 +2674,12 @@ namespace ToolLibWc {
                 this.tableAPVirtualAPListSettings = ((APVirtualAPListSettingsDataTable)(this.Table));
             }
             
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPVirtualAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'APVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPVirtualAPListSettings.Sort1Column] = value;
-                }
-            }
-            
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPVirtualAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'APVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPVirtualAPListSettings.Sort2Column] = value;
-                }
-            }
-            
-            public int APListSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPVirtualAPListSettings.APListSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'APListSettings_Id\' in table \'APVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPVirtualAPListSettings.APListSettings_IdColumn] = value;
-                }
-            }
-            
-            public APListSettingsRow APListSettingsRow {
-                get {
-                    return ((APListSettingsRow)(this.GetParentRow(this.Table.ParentRelations["APListSettings_APVirtualAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["APListSettings_APVirtualAPListSettings"]);
-                }
-            }
-            
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableAPVirtualAPListSettings.Sort1Column);
-            }
-            
-            public void SetSort1Null() {
-                this[this.tableAPVirtualAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableAPVirtualAPListSettings.Sort2Column);
-            }
-            
-            public void SetSort2Null() {
-                this[this.tableAPVirtualAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAPListSettings_IdNull() {
-                return this.IsNull(this.tableAPVirtualAPListSettings.APListSettings_IdColumn);
-            }
-            
-            public void SetAPListSettings_IdNull() {
-                this[this.tableAPVirtualAPListSettings.APListSettings_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APPhysicalAPListSettingsDataTable : global::System.Data.TypedTableBase<APPhysicalAPListSettingsRow> {
             
             private global::System.Data.DataColumn columnSort1;
@@ -7036,47 +2715,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-            
             public global::System.Data.DataColumn APListSettings_IdColumn {
                 get {
                     return this.columnAPListSettings_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public APPhysicalAPListSettingsRow this[int index] {
-                get {
-                    return ((APPhysicalAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowChanging;
-            
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowChanged;
-            
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowDeleting;
-            
-            public event APPhysicalAPListSettingsRowChangeEventHandler APPhysicalAPListSettingsRowDeleted;
-            
-            public void AddAPPhysicalAPListSettingsRow(APPhysicalAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -7104,10 +2746,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAPListSettings_Id);
             }
             
-            public APPhysicalAPListSettingsRow NewAPPhysicalAPListSettingsRow() {
-                return ((APPhysicalAPListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APPhysicalAPListSettingsRow(builder);
             }
@@ -7116,37 +2754,6 @@ namespace ToolLibWc {
                 return typeof(APPhysicalAPListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APPhysicalAPListSettingsRowChanged != null)) {
-                    this.APPhysicalAPListSettingsRowChanged(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APPhysicalAPListSettingsRowChanging != null)) {
-                    this.APPhysicalAPListSettingsRowChanging(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APPhysicalAPListSettingsRowDeleted != null)) {
-                    this.APPhysicalAPListSettingsRowDeleted(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APPhysicalAPListSettingsRowDeleting != null)) {
-                    this.APPhysicalAPListSettingsRowDeleting(this, new APPhysicalAPListSettingsRowChangeEvent(((APPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAPPhysicalAPListSettingsRow(APPhysicalAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -7161,87 +2768,12 @@ namespace ToolLibWc {
                 this.tableAPPhysicalAPListSettings = ((APPhysicalAPListSettingsDataTable)(this.Table));
             }
             
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPPhysicalAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'APPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPPhysicalAPListSettings.Sort1Column] = value;
-                }
-            }
-            
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPPhysicalAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'APPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPPhysicalAPListSettings.Sort2Column] = value;
-                }
-            }
-            
-            public int APListSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPPhysicalAPListSettings.APListSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'APListSettings_Id\' in table \'APPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPPhysicalAPListSettings.APListSettings_IdColumn] = value;
-                }
-            }
-            
-            public APListSettingsRow APListSettingsRow {
-                get {
-                    return ((APListSettingsRow)(this.GetParentRow(this.Table.ParentRelations["APListSettings_APPhysicalAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["APListSettings_APPhysicalAPListSettings"]);
-                }
-            }
-            
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableAPPhysicalAPListSettings.Sort1Column);
-            }
-            
-            public void SetSort1Null() {
-                this[this.tableAPPhysicalAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableAPPhysicalAPListSettings.Sort2Column);
-            }
-            
-            public void SetSort2Null() {
-                this[this.tableAPPhysicalAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAPListSettings_IdNull() {
-                return this.IsNull(this.tableAPPhysicalAPListSettings.APListSettings_IdColumn);
-            }
-            
-            public void SetAPListSettings_IdNull() {
-                this[this.tableAPPhysicalAPListSettings.APListSettings_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkListSettingsDataTable : global::System.Data.TypedTableBase<NetworkListSettingsRow> {
             
             private global::System.Data.DataColumn columnSort1;
@@ -7279,18 +2811,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-            
             public global::System.Data.DataColumn NetworkListSettings_IdColumn {
                 get {
                     return this.columnNetworkListSettings_Id;
@@ -7301,31 +2821,6 @@ namespace ToolLibWc {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public NetworkListSettingsRow this[int index] {
-                get {
-                    return ((NetworkListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowChanging;
-            
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowChanged;
-            
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowDeleting;
-            
-            public event NetworkListSettingsRowChangeEventHandler NetworkListSettingsRowDeleted;
-            
-            public void AddNetworkListSettingsRow(NetworkListSettingsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -7361,10 +2856,6 @@ namespace ToolLibWc {
                 this.columnNetworkListSettings_Id.Unique = true;
             }
             
-            public NetworkListSettingsRow NewNetworkListSettingsRow() {
-                return ((NetworkListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NetworkListSettingsRow(builder);
             }
@@ -7373,37 +2864,6 @@ namespace ToolLibWc {
                 return typeof(NetworkListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkListSettingsRowChanged != null)) {
-                    this.NetworkListSettingsRowChanged(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkListSettingsRowChanging != null)) {
-                    this.NetworkListSettingsRowChanging(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkListSettingsRowDeleted != null)) {
-                    this.NetworkListSettingsRowDeleted(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkListSettingsRowDeleting != null)) {
-                    this.NetworkListSettingsRowDeleting(this, new NetworkListSettingsRowChangeEvent(((NetworkListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveNetworkListSettingsRow(NetworkListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -7418,96 +2878,12 @@ namespace ToolLibWc {
                 this.tableNetworkListSettings = ((NetworkListSettingsDataTable)(this.Table));
             }
             
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'NetworkListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkListSettings.Sort1Column] = value;
-                }
-            }
-            
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'NetworkListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkListSettings.Sort2Column] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetworkListSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'NetworkListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkListSettings.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_NetworkListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_NetworkListSettings"]);
-                }
-            }
-            
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableNetworkListSettings.Sort1Column);
-            }
-            
-            public void SetSort1Null() {
-                this[this.tableNetworkListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableNetworkListSettings.Sort2Column);
-            }
-            
-            public void SetSort2Null() {
-                this[this.tableNetworkListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableNetworkListSettings.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableNetworkListSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public NetworkAPListSettingsRow[] GetNetworkAPListSettingsRows() {
-                if ((this.Table.ChildRelations["NetworkListSettings_NetworkAPListSettings"] == null)) {
-                    return new NetworkAPListSettingsRow[0];
-                }
-                else {
-                    return ((NetworkAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["NetworkListSettings_NetworkAPListSettings"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkAPListSettingsDataTable : global::System.Data.TypedTableBase<NetworkAPListSettingsRow> {
             
             private global::System.Data.DataColumn columnSort1;
@@ -7543,47 +2919,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-            
             public global::System.Data.DataColumn NetworkListSettings_IdColumn {
                 get {
                     return this.columnNetworkListSettings_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public NetworkAPListSettingsRow this[int index] {
-                get {
-                    return ((NetworkAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowChanging;
-            
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowChanged;
-            
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowDeleting;
-            
-            public event NetworkAPListSettingsRowChangeEventHandler NetworkAPListSettingsRowDeleted;
-            
-            public void AddNetworkAPListSettingsRow(NetworkAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -7611,10 +2950,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnNetworkListSettings_Id);
             }
             
-            public NetworkAPListSettingsRow NewNetworkAPListSettingsRow() {
-                return ((NetworkAPListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NetworkAPListSettingsRow(builder);
             }
@@ -7623,37 +2958,6 @@ namespace ToolLibWc {
                 return typeof(NetworkAPListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkAPListSettingsRowChanged != null)) {
-                    this.NetworkAPListSettingsRowChanged(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkAPListSettingsRowChanging != null)) {
-                    this.NetworkAPListSettingsRowChanging(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkAPListSettingsRowDeleted != null)) {
-                    this.NetworkAPListSettingsRowDeleted(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkAPListSettingsRowDeleting != null)) {
-                    this.NetworkAPListSettingsRowDeleting(this, new NetworkAPListSettingsRowChangeEvent(((NetworkAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveNetworkAPListSettingsRow(NetworkAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -7668,87 +2972,12 @@ namespace ToolLibWc {
                 this.tableNetworkAPListSettings = ((NetworkAPListSettingsDataTable)(this.Table));
             }
             
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'NetworkAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkAPListSettings.Sort1Column] = value;
-                }
-            }
-            
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'NetworkAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkAPListSettings.Sort2Column] = value;
-                }
-            }
-            
-            public int NetworkListSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetworkAPListSettings.NetworkListSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NetworkListSettings_Id\' in table \'NetworkAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkAPListSettings.NetworkListSettings_IdColumn] = value;
-                }
-            }
-            
-            public NetworkListSettingsRow NetworkListSettingsRow {
-                get {
-                    return ((NetworkListSettingsRow)(this.GetParentRow(this.Table.ParentRelations["NetworkListSettings_NetworkAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["NetworkListSettings_NetworkAPListSettings"]);
-                }
-            }
-            
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableNetworkAPListSettings.Sort1Column);
-            }
-            
-            public void SetSort1Null() {
-                this[this.tableNetworkAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableNetworkAPListSettings.Sort2Column);
-            }
-            
-            public void SetSort2Null() {
-                this[this.tableNetworkAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNetworkListSettings_IdNull() {
-                return this.IsNull(this.tableNetworkAPListSettings.NetworkListSettings_IdColumn);
-            }
-            
-            public void SetNetworkListSettings_IdNull() {
-                this[this.tableNetworkAPListSettings.NetworkListSettings_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelSettingsDataTable : global::System.Data.TypedTableBase<ChannelSettingsRow> {
             
             private global::System.Data.DataColumn columnChannelSettings_Id;
@@ -7794,31 +3023,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ChannelSettingsRow this[int index] {
-                get {
-                    return ((ChannelSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowChanging;
-            
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowChanged;
-            
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowDeleting;
-            
-            public event ChannelSettingsRowChangeEventHandler ChannelSettingsRowDeleted;
-            
-            public void AddChannelSettingsRow(ChannelSettingsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ChannelSettingsDataTable cln = ((ChannelSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -7846,10 +3050,6 @@ namespace ToolLibWc {
                 this.columnChannelSettings_Id.Unique = true;
             }
             
-            public ChannelSettingsRow NewChannelSettingsRow() {
-                return ((ChannelSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelSettingsRow(builder);
             }
@@ -7858,37 +3058,6 @@ namespace ToolLibWc {
                 return typeof(ChannelSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelSettingsRowChanged != null)) {
-                    this.ChannelSettingsRowChanged(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelSettingsRowChanging != null)) {
-                    this.ChannelSettingsRowChanging(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelSettingsRowDeleted != null)) {
-                    this.ChannelSettingsRowDeleted(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelSettingsRowDeleting != null)) {
-                    this.ChannelSettingsRowDeleting(this, new ChannelSettingsRowChangeEvent(((ChannelSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveChannelSettingsRow(ChannelSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -7903,61 +3072,12 @@ namespace ToolLibWc {
                 this.tableChannelSettings = ((ChannelSettingsDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ChannelSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelSettings.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ChannelSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ChannelSettings"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableChannelSettings.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableChannelSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public ChannelVirtualAPListSettingsRow[] GetChannelVirtualAPListSettingsRows() {
-                if ((this.Table.ChildRelations["ChannelSettings_ChannelVirtualAPListSettings"] == null)) {
-                    return new ChannelVirtualAPListSettingsRow[0];
-                }
-                else {
-                    return ((ChannelVirtualAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["ChannelSettings_ChannelVirtualAPListSettings"])));
-                }
-            }
-            
-            public ChannelPhysicalAPListSettingsRow[] GetChannelPhysicalAPListSettingsRows() {
-                if ((this.Table.ChildRelations["ChannelSettings_ChannelPhysicalAPListSettings"] == null)) {
-                    return new ChannelPhysicalAPListSettingsRow[0];
-                }
-                else {
-                    return ((ChannelPhysicalAPListSettingsRow[])(base.GetChildRows(this.Table.ChildRelations["ChannelSettings_ChannelPhysicalAPListSettings"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelVirtualAPListSettingsDataTable : global::System.Data.TypedTableBase<ChannelVirtualAPListSettingsRow> {
             
             private global::System.Data.DataColumn columnSort1;
@@ -7993,47 +3113,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-            
             public global::System.Data.DataColumn ChannelSettings_IdColumn {
                 get {
                     return this.columnChannelSettings_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ChannelVirtualAPListSettingsRow this[int index] {
-                get {
-                    return ((ChannelVirtualAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowChanging;
-            
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowChanged;
-            
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowDeleting;
-            
-            public event ChannelVirtualAPListSettingsRowChangeEventHandler ChannelVirtualAPListSettingsRowDeleted;
-            
-            public void AddChannelVirtualAPListSettingsRow(ChannelVirtualAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -8061,10 +3144,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnChannelSettings_Id);
             }
             
-            public ChannelVirtualAPListSettingsRow NewChannelVirtualAPListSettingsRow() {
-                return ((ChannelVirtualAPListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelVirtualAPListSettingsRow(builder);
             }
@@ -8073,37 +3152,6 @@ namespace ToolLibWc {
                 return typeof(ChannelVirtualAPListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelVirtualAPListSettingsRowChanged != null)) {
-                    this.ChannelVirtualAPListSettingsRowChanged(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelVirtualAPListSettingsRowChanging != null)) {
-                    this.ChannelVirtualAPListSettingsRowChanging(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelVirtualAPListSettingsRowDeleted != null)) {
-                    this.ChannelVirtualAPListSettingsRowDeleted(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelVirtualAPListSettingsRowDeleting != null)) {
-                    this.ChannelVirtualAPListSettingsRowDeleting(this, new ChannelVirtualAPListSettingsRowChangeEvent(((ChannelVirtualAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveChannelVirtualAPListSettingsRow(ChannelVirtualAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -8118,87 +3166,12 @@ namespace ToolLibWc {
                 this.tableChannelVirtualAPListSettings = ((ChannelVirtualAPListSettingsDataTable)(this.Table));
             }
             
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelVirtualAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'ChannelVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelVirtualAPListSettings.Sort1Column] = value;
-                }
-            }
-            
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelVirtualAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'ChannelVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelVirtualAPListSettings.Sort2Column] = value;
-                }
-            }
-            
-            public int ChannelSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelSettings_Id\' in table \'ChannelVirtualAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn] = value;
-                }
-            }
-            
-            public ChannelSettingsRow ChannelSettingsRow {
-                get {
-                    return ((ChannelSettingsRow)(this.GetParentRow(this.Table.ParentRelations["ChannelSettings_ChannelVirtualAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ChannelSettings_ChannelVirtualAPListSettings"]);
-                }
-            }
-            
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableChannelVirtualAPListSettings.Sort1Column);
-            }
-            
-            public void SetSort1Null() {
-                this[this.tableChannelVirtualAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableChannelVirtualAPListSettings.Sort2Column);
-            }
-            
-            public void SetSort2Null() {
-                this[this.tableChannelVirtualAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsChannelSettings_IdNull() {
-                return this.IsNull(this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn);
-            }
-            
-            public void SetChannelSettings_IdNull() {
-                this[this.tableChannelVirtualAPListSettings.ChannelSettings_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelPhysicalAPListSettingsDataTable : global::System.Data.TypedTableBase<ChannelPhysicalAPListSettingsRow> {
             
             private global::System.Data.DataColumn columnSort1;
@@ -8234,47 +3207,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn Sort1Column {
-                get {
-                    return this.columnSort1;
-                }
-            }
-            
-            public global::System.Data.DataColumn Sort2Column {
-                get {
-                    return this.columnSort2;
-                }
-            }
-            
             public global::System.Data.DataColumn ChannelSettings_IdColumn {
                 get {
                     return this.columnChannelSettings_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ChannelPhysicalAPListSettingsRow this[int index] {
-                get {
-                    return ((ChannelPhysicalAPListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowChanging;
-            
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowChanged;
-            
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowDeleting;
-            
-            public event ChannelPhysicalAPListSettingsRowChangeEventHandler ChannelPhysicalAPListSettingsRowDeleted;
-            
-            public void AddChannelPhysicalAPListSettingsRow(ChannelPhysicalAPListSettingsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -8302,10 +3238,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnChannelSettings_Id);
             }
             
-            public ChannelPhysicalAPListSettingsRow NewChannelPhysicalAPListSettingsRow() {
-                return ((ChannelPhysicalAPListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelPhysicalAPListSettingsRow(builder);
             }
@@ -8314,37 +3246,6 @@ namespace ToolLibWc {
                 return typeof(ChannelPhysicalAPListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelPhysicalAPListSettingsRowChanged != null)) {
-                    this.ChannelPhysicalAPListSettingsRowChanged(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelPhysicalAPListSettingsRowChanging != null)) {
-                    this.ChannelPhysicalAPListSettingsRowChanging(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelPhysicalAPListSettingsRowDeleted != null)) {
-                    this.ChannelPhysicalAPListSettingsRowDeleted(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelPhysicalAPListSettingsRowDeleting != null)) {
-                    this.ChannelPhysicalAPListSettingsRowDeleting(this, new ChannelPhysicalAPListSettingsRowChangeEvent(((ChannelPhysicalAPListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveChannelPhysicalAPListSettingsRow(ChannelPhysicalAPListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -8359,87 +3260,12 @@ namespace ToolLibWc {
                 this.tableChannelPhysicalAPListSettings = ((ChannelPhysicalAPListSettingsDataTable)(this.Table));
             }
             
-            public string Sort1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelPhysicalAPListSettings.Sort1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort1\' in table \'ChannelPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelPhysicalAPListSettings.Sort1Column] = value;
-                }
-            }
-            
-            public string Sort2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelPhysicalAPListSettings.Sort2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sort2\' in table \'ChannelPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelPhysicalAPListSettings.Sort2Column] = value;
-                }
-            }
-            
-            public int ChannelSettings_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ChannelSettings_Id\' in table \'ChannelPhysicalAPListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn] = value;
-                }
-            }
-            
-            public ChannelSettingsRow ChannelSettingsRow {
-                get {
-                    return ((ChannelSettingsRow)(this.GetParentRow(this.Table.ParentRelations["ChannelSettings_ChannelPhysicalAPListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ChannelSettings_ChannelPhysicalAPListSettings"]);
-                }
-            }
-            
-            public bool IsSort1Null() {
-                return this.IsNull(this.tableChannelPhysicalAPListSettings.Sort1Column);
-            }
-            
-            public void SetSort1Null() {
-                this[this.tableChannelPhysicalAPListSettings.Sort1Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSort2Null() {
-                return this.IsNull(this.tableChannelPhysicalAPListSettings.Sort2Column);
-            }
-            
-            public void SetSort2Null() {
-                this[this.tableChannelPhysicalAPListSettings.Sort2Column] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsChannelSettings_IdNull() {
-                return this.IsNull(this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn);
-            }
-            
-            public void SetChannelSettings_IdNull() {
-                this[this.tableChannelPhysicalAPListSettings.ChannelSettings_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SoundDataTable : global::System.Data.TypedTableBase<SoundRow> {
             
             private global::System.Data.DataColumn columnLocate;
@@ -8477,53 +3303,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn LocateColumn {
-                get {
-                    return this.columnLocate;
-                }
-            }
-            
-            public global::System.Data.DataColumn USBConnectColumn {
-                get {
-                    return this.columnUSBConnect;
-                }
-            }
-            
-            public global::System.Data.DataColumn LANConnectColumn {
-                get {
-                    return this.columnLANConnect;
-                }
-            }
-            
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SoundRow this[int index] {
-                get {
-                    return ((SoundRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SoundRowChangeEventHandler SoundRowChanging;
-            
-            public event SoundRowChangeEventHandler SoundRowChanged;
-            
-            public event SoundRowChangeEventHandler SoundRowDeleting;
-            
-            public event SoundRowChangeEventHandler SoundRowDeleted;
-            
-            public void AddSoundRow(SoundRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -8554,10 +3337,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public SoundRow NewSoundRow() {
-                return ((SoundRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SoundRow(builder);
             }
@@ -8566,37 +3345,6 @@ namespace ToolLibWc {
                 return typeof(SoundRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SoundRowChanged != null)) {
-                    this.SoundRowChanged(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SoundRowChanging != null)) {
-                    this.SoundRowChanging(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SoundRowDeleted != null)) {
-                    this.SoundRowDeleted(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SoundRowDeleting != null)) {
-                    this.SoundRowDeleting(this, new SoundRowChangeEvent(((SoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSoundRow(SoundRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -8611,109 +3359,12 @@ namespace ToolLibWc {
                 this.tableSound = ((SoundDataTable)(this.Table));
             }
             
-            public string Locate {
-                get {
-                    try {
-                        return ((string)(this[this.tableSound.LocateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Locate\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.LocateColumn] = value;
-                }
-            }
-            
-            public string USBConnect {
-                get {
-                    try {
-                        return ((string)(this[this.tableSound.USBConnectColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'USBConnect\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.USBConnectColumn] = value;
-                }
-            }
-            
-            public string LANConnect {
-                get {
-                    try {
-                        return ((string)(this[this.tableSound.LANConnectColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LANConnect\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.LANConnectColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSound.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'Sound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSound.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_Sound"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_Sound"]);
-                }
-            }
-            
-            public bool IsLocateNull() {
-                return this.IsNull(this.tableSound.LocateColumn);
-            }
-            
-            public void SetLocateNull() {
-                this[this.tableSound.LocateColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsUSBConnectNull() {
-                return this.IsNull(this.tableSound.USBConnectColumn);
-            }
-            
-            public void SetUSBConnectNull() {
-                this[this.tableSound.USBConnectColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsLANConnectNull() {
-                return this.IsNull(this.tableSound.LANConnectColumn);
-            }
-            
-            public void SetLANConnectNull() {
-                this[this.tableSound.LANConnectColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSound.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableSound.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalMetricsDataTable : global::System.Data.TypedTableBase<SignalMetricsRow> {
             
             private global::System.Data.DataColumn columnNetCovAps;
@@ -8751,18 +3402,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn NetCovApsColumn {
-                get {
-                    return this.columnNetCovAps;
-                }
-            }
-            
-            public global::System.Data.DataColumn MinSigColumn {
-                get {
-                    return this.columnMinSig;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
@@ -8773,31 +3412,6 @@ namespace ToolLibWc {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SignalMetricsRow this[int index] {
-                get {
-                    return ((SignalMetricsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowChanging;
-            
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowChanged;
-            
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowDeleting;
-            
-            public event SignalMetricsRowChangeEventHandler SignalMetricsRowDeleted;
-            
-            public void AddSignalMetricsRow(SignalMetricsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -8833,10 +3447,6 @@ namespace ToolLibWc {
                 this.columnSignalMetrics_Id.Unique = true;
             }
             
-            public SignalMetricsRow NewSignalMetricsRow() {
-                return ((SignalMetricsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SignalMetricsRow(builder);
             }
@@ -8845,37 +3455,6 @@ namespace ToolLibWc {
                 return typeof(SignalMetricsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalMetricsRowChanged != null)) {
-                    this.SignalMetricsRowChanged(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalMetricsRowChanging != null)) {
-                    this.SignalMetricsRowChanging(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalMetricsRowDeleted != null)) {
-                    this.SignalMetricsRowDeleted(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalMetricsRowDeleting != null)) {
-                    this.SignalMetricsRowDeleting(this, new SignalMetricsRowChangeEvent(((SignalMetricsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSignalMetricsRow(SignalMetricsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -8890,168 +3469,12 @@ namespace ToolLibWc {
                 this.tableSignalMetrics = ((SignalMetricsDataTable)(this.Table));
             }
             
-            public string NetCovAps {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignalMetrics.NetCovApsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NetCovAps\' in table \'SignalMetrics\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalMetrics.NetCovApsColumn] = value;
-                }
-            }
-            
-            public string MinSig {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignalMetrics.MinSigColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MinSig\' in table \'SignalMetrics\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalMetrics.MinSigColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalMetrics.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SignalMetrics\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalMetrics.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SignalMetrics"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SignalMetrics"]);
-                }
-            }
-            
-            public bool IsNetCovApsNull() {
-                return this.IsNull(this.tableSignalMetrics.NetCovApsColumn);
-            }
-            
-            public void SetNetCovApsNull() {
-                this[this.tableSignalMetrics.NetCovApsColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsMinSigNull() {
-                return this.IsNull(this.tableSignalMetrics.MinSigColumn);
-            }
-            
-            public void SetMinSigNull() {
-                this[this.tableSignalMetrics.MinSigColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSignalMetrics.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableSignalMetrics.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public SignalRow[] GetSignalRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_Signal"] == null)) {
-                    return new SignalRow[0];
-                }
-                else {
-                    return ((SignalRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_Signal"])));
-                }
-            }
-            
-            public NoiseRow[] GetNoiseRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_Noise"] == null)) {
-                    return new NoiseRow[0];
-                }
-                else {
-                    return ((NoiseRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_Noise"])));
-                }
-            }
-            
-            public SignalToNoiseRow[] GetSignalToNoiseRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_SignalToNoise"] == null)) {
-                    return new SignalToNoiseRow[0];
-                }
-                else {
-                    return ((SignalToNoiseRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_SignalToNoise"])));
-                }
-            }
-            
-            public WiFiTrafficRow[] GetWiFiTrafficRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_WiFiTraffic"] == null)) {
-                    return new WiFiTrafficRow[0];
-                }
-                else {
-                    return ((WiFiTrafficRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_WiFiTraffic"])));
-                }
-            }
-            
-            public NonWiFiNoiseRow[] GetNonWiFiNoiseRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_NonWiFiNoise"] == null)) {
-                    return new NonWiFiNoiseRow[0];
-                }
-                else {
-                    return ((NonWiFiNoiseRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_NonWiFiNoise"])));
-                }
-            }
-            
-            public CHOccupancyRow[] GetCHOccupancyRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_CHOccupancy"] == null)) {
-                    return new CHOccupancyRow[0];
-                }
-                else {
-                    return ((CHOccupancyRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_CHOccupancy"])));
-                }
-            }
-            
-            public CHOverlapRow[] GetCHOverlapRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_CHOverlap"] == null)) {
-                    return new CHOverlapRow[0];
-                }
-                else {
-                    return ((CHOverlapRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_CHOverlap"])));
-                }
-            }
-            
-            public PktRetryRateRow[] GetPktRetryRateRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_PktRetryRate"] == null)) {
-                    return new PktRetryRateRow[0];
-                }
-                else {
-                    return ((PktRetryRateRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_PktRetryRate"])));
-                }
-            }
-            
-            public TxRateRow[] GetTxRateRows() {
-                if ((this.Table.ChildRelations["SignalMetrics_TxRate"] == null)) {
-                    return new TxRateRow[0];
-                }
-                else {
-                    return ((TxRateRow[])(base.GetChildRows(this.Table.ChildRelations["SignalMetrics_TxRate"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalDataTable : global::System.Data.TypedTableBase<SignalRow> {
             
             private global::System.Data.DataColumn columnSignalRed;
@@ -9089,53 +3512,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn SignalRedColumn {
-                get {
-                    return this.columnSignalRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn SignalYellowColumn {
-                get {
-                    return this.columnSignalYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn SignalGreenColumn {
-                get {
-                    return this.columnSignalGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SignalRow this[int index] {
-                get {
-                    return ((SignalRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SignalRowChangeEventHandler SignalRowChanging;
-            
-            public event SignalRowChangeEventHandler SignalRowChanged;
-            
-            public event SignalRowChangeEventHandler SignalRowDeleting;
-            
-            public event SignalRowChangeEventHandler SignalRowDeleted;
-            
-            public void AddSignalRow(SignalRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -9166,10 +3546,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public SignalRow NewSignalRow() {
-                return ((SignalRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SignalRow(builder);
             }
@@ -9178,37 +3554,6 @@ namespace ToolLibWc {
                 return typeof(SignalRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalRowChanged != null)) {
-                    this.SignalRowChanged(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalRowChanging != null)) {
-                    this.SignalRowChanging(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalRowDeleted != null)) {
-                    this.SignalRowDeleted(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalRowDeleting != null)) {
-                    this.SignalRowDeleting(this, new SignalRowChangeEvent(((SignalRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSignalRow(SignalRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -9223,109 +3568,12 @@ namespace ToolLibWc {
                 this.tableSignal = ((SignalDataTable)(this.Table));
             }
             
-            public string SignalRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignal.SignalRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalRed\' in table \'Signal\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignal.SignalRedColumn] = value;
-                }
-            }
-            
-            public string SignalYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignal.SignalYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalYellow\' in table \'Signal\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignal.SignalYellowColumn] = value;
-                }
-            }
-            
-            public string SignalGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignal.SignalGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalGreen\' in table \'Signal\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignal.SignalGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignal.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'Signal\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignal.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_Signal"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_Signal"]);
-                }
-            }
-            
-            public bool IsSignalRedNull() {
-                return this.IsNull(this.tableSignal.SignalRedColumn);
-            }
-            
-            public void SetSignalRedNull() {
-                this[this.tableSignal.SignalRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalYellowNull() {
-                return this.IsNull(this.tableSignal.SignalYellowColumn);
-            }
-            
-            public void SetSignalYellowNull() {
-                this[this.tableSignal.SignalYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalGreenNull() {
-                return this.IsNull(this.tableSignal.SignalGreenColumn);
-            }
-            
-            public void SetSignalGreenNull() {
-                this[this.tableSignal.SignalGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableSignal.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableSignal.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NoiseDataTable : global::System.Data.TypedTableBase<NoiseRow> {
             
             private global::System.Data.DataColumn columnNoiseRed;
@@ -9363,53 +3611,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn NoiseRedColumn {
-                get {
-                    return this.columnNoiseRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn NoiseYellowColumn {
-                get {
-                    return this.columnNoiseYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn NoiseGreenColumn {
-                get {
-                    return this.columnNoiseGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public NoiseRow this[int index] {
-                get {
-                    return ((NoiseRow)(this.Rows[index]));
-                }
-            }
-            
-            public event NoiseRowChangeEventHandler NoiseRowChanging;
-            
-            public event NoiseRowChangeEventHandler NoiseRowChanged;
-            
-            public event NoiseRowChangeEventHandler NoiseRowDeleting;
-            
-            public event NoiseRowChangeEventHandler NoiseRowDeleted;
-            
-            public void AddNoiseRow(NoiseRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -9440,10 +3645,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public NoiseRow NewNoiseRow() {
-                return ((NoiseRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NoiseRow(builder);
             }
@@ -9452,37 +3653,6 @@ namespace ToolLibWc {
                 return typeof(NoiseRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NoiseRowChanged != null)) {
-                    this.NoiseRowChanged(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NoiseRowChanging != null)) {
-                    this.NoiseRowChanging(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NoiseRowDeleted != null)) {
-                    this.NoiseRowDeleted(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NoiseRowDeleting != null)) {
-                    this.NoiseRowDeleting(this, new NoiseRowChangeEvent(((NoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveNoiseRow(NoiseRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -9497,109 +3667,12 @@ namespace ToolLibWc {
                 this.tableNoise = ((NoiseDataTable)(this.Table));
             }
             
-            public string NoiseRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableNoise.NoiseRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NoiseRed\' in table \'Noise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNoise.NoiseRedColumn] = value;
-                }
-            }
-            
-            public string NoiseYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableNoise.NoiseYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NoiseYellow\' in table \'Noise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNoise.NoiseYellowColumn] = value;
-                }
-            }
-            
-            public string NoiseGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableNoise.NoiseGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NoiseGreen\' in table \'Noise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNoise.NoiseGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNoise.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'Noise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNoise.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_Noise"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_Noise"]);
-                }
-            }
-            
-            public bool IsNoiseRedNull() {
-                return this.IsNull(this.tableNoise.NoiseRedColumn);
-            }
-            
-            public void SetNoiseRedNull() {
-                this[this.tableNoise.NoiseRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNoiseYellowNull() {
-                return this.IsNull(this.tableNoise.NoiseYellowColumn);
-            }
-            
-            public void SetNoiseYellowNull() {
-                this[this.tableNoise.NoiseYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNoiseGreenNull() {
-                return this.IsNull(this.tableNoise.NoiseGreenColumn);
-            }
-            
-            public void SetNoiseGreenNull() {
-                this[this.tableNoise.NoiseGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableNoise.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableNoise.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalToNoiseDataTable : global::System.Data.TypedTableBase<SignalToNoiseRow> {
             
             private global::System.Data.DataColumn columnSNRed;
@@ -9637,53 +3710,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn SNRedColumn {
-                get {
-                    return this.columnSNRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn SNYellowColumn {
-                get {
-                    return this.columnSNYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn SNGreenColumn {
-                get {
-                    return this.columnSNGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SignalToNoiseRow this[int index] {
-                get {
-                    return ((SignalToNoiseRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowChanging;
-            
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowChanged;
-            
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowDeleting;
-            
-            public event SignalToNoiseRowChangeEventHandler SignalToNoiseRowDeleted;
-            
-            public void AddSignalToNoiseRow(SignalToNoiseRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -9714,10 +3744,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public SignalToNoiseRow NewSignalToNoiseRow() {
-                return ((SignalToNoiseRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SignalToNoiseRow(builder);
             }
@@ -9726,37 +3752,6 @@ namespace ToolLibWc {
                 return typeof(SignalToNoiseRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalToNoiseRowChanged != null)) {
-                    this.SignalToNoiseRowChanged(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalToNoiseRowChanging != null)) {
-                    this.SignalToNoiseRowChanging(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalToNoiseRowDeleted != null)) {
-                    this.SignalToNoiseRowDeleted(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalToNoiseRowDeleting != null)) {
-                    this.SignalToNoiseRowDeleting(this, new SignalToNoiseRowChangeEvent(((SignalToNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSignalToNoiseRow(SignalToNoiseRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -9771,109 +3766,12 @@ namespace ToolLibWc {
                 this.tableSignalToNoise = ((SignalToNoiseDataTable)(this.Table));
             }
             
-            public string SNRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignalToNoise.SNRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SNRed\' in table \'SignalToNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalToNoise.SNRedColumn] = value;
-                }
-            }
-            
-            public string SNYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignalToNoise.SNYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SNYellow\' in table \'SignalToNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalToNoise.SNYellowColumn] = value;
-                }
-            }
-            
-            public string SNGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignalToNoise.SNGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SNGreen\' in table \'SignalToNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalToNoise.SNGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalToNoise.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'SignalToNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalToNoise.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_SignalToNoise"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_SignalToNoise"]);
-                }
-            }
-            
-            public bool IsSNRedNull() {
-                return this.IsNull(this.tableSignalToNoise.SNRedColumn);
-            }
-            
-            public void SetSNRedNull() {
-                this[this.tableSignalToNoise.SNRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSNYellowNull() {
-                return this.IsNull(this.tableSignalToNoise.SNYellowColumn);
-            }
-            
-            public void SetSNYellowNull() {
-                this[this.tableSignalToNoise.SNYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSNGreenNull() {
-                return this.IsNull(this.tableSignalToNoise.SNGreenColumn);
-            }
-            
-            public void SetSNGreenNull() {
-                this[this.tableSignalToNoise.SNGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableSignalToNoise.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableSignalToNoise.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WiFiTrafficDataTable : global::System.Data.TypedTableBase<WiFiTrafficRow> {
             
             private global::System.Data.DataColumn columnWFTRed;
@@ -9911,53 +3809,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn WFTRedColumn {
-                get {
-                    return this.columnWFTRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn WFTYellowColumn {
-                get {
-                    return this.columnWFTYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn WFTGreenColumn {
-                get {
-                    return this.columnWFTGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public WiFiTrafficRow this[int index] {
-                get {
-                    return ((WiFiTrafficRow)(this.Rows[index]));
-                }
-            }
-            
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowChanging;
-            
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowChanged;
-            
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowDeleting;
-            
-            public event WiFiTrafficRowChangeEventHandler WiFiTrafficRowDeleted;
-            
-            public void AddWiFiTrafficRow(WiFiTrafficRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -9988,10 +3843,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public WiFiTrafficRow NewWiFiTrafficRow() {
-                return ((WiFiTrafficRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WiFiTrafficRow(builder);
             }
@@ -10000,37 +3851,6 @@ namespace ToolLibWc {
                 return typeof(WiFiTrafficRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.WiFiTrafficRowChanged != null)) {
-                    this.WiFiTrafficRowChanged(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.WiFiTrafficRowChanging != null)) {
-                    this.WiFiTrafficRowChanging(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.WiFiTrafficRowDeleted != null)) {
-                    this.WiFiTrafficRowDeleted(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.WiFiTrafficRowDeleting != null)) {
-                    this.WiFiTrafficRowDeleting(this, new WiFiTrafficRowChangeEvent(((WiFiTrafficRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveWiFiTrafficRow(WiFiTrafficRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -10045,109 +3865,12 @@ namespace ToolLibWc {
                 this.tableWiFiTraffic = ((WiFiTrafficDataTable)(this.Table));
             }
             
-            public string WFTRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableWiFiTraffic.WFTRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WFTRed\' in table \'WiFiTraffic\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWiFiTraffic.WFTRedColumn] = value;
-                }
-            }
-            
-            public string WFTYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableWiFiTraffic.WFTYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WFTYellow\' in table \'WiFiTraffic\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWiFiTraffic.WFTYellowColumn] = value;
-                }
-            }
-            
-            public string WFTGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableWiFiTraffic.WFTGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WFTGreen\' in table \'WiFiTraffic\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWiFiTraffic.WFTGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableWiFiTraffic.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'WiFiTraffic\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWiFiTraffic.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_WiFiTraffic"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_WiFiTraffic"]);
-                }
-            }
-            
-            public bool IsWFTRedNull() {
-                return this.IsNull(this.tableWiFiTraffic.WFTRedColumn);
-            }
-            
-            public void SetWFTRedNull() {
-                this[this.tableWiFiTraffic.WFTRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsWFTYellowNull() {
-                return this.IsNull(this.tableWiFiTraffic.WFTYellowColumn);
-            }
-            
-            public void SetWFTYellowNull() {
-                this[this.tableWiFiTraffic.WFTYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsWFTGreenNull() {
-                return this.IsNull(this.tableWiFiTraffic.WFTGreenColumn);
-            }
-            
-            public void SetWFTGreenNull() {
-                this[this.tableWiFiTraffic.WFTGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableWiFiTraffic.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableWiFiTraffic.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NonWiFiNoiseDataTable : global::System.Data.TypedTableBase<NonWiFiNoiseRow> {
             
             private global::System.Data.DataColumn columnNWFNRed;
@@ -10185,53 +3908,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn NWFNRedColumn {
-                get {
-                    return this.columnNWFNRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn NWFNYellowColumn {
-                get {
-                    return this.columnNWFNYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn NWFNGreenColumn {
-                get {
-                    return this.columnNWFNGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public NonWiFiNoiseRow this[int index] {
-                get {
-                    return ((NonWiFiNoiseRow)(this.Rows[index]));
-                }
-            }
-            
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowChanging;
-            
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowChanged;
-            
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowDeleting;
-            
-            public event NonWiFiNoiseRowChangeEventHandler NonWiFiNoiseRowDeleted;
-            
-            public void AddNonWiFiNoiseRow(NonWiFiNoiseRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -10262,10 +3942,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public NonWiFiNoiseRow NewNonWiFiNoiseRow() {
-                return ((NonWiFiNoiseRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NonWiFiNoiseRow(builder);
             }
@@ -10274,37 +3950,6 @@ namespace ToolLibWc {
                 return typeof(NonWiFiNoiseRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NonWiFiNoiseRowChanged != null)) {
-                    this.NonWiFiNoiseRowChanged(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NonWiFiNoiseRowChanging != null)) {
-                    this.NonWiFiNoiseRowChanging(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NonWiFiNoiseRowDeleted != null)) {
-                    this.NonWiFiNoiseRowDeleted(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NonWiFiNoiseRowDeleting != null)) {
-                    this.NonWiFiNoiseRowDeleting(this, new NonWiFiNoiseRowChangeEvent(((NonWiFiNoiseRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveNonWiFiNoiseRow(NonWiFiNoiseRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -10319,109 +3964,12 @@ namespace ToolLibWc {
                 this.tableNonWiFiNoise = ((NonWiFiNoiseDataTable)(this.Table));
             }
             
-            public string NWFNRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableNonWiFiNoise.NWFNRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NWFNRed\' in table \'NonWiFiNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNonWiFiNoise.NWFNRedColumn] = value;
-                }
-            }
-            
-            public string NWFNYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableNonWiFiNoise.NWFNYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NWFNYellow\' in table \'NonWiFiNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNonWiFiNoise.NWFNYellowColumn] = value;
-                }
-            }
-            
-            public string NWFNGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableNonWiFiNoise.NWFNGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NWFNGreen\' in table \'NonWiFiNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNonWiFiNoise.NWFNGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNonWiFiNoise.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'NonWiFiNoise\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNonWiFiNoise.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_NonWiFiNoise"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_NonWiFiNoise"]);
-                }
-            }
-            
-            public bool IsNWFNRedNull() {
-                return this.IsNull(this.tableNonWiFiNoise.NWFNRedColumn);
-            }
-            
-            public void SetNWFNRedNull() {
-                this[this.tableNonWiFiNoise.NWFNRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNWFNYellowNull() {
-                return this.IsNull(this.tableNonWiFiNoise.NWFNYellowColumn);
-            }
-            
-            public void SetNWFNYellowNull() {
-                this[this.tableNonWiFiNoise.NWFNYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNWFNGreenNull() {
-                return this.IsNull(this.tableNonWiFiNoise.NWFNGreenColumn);
-            }
-            
-            public void SetNWFNGreenNull() {
-                this[this.tableNonWiFiNoise.NWFNGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableNonWiFiNoise.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableNonWiFiNoise.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CHOccupancyDataTable : global::System.Data.TypedTableBase<CHOccupancyRow> {
             
             private global::System.Data.DataColumn columnCHoccRed;
@@ -10459,53 +4007,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn CHoccRedColumn {
-                get {
-                    return this.columnCHoccRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn CHoccYellowColumn {
-                get {
-                    return this.columnCHoccYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn CHoccGreenColumn {
-                get {
-                    return this.columnCHoccGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public CHOccupancyRow this[int index] {
-                get {
-                    return ((CHOccupancyRow)(this.Rows[index]));
-                }
-            }
-            
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowChanging;
-            
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowChanged;
-            
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowDeleting;
-            
-            public event CHOccupancyRowChangeEventHandler CHOccupancyRowDeleted;
-            
-            public void AddCHOccupancyRow(CHOccupancyRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -10536,10 +4041,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public CHOccupancyRow NewCHOccupancyRow() {
-                return ((CHOccupancyRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CHOccupancyRow(builder);
             }
@@ -10548,37 +4049,6 @@ namespace ToolLibWc {
                 return typeof(CHOccupancyRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CHOccupancyRowChanged != null)) {
-                    this.CHOccupancyRowChanged(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CHOccupancyRowChanging != null)) {
-                    this.CHOccupancyRowChanging(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CHOccupancyRowDeleted != null)) {
-                    this.CHOccupancyRowDeleted(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CHOccupancyRowDeleting != null)) {
-                    this.CHOccupancyRowDeleting(this, new CHOccupancyRowChangeEvent(((CHOccupancyRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveCHOccupancyRow(CHOccupancyRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -10593,109 +4063,12 @@ namespace ToolLibWc {
                 this.tableCHOccupancy = ((CHOccupancyDataTable)(this.Table));
             }
             
-            public string CHoccRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableCHOccupancy.CHoccRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CHoccRed\' in table \'CHOccupancy\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOccupancy.CHoccRedColumn] = value;
-                }
-            }
-            
-            public string CHoccYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableCHOccupancy.CHoccYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CHoccYellow\' in table \'CHOccupancy\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOccupancy.CHoccYellowColumn] = value;
-                }
-            }
-            
-            public string CHoccGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableCHOccupancy.CHoccGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CHoccGreen\' in table \'CHOccupancy\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOccupancy.CHoccGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCHOccupancy.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'CHOccupancy\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOccupancy.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_CHOccupancy"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_CHOccupancy"]);
-                }
-            }
-            
-            public bool IsCHoccRedNull() {
-                return this.IsNull(this.tableCHOccupancy.CHoccRedColumn);
-            }
-            
-            public void SetCHoccRedNull() {
-                this[this.tableCHOccupancy.CHoccRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCHoccYellowNull() {
-                return this.IsNull(this.tableCHOccupancy.CHoccYellowColumn);
-            }
-            
-            public void SetCHoccYellowNull() {
-                this[this.tableCHOccupancy.CHoccYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCHoccGreenNull() {
-                return this.IsNull(this.tableCHOccupancy.CHoccGreenColumn);
-            }
-            
-            public void SetCHoccGreenNull() {
-                this[this.tableCHOccupancy.CHoccGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableCHOccupancy.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableCHOccupancy.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CHOverlapDataTable : global::System.Data.TypedTableBase<CHOverlapRow> {
             
             private global::System.Data.DataColumn columnCHolapRed;
@@ -10733,53 +4106,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn CHolapRedColumn {
-                get {
-                    return this.columnCHolapRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn CHolapYellowColumn {
-                get {
-                    return this.columnCHolapYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn CHolapGreenColumn {
-                get {
-                    return this.columnCHolapGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public CHOverlapRow this[int index] {
-                get {
-                    return ((CHOverlapRow)(this.Rows[index]));
-                }
-            }
-            
-            public event CHOverlapRowChangeEventHandler CHOverlapRowChanging;
-            
-            public event CHOverlapRowChangeEventHandler CHOverlapRowChanged;
-            
-            public event CHOverlapRowChangeEventHandler CHOverlapRowDeleting;
-            
-            public event CHOverlapRowChangeEventHandler CHOverlapRowDeleted;
-            
-            public void AddCHOverlapRow(CHOverlapRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -10810,10 +4140,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public CHOverlapRow NewCHOverlapRow() {
-                return ((CHOverlapRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CHOverlapRow(builder);
             }
@@ -10822,37 +4148,6 @@ namespace ToolLibWc {
                 return typeof(CHOverlapRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CHOverlapRowChanged != null)) {
-                    this.CHOverlapRowChanged(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CHOverlapRowChanging != null)) {
-                    this.CHOverlapRowChanging(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CHOverlapRowDeleted != null)) {
-                    this.CHOverlapRowDeleted(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CHOverlapRowDeleting != null)) {
-                    this.CHOverlapRowDeleting(this, new CHOverlapRowChangeEvent(((CHOverlapRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveCHOverlapRow(CHOverlapRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -10867,109 +4162,12 @@ namespace ToolLibWc {
                 this.tableCHOverlap = ((CHOverlapDataTable)(this.Table));
             }
             
-            public string CHolapRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableCHOverlap.CHolapRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CHolapRed\' in table \'CHOverlap\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOverlap.CHolapRedColumn] = value;
-                }
-            }
-            
-            public string CHolapYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableCHOverlap.CHolapYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CHolapYellow\' in table \'CHOverlap\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOverlap.CHolapYellowColumn] = value;
-                }
-            }
-            
-            public string CHolapGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableCHOverlap.CHolapGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CHolapGreen\' in table \'CHOverlap\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOverlap.CHolapGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCHOverlap.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'CHOverlap\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCHOverlap.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_CHOverlap"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_CHOverlap"]);
-                }
-            }
-            
-            public bool IsCHolapRedNull() {
-                return this.IsNull(this.tableCHOverlap.CHolapRedColumn);
-            }
-            
-            public void SetCHolapRedNull() {
-                this[this.tableCHOverlap.CHolapRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCHolapYellowNull() {
-                return this.IsNull(this.tableCHOverlap.CHolapYellowColumn);
-            }
-            
-            public void SetCHolapYellowNull() {
-                this[this.tableCHOverlap.CHolapYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCHolapGreenNull() {
-                return this.IsNull(this.tableCHOverlap.CHolapGreenColumn);
-            }
-            
-            public void SetCHolapGreenNull() {
-                this[this.tableCHOverlap.CHolapGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableCHOverlap.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableCHOverlap.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PktRetryRateDataTable : global::System.Data.TypedTableBase<PktRetryRateRow> {
             
             private global::System.Data.DataColumn columnPRtryRtRed;
@@ -11007,53 +4205,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn PRtryRtRedColumn {
-                get {
-                    return this.columnPRtryRtRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn PRtryRtYellowColumn {
-                get {
-                    return this.columnPRtryRtYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn PRtryRtGreenColumn {
-                get {
-                    return this.columnPRtryRtGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public PktRetryRateRow this[int index] {
-                get {
-                    return ((PktRetryRateRow)(this.Rows[index]));
-                }
-            }
-            
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowChanging;
-            
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowChanged;
-            
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowDeleting;
-            
-            public event PktRetryRateRowChangeEventHandler PktRetryRateRowDeleted;
-            
-            public void AddPktRetryRateRow(PktRetryRateRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -11084,10 +4239,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public PktRetryRateRow NewPktRetryRateRow() {
-                return ((PktRetryRateRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PktRetryRateRow(builder);
             }
@@ -11096,37 +4247,6 @@ namespace ToolLibWc {
                 return typeof(PktRetryRateRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PktRetryRateRowChanged != null)) {
-                    this.PktRetryRateRowChanged(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PktRetryRateRowChanging != null)) {
-                    this.PktRetryRateRowChanging(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PktRetryRateRowDeleted != null)) {
-                    this.PktRetryRateRowDeleted(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PktRetryRateRowDeleting != null)) {
-                    this.PktRetryRateRowDeleting(this, new PktRetryRateRowChangeEvent(((PktRetryRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemovePktRetryRateRow(PktRetryRateRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -11141,109 +4261,12 @@ namespace ToolLibWc {
                 this.tablePktRetryRate = ((PktRetryRateDataTable)(this.Table));
             }
             
-            public string PRtryRtRed {
-                get {
-                    try {
-                        return ((string)(this[this.tablePktRetryRate.PRtryRtRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRtryRtRed\' in table \'PktRetryRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePktRetryRate.PRtryRtRedColumn] = value;
-                }
-            }
-            
-            public string PRtryRtYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tablePktRetryRate.PRtryRtYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRtryRtYellow\' in table \'PktRetryRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePktRetryRate.PRtryRtYellowColumn] = value;
-                }
-            }
-            
-            public string PRtryRtGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tablePktRetryRate.PRtryRtGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRtryRtGreen\' in table \'PktRetryRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePktRetryRate.PRtryRtGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePktRetryRate.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'PktRetryRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePktRetryRate.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_PktRetryRate"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_PktRetryRate"]);
-                }
-            }
-            
-            public bool IsPRtryRtRedNull() {
-                return this.IsNull(this.tablePktRetryRate.PRtryRtRedColumn);
-            }
-            
-            public void SetPRtryRtRedNull() {
-                this[this.tablePktRetryRate.PRtryRtRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPRtryRtYellowNull() {
-                return this.IsNull(this.tablePktRetryRate.PRtryRtYellowColumn);
-            }
-            
-            public void SetPRtryRtYellowNull() {
-                this[this.tablePktRetryRate.PRtryRtYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPRtryRtGreenNull() {
-                return this.IsNull(this.tablePktRetryRate.PRtryRtGreenColumn);
-            }
-            
-            public void SetPRtryRtGreenNull() {
-                this[this.tablePktRetryRate.PRtryRtGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tablePktRetryRate.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tablePktRetryRate.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TxRateDataTable : global::System.Data.TypedTableBase<TxRateRow> {
             
             private global::System.Data.DataColumn columnTxRtRed;
@@ -11281,53 +4304,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn TxRtRedColumn {
-                get {
-                    return this.columnTxRtRed;
-                }
-            }
-            
-            public global::System.Data.DataColumn TxRtYellowColumn {
-                get {
-                    return this.columnTxRtYellow;
-                }
-            }
-            
-            public global::System.Data.DataColumn TxRtGreenColumn {
-                get {
-                    return this.columnTxRtGreen;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalMetrics_IdColumn {
                 get {
                     return this.columnSignalMetrics_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public TxRateRow this[int index] {
-                get {
-                    return ((TxRateRow)(this.Rows[index]));
-                }
-            }
-            
-            public event TxRateRowChangeEventHandler TxRateRowChanging;
-            
-            public event TxRateRowChangeEventHandler TxRateRowChanged;
-            
-            public event TxRateRowChangeEventHandler TxRateRowDeleting;
-            
-            public event TxRateRowChangeEventHandler TxRateRowDeleted;
-            
-            public void AddTxRateRow(TxRateRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -11358,10 +4338,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalMetrics_Id);
             }
             
-            public TxRateRow NewTxRateRow() {
-                return ((TxRateRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TxRateRow(builder);
             }
@@ -11370,37 +4346,6 @@ namespace ToolLibWc {
                 return typeof(TxRateRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.TxRateRowChanged != null)) {
-                    this.TxRateRowChanged(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.TxRateRowChanging != null)) {
-                    this.TxRateRowChanging(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.TxRateRowDeleted != null)) {
-                    this.TxRateRowDeleted(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.TxRateRowDeleting != null)) {
-                    this.TxRateRowDeleting(this, new TxRateRowChangeEvent(((TxRateRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveTxRateRow(TxRateRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -11415,109 +4360,12 @@ namespace ToolLibWc {
                 this.tableTxRate = ((TxRateDataTable)(this.Table));
             }
             
-            public string TxRtRed {
-                get {
-                    try {
-                        return ((string)(this[this.tableTxRate.TxRtRedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TxRtRed\' in table \'TxRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTxRate.TxRtRedColumn] = value;
-                }
-            }
-            
-            public string TxRtYellow {
-                get {
-                    try {
-                        return ((string)(this[this.tableTxRate.TxRtYellowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TxRtYellow\' in table \'TxRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTxRate.TxRtYellowColumn] = value;
-                }
-            }
-            
-            public string TxRtGreen {
-                get {
-                    try {
-                        return ((string)(this[this.tableTxRate.TxRtGreenColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TxRtGreen\' in table \'TxRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTxRate.TxRtGreenColumn] = value;
-                }
-            }
-            
-            public int SignalMetrics_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableTxRate.SignalMetrics_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalMetrics_Id\' in table \'TxRate\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTxRate.SignalMetrics_IdColumn] = value;
-                }
-            }
-            
-            public SignalMetricsRow SignalMetricsRow {
-                get {
-                    return ((SignalMetricsRow)(this.GetParentRow(this.Table.ParentRelations["SignalMetrics_TxRate"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalMetrics_TxRate"]);
-                }
-            }
-            
-            public bool IsTxRtRedNull() {
-                return this.IsNull(this.tableTxRate.TxRtRedColumn);
-            }
-            
-            public void SetTxRtRedNull() {
-                this[this.tableTxRate.TxRtRedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTxRtYellowNull() {
-                return this.IsNull(this.tableTxRate.TxRtYellowColumn);
-            }
-            
-            public void SetTxRtYellowNull() {
-                this[this.tableTxRate.TxRtYellowColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTxRtGreenNull() {
-                return this.IsNull(this.tableTxRate.TxRtGreenColumn);
-            }
-            
-            public void SetTxRtGreenNull() {
-                this[this.tableTxRate.TxRtGreenColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalMetrics_IdNull() {
-                return this.IsNull(this.tableTxRate.SignalMetrics_IdColumn);
-            }
-            
-            public void SetSignalMetrics_IdNull() {
-                this[this.tableTxRate.SignalMetrics_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientListSettingsDataTable : global::System.Data.TypedTableBase<ClientListSettingsRow> {
             
             private global::System.Data.DataColumn columnProfile_Id;
@@ -11555,31 +4403,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ClientListSettingsRow this[int index] {
-                get {
-                    return ((ClientListSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowChanging;
-            
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowChanged;
-            
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowDeleting;
-            
-            public event ClientListSettingsRowChangeEventHandler ClientListSettingsRowDeleted;
-            
-            public void AddClientListSettingsRow(ClientListSettingsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ClientListSettingsDataTable cln = ((ClientListSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -11599,10 +4422,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public ClientListSettingsRow NewClientListSettingsRow() {
-                return ((ClientListSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientListSettingsRow(builder);
             }
@@ -11611,37 +4430,6 @@ namespace ToolLibWc {
                 return typeof(ClientListSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientListSettingsRowChanged != null)) {
-                    this.ClientListSettingsRowChanged(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientListSettingsRowChanging != null)) {
-                    this.ClientListSettingsRowChanging(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientListSettingsRowDeleted != null)) {
-                    this.ClientListSettingsRowDeleted(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientListSettingsRowDeleting != null)) {
-                    this.ClientListSettingsRowDeleting(this, new ClientListSettingsRowChangeEvent(((ClientListSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveClientListSettingsRow(ClientListSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -11656,43 +4444,12 @@ namespace ToolLibWc {
                 this.tableClientListSettings = ((ClientListSettingsDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClientListSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ClientListSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClientListSettings.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ClientListSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ClientListSettings"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableClientListSettings.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableClientListSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalOffsetsDataTable : global::System.Data.TypedTableBase<SignalOffsetsRow> {
             
             private global::System.Data.DataColumn columnSignalOffsets_Id;
@@ -11738,31 +4495,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SignalOffsetsRow this[int index] {
-                get {
-                    return ((SignalOffsetsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowChanging;
-            
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowChanged;
-            
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowDeleting;
-            
-            public event SignalOffsetsRowChangeEventHandler SignalOffsetsRowDeleted;
-            
-            public void AddSignalOffsetsRow(SignalOffsetsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 SignalOffsetsDataTable cln = ((SignalOffsetsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -11790,10 +4522,6 @@ namespace ToolLibWc {
                 this.columnSignalOffsets_Id.Unique = true;
             }
             
-            public SignalOffsetsRow NewSignalOffsetsRow() {
-                return ((SignalOffsetsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SignalOffsetsRow(builder);
             }
@@ -11802,37 +4530,6 @@ namespace ToolLibWc {
                 return typeof(SignalOffsetsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalOffsetsRowChanged != null)) {
-                    this.SignalOffsetsRowChanged(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalOffsetsRowChanging != null)) {
-                    this.SignalOffsetsRowChanging(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalOffsetsRowDeleted != null)) {
-                    this.SignalOffsetsRowDeleted(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalOffsetsRowDeleting != null)) {
-                    this.SignalOffsetsRowDeleting(this, new SignalOffsetsRowChangeEvent(((SignalOffsetsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSignalOffsetsRow(SignalOffsetsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -11847,52 +4544,12 @@ namespace ToolLibWc {
                 this.tableSignalOffsets = ((SignalOffsetsDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalOffsets.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SignalOffsets\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalOffsets.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SignalOffsets"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SignalOffsets"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSignalOffsets.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableSignalOffsets.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public ChOffsetRow[] GetChOffsetRows() {
-                if ((this.Table.ChildRelations["SignalOffsets_ChOffset"] == null)) {
-                    return new ChOffsetRow[0];
-                }
-                else {
-                    return ((ChOffsetRow[])(base.GetChildRows(this.Table.ChildRelations["SignalOffsets_ChOffset"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChOffsetDataTable : global::System.Data.TypedTableBase<ChOffsetRow> {
             
             private global::System.Data.DataColumn columnF;
@@ -11928,47 +4585,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn FColumn {
-                get {
-                    return this.columnF;
-                }
-            }
-            
-            public global::System.Data.DataColumn VColumn {
-                get {
-                    return this.columnV;
-                }
-            }
-            
             public global::System.Data.DataColumn SignalOffsets_IdColumn {
                 get {
                     return this.columnSignalOffsets_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ChOffsetRow this[int index] {
-                get {
-                    return ((ChOffsetRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ChOffsetRowChangeEventHandler ChOffsetRowChanging;
-            
-            public event ChOffsetRowChangeEventHandler ChOffsetRowChanged;
-            
-            public event ChOffsetRowChangeEventHandler ChOffsetRowDeleting;
-            
-            public event ChOffsetRowChangeEventHandler ChOffsetRowDeleted;
-            
-            public void AddChOffsetRow(ChOffsetRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -11996,10 +4616,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSignalOffsets_Id);
             }
             
-            public ChOffsetRow NewChOffsetRow() {
-                return ((ChOffsetRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChOffsetRow(builder);
             }
@@ -12008,37 +4624,6 @@ namespace ToolLibWc {
                 return typeof(ChOffsetRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChOffsetRowChanged != null)) {
-                    this.ChOffsetRowChanged(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChOffsetRowChanging != null)) {
-                    this.ChOffsetRowChanging(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChOffsetRowDeleted != null)) {
-                    this.ChOffsetRowDeleted(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChOffsetRowDeleting != null)) {
-                    this.ChOffsetRowDeleting(this, new ChOffsetRowChangeEvent(((ChOffsetRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveChOffsetRow(ChOffsetRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -12053,87 +4638,12 @@ namespace ToolLibWc {
                 this.tableChOffset = ((ChOffsetDataTable)(this.Table));
             }
             
-            public long F {
-                get {
-                    try {
-                        return ((long)(this[this.tableChOffset.FColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'F\' in table \'ChOffset\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChOffset.FColumn] = value;
-                }
-            }
-            
-            public long V {
-                get {
-                    try {
-                        return ((long)(this[this.tableChOffset.VColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'V\' in table \'ChOffset\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChOffset.VColumn] = value;
-                }
-            }
-            
-            public int SignalOffsets_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChOffset.SignalOffsets_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalOffsets_Id\' in table \'ChOffset\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChOffset.SignalOffsets_IdColumn] = value;
-                }
-            }
-            
-            public SignalOffsetsRow SignalOffsetsRow {
-                get {
-                    return ((SignalOffsetsRow)(this.GetParentRow(this.Table.ParentRelations["SignalOffsets_ChOffset"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SignalOffsets_ChOffset"]);
-                }
-            }
-            
-            public bool IsFNull() {
-                return this.IsNull(this.tableChOffset.FColumn);
-            }
-            
-            public void SetFNull() {
-                this[this.tableChOffset.FColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsVNull() {
-                return this.IsNull(this.tableChOffset.VColumn);
-            }
-            
-            public void SetVNull() {
-                this[this.tableChOffset.VColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalOffsets_IdNull() {
-                return this.IsNull(this.tableChOffset.SignalOffsets_IdColumn);
-            }
-            
-            public void SetSignalOffsets_IdNull() {
-                this[this.tableChOffset.SignalOffsets_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientsOfApsSettingsDataTable : global::System.Data.TypedTableBase<ClientsOfApsSettingsRow> {
             
             private global::System.Data.DataColumn columnProfile_Id;
@@ -12171,31 +4681,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ClientsOfApsSettingsRow this[int index] {
-                get {
-                    return ((ClientsOfApsSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowChanging;
-            
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowChanged;
-            
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowDeleting;
-            
-            public event ClientsOfApsSettingsRowChangeEventHandler ClientsOfApsSettingsRowDeleted;
-            
-            public void AddClientsOfApsSettingsRow(ClientsOfApsSettingsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ClientsOfApsSettingsDataTable cln = ((ClientsOfApsSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -12215,10 +4700,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public ClientsOfApsSettingsRow NewClientsOfApsSettingsRow() {
-                return ((ClientsOfApsSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientsOfApsSettingsRow(builder);
             }
@@ -12227,37 +4708,6 @@ namespace ToolLibWc {
                 return typeof(ClientsOfApsSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientsOfApsSettingsRowChanged != null)) {
-                    this.ClientsOfApsSettingsRowChanged(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientsOfApsSettingsRowChanging != null)) {
-                    this.ClientsOfApsSettingsRowChanging(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientsOfApsSettingsRowDeleted != null)) {
-                    this.ClientsOfApsSettingsRowDeleted(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientsOfApsSettingsRowDeleting != null)) {
-                    this.ClientsOfApsSettingsRowDeleting(this, new ClientsOfApsSettingsRowChangeEvent(((ClientsOfApsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveClientsOfApsSettingsRow(ClientsOfApsSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -12272,43 +4722,12 @@ namespace ToolLibWc {
                 this.tableClientsOfApsSettings = ((ClientsOfApsSettingsDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClientsOfApsSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ClientsOfApsSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClientsOfApsSettings.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ClientsOfApsSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ClientsOfApsSettings"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableClientsOfApsSettings.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableClientsOfApsSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientsOnChannelsSettingsDataTable : global::System.Data.TypedTableBase<ClientsOnChannelsSettingsRow> {
             
             private global::System.Data.DataColumn columnProfile_Id;
@@ -12346,31 +4765,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ClientsOnChannelsSettingsRow this[int index] {
-                get {
-                    return ((ClientsOnChannelsSettingsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowChanging;
-            
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowChanged;
-            
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowDeleting;
-            
-            public event ClientsOnChannelsSettingsRowChangeEventHandler ClientsOnChannelsSettingsRowDeleted;
-            
-            public void AddClientsOnChannelsSettingsRow(ClientsOnChannelsSettingsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ClientsOnChannelsSettingsDataTable cln = ((ClientsOnChannelsSettingsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -12390,10 +4784,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public ClientsOnChannelsSettingsRow NewClientsOnChannelsSettingsRow() {
-                return ((ClientsOnChannelsSettingsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientsOnChannelsSettingsRow(builder);
             }
@@ -12402,37 +4792,6 @@ namespace ToolLibWc {
                 return typeof(ClientsOnChannelsSettingsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientsOnChannelsSettingsRowChanged != null)) {
-                    this.ClientsOnChannelsSettingsRowChanged(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientsOnChannelsSettingsRowChanging != null)) {
-                    this.ClientsOnChannelsSettingsRowChanging(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientsOnChannelsSettingsRowDeleted != null)) {
-                    this.ClientsOnChannelsSettingsRowDeleted(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientsOnChannelsSettingsRowDeleting != null)) {
-                    this.ClientsOnChannelsSettingsRowDeleting(this, new ClientsOnChannelsSettingsRowChangeEvent(((ClientsOnChannelsSettingsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveClientsOnChannelsSettingsRow(ClientsOnChannelsSettingsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -12447,43 +4806,12 @@ namespace ToolLibWc {
                 this.tableClientsOnChannelsSettings = ((ClientsOnChannelsSettingsDataTable)(this.Table));
             }
             
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClientsOnChannelsSettings.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'ClientsOnChannelsSettings\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClientsOnChannelsSettings.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_ClientsOnChannelsSettings"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_ClientsOnChannelsSettings"]);
-                }
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableClientsOnChannelsSettings.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableClientsOnChannelsSettings.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SignalLevelFilterDataTable : global::System.Data.TypedTableBase<SignalLevelFilterRow> {
             
             private global::System.Data.DataColumn columnEnableFilter;
@@ -12519,47 +4847,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn EnableFilterColumn {
-                get {
-                    return this.columnEnableFilter;
-                }
-            }
-            
-            public global::System.Data.DataColumn SignalLevelColumn {
-                get {
-                    return this.columnSignalLevel;
-                }
-            }
-            
             public global::System.Data.DataColumn Profile_IdColumn {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SignalLevelFilterRow this[int index] {
-                get {
-                    return ((SignalLevelFilterRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowChanging;
-            
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowChanged;
-            
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowDeleting;
-            
-            public event SignalLevelFilterRowChangeEventHandler SignalLevelFilterRowDeleted;
-            
-            public void AddSignalLevelFilterRow(SignalLevelFilterRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -12587,10 +4878,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnProfile_Id);
             }
             
-            public SignalLevelFilterRow NewSignalLevelFilterRow() {
-                return ((SignalLevelFilterRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SignalLevelFilterRow(builder);
             }
@@ -12599,37 +4886,6 @@ namespace ToolLibWc {
                 return typeof(SignalLevelFilterRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SignalLevelFilterRowChanged != null)) {
-                    this.SignalLevelFilterRowChanged(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SignalLevelFilterRowChanging != null)) {
-                    this.SignalLevelFilterRowChanging(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SignalLevelFilterRowDeleted != null)) {
-                    this.SignalLevelFilterRowDeleted(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SignalLevelFilterRowDeleting != null)) {
-                    this.SignalLevelFilterRowDeleting(this, new SignalLevelFilterRowChangeEvent(((SignalLevelFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSignalLevelFilterRow(SignalLevelFilterRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -12644,87 +4900,12 @@ namespace ToolLibWc {
                 this.tableSignalLevelFilter = ((SignalLevelFilterDataTable)(this.Table));
             }
             
-            public bool EnableFilter {
-                get {
-                    try {
-                        return ((bool)(this[this.tableSignalLevelFilter.EnableFilterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EnableFilter\' in table \'SignalLevelFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalLevelFilter.EnableFilterColumn] = value;
-                }
-            }
-            
-            public string SignalLevel {
-                get {
-                    try {
-                        return ((string)(this[this.tableSignalLevelFilter.SignalLevelColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SignalLevel\' in table \'SignalLevelFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalLevelFilter.SignalLevelColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSignalLevelFilter.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SignalLevelFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSignalLevelFilter.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SignalLevelFilter"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SignalLevelFilter"]);
-                }
-            }
-            
-            public bool IsEnableFilterNull() {
-                return this.IsNull(this.tableSignalLevelFilter.EnableFilterColumn);
-            }
-            
-            public void SetEnableFilterNull() {
-                this[this.tableSignalLevelFilter.EnableFilterColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSignalLevelNull() {
-                return this.IsNull(this.tableSignalLevelFilter.SignalLevelColumn);
-            }
-            
-            public void SetSignalLevelNull() {
-                this[this.tableSignalLevelFilter.SignalLevelColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSignalLevelFilter.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableSignalLevelFilter.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SSIDFilterDataTable : global::System.Data.TypedTableBase<SSIDFilterRow> {
             
             private global::System.Data.DataColumn columnEnableFilter;
@@ -12760,12 +4941,6 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn EnableFilterColumn {
-                get {
-                    return this.columnEnableFilter;
-                }
-            }
-            
             public global::System.Data.DataColumn SSIDFilter_IdColumn {
                 get {
                     return this.columnSSIDFilter_Id;
@@ -12776,31 +4951,6 @@ namespace ToolLibWc {
                 get {
                     return this.columnProfile_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SSIDFilterRow this[int index] {
-                get {
-                    return ((SSIDFilterRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowChanging;
-            
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowChanged;
-            
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowDeleting;
-            
-            public event SSIDFilterRowChangeEventHandler SSIDFilterRowDeleted;
-            
-            public void AddSSIDFilterRow(SSIDFilterRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -12833,10 +4983,6 @@ namespace ToolLibWc {
                 this.columnSSIDFilter_Id.Unique = true;
             }
             
-            public SSIDFilterRow NewSSIDFilterRow() {
-                return ((SSIDFilterRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SSIDFilterRow(builder);
             }
@@ -12845,37 +4991,6 @@ namespace ToolLibWc {
                 return typeof(SSIDFilterRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SSIDFilterRowChanged != null)) {
-                    this.SSIDFilterRowChanged(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SSIDFilterRowChanging != null)) {
-                    this.SSIDFilterRowChanging(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SSIDFilterRowDeleted != null)) {
-                    this.SSIDFilterRowDeleted(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SSIDFilterRowDeleting != null)) {
-                    this.SSIDFilterRowDeleting(this, new SSIDFilterRowChangeEvent(((SSIDFilterRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSSIDFilterRow(SSIDFilterRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -12890,74 +5005,12 @@ namespace ToolLibWc {
                 this.tableSSIDFilter = ((SSIDFilterDataTable)(this.Table));
             }
             
-            public bool EnableFilter {
-                get {
-                    try {
-                        return ((bool)(this[this.tableSSIDFilter.EnableFilterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EnableFilter\' in table \'SSIDFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDFilter.EnableFilterColumn] = value;
-                }
-            }
-            
-            public int Profile_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSSIDFilter.Profile_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Profile_Id\' in table \'SSIDFilter\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDFilter.Profile_IdColumn] = value;
-                }
-            }
-            
-            public ProfileRow ProfileRow {
-                get {
-                    return ((ProfileRow)(this.GetParentRow(this.Table.ParentRelations["Profile_SSIDFilter"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Profile_SSIDFilter"]);
-                }
-            }
-            
-            public bool IsEnableFilterNull() {
-                return this.IsNull(this.tableSSIDFilter.EnableFilterColumn);
-            }
-            
-            public void SetEnableFilterNull() {
-                this[this.tableSSIDFilter.EnableFilterColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsProfile_IdNull() {
-                return this.IsNull(this.tableSSIDFilter.Profile_IdColumn);
-            }
-            
-            public void SetProfile_IdNull() {
-                this[this.tableSSIDFilter.Profile_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public SSIDsRow[] GetSSIDsRows() {
-                if ((this.Table.ChildRelations["SSIDFilter_SSIDs"] == null)) {
-                    return new SSIDsRow[0];
-                }
-                else {
-                    return ((SSIDsRow[])(base.GetChildRows(this.Table.ChildRelations["SSIDFilter_SSIDs"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SSIDsDataTable : global::System.Data.TypedTableBase<SSIDsRow> {
             
             private global::System.Data.DataColumn columnName;
@@ -12993,47 +5046,10 @@ namespace ToolLibWc {
                 this.InitVars();
             }
             
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-            
-            public global::System.Data.DataColumn _checkedColumn {
-                get {
-                    return this.column_checked;
-                }
-            }
-            
             public global::System.Data.DataColumn SSIDFilter_IdColumn {
                 get {
                     return this.columnSSIDFilter_Id;
                 }
-            }
-            
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public SSIDsRow this[int index] {
-                get {
-                    return ((SSIDsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event SSIDsRowChangeEventHandler SSIDsRowChanging;
-            
-            public event SSIDsRowChangeEventHandler SSIDsRowChanged;
-            
-            public event SSIDsRowChangeEventHandler SSIDsRowDeleting;
-            
-            public event SSIDsRowChangeEventHandler SSIDsRowDeleted;
-            
-            public void AddSSIDsRow(SSIDsRow row) {
-                this.Rows.Add(row);
             }
             
             public override global::System.Data.DataTable Clone() {
@@ -13062,10 +5078,6 @@ namespace ToolLibWc {
                 this.column_checked.Caption = "checked";
             }
             
-            public SSIDsRow NewSSIDsRow() {
-                return ((SSIDsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SSIDsRow(builder);
             }
@@ -13074,37 +5086,6 @@ namespace ToolLibWc {
                 return typeof(SSIDsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SSIDsRowChanged != null)) {
-                    this.SSIDsRowChanged(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SSIDsRowChanging != null)) {
-                    this.SSIDsRowChanging(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SSIDsRowDeleted != null)) {
-                    this.SSIDsRowDeleted(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SSIDsRowDeleting != null)) {
-                    this.SSIDsRowDeleting(this, new SSIDsRowChangeEvent(((SSIDsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveSSIDsRow(SSIDsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -13119,87 +5100,12 @@ namespace ToolLibWc {
                 this.tableSSIDs = ((SSIDsDataTable)(this.Table));
             }
             
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableSSIDs.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SSIDs\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDs.NameColumn] = value;
-                }
-            }
-            
-            public bool _checked {
-                get {
-                    try {
-                        return ((bool)(this[this.tableSSIDs._checkedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'checked\' in table \'SSIDs\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDs._checkedColumn] = value;
-                }
-            }
-            
-            public int SSIDFilter_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableSSIDs.SSIDFilter_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSIDFilter_Id\' in table \'SSIDs\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSSIDs.SSIDFilter_IdColumn] = value;
-                }
-            }
-            
-            public SSIDFilterRow SSIDFilterRow {
-                get {
-                    return ((SSIDFilterRow)(this.GetParentRow(this.Table.ParentRelations["SSIDFilter_SSIDs"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SSIDFilter_SSIDs"]);
-                }
-            }
-            
-            public bool IsNameNull() {
-                return this.IsNull(this.tableSSIDs.NameColumn);
-            }
-            
-            public void SetNameNull() {
-                this[this.tableSSIDs.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool Is_checkedNull() {
-                return this.IsNull(this.tableSSIDs._checkedColumn);
-            }
-            
-            public void Set_checkedNull() {
-                this[this.tableSSIDs._checkedColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSSIDFilter_IdNull() {
-                return this.IsNull(this.tableSSIDs.SSIDFilter_IdColumn);
-            }
-            
-            public void SetSSIDFilter_IdNull() {
-                this[this.tableSSIDs.SSIDFilter_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APFoundDataTable : global::System.Data.TypedTableBase<APFoundRow> {
             
             private global::System.Data.DataColumn columnAT_ID;
@@ -13437,31 +5343,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public APFoundRow this[int index] {
-                get {
-                    return ((APFoundRow)(this.Rows[index]));
-                }
-            }
-            
-            public event APFoundRowChangeEventHandler APFoundRowChanging;
-            
-            public event APFoundRowChangeEventHandler APFoundRowChanged;
-            
-            public event APFoundRowChangeEventHandler APFoundRowDeleting;
-            
-            public event APFoundRowChangeEventHandler APFoundRowDeleted;
-            
-            public void AddAPFoundRow(APFoundRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 APFoundDataTable cln = ((APFoundDataTable)(base.Clone()));
                 cln.InitVars();
@@ -13561,10 +5442,6 @@ namespace ToolLibWc {
                 this.columnAPFound_Id.Unique = true;
             }
             
-            public APFoundRow NewAPFoundRow() {
-                return ((APFoundRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new APFoundRow(builder);
             }
@@ -13573,37 +5450,6 @@ namespace ToolLibWc {
                 return typeof(APFoundRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.APFoundRowChanged != null)) {
-                    this.APFoundRowChanged(this, new APFoundRowChangeEvent(((APFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.APFoundRowChanging != null)) {
-                    this.APFoundRowChanging(this, new APFoundRowChangeEvent(((APFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.APFoundRowDeleted != null)) {
-                    this.APFoundRowDeleted(this, new APFoundRowChangeEvent(((APFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.APFoundRowDeleting != null)) {
-                    this.APFoundRowDeleting(this, new APFoundRowChangeEvent(((APFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAPFoundRow(APFoundRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -13616,62 +5462,6 @@ namespace ToolLibWc {
             internal APFoundRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAPFound = ((APFoundDataTable)(this.Table));
-            }
-            
-            public string AT_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.AT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_ID\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.AT_IDColumn] = value;
-                }
-            }
-            
-            public string BSSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.BSSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BSSID\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.BSSIDColumn] = value;
-                }
-            }
-            
-            public string MAC {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.MACColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MAC\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.MACColumn] = value;
-                }
-            }
-            
-            public string MeruBSSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.MeruBSSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MeruBSSID\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.MeruBSSIDColumn] = value;
-                }
             }
             
             public int MAID {
@@ -13713,62 +5503,6 @@ namespace ToolLibWc {
                 }
                 set {
                     this[this.tableAPFound.MVPColumn] = value;
-                }
-            }
-            
-            public string SSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.SSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSID\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.SSIDColumn] = value;
-                }
-            }
-            
-            public string Vendor {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.VendorColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Vendor\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.VendorColumn] = value;
-                }
-            }
-            
-            public string CiscoName {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.CiscoNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CiscoName\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.CiscoNameColumn] = value;
-                }
-            }
-            
-            public string NameField {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.NameFieldColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NameField\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.NameFieldColumn] = value;
                 }
             }
             
@@ -13814,20 +5548,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public string Stations {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.StationsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Stations\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.StationsColumn] = value;
-                }
-            }
-            
             public uint FirstHeard {
                 get {
                     try {
@@ -13867,20 +5587,6 @@ namespace ToolLibWc {
                 }
                 set {
                     this[this.tableAPFound.LastSignalNoiseColumn] = value;
-                }
-            }
-            
-            public string SupportedRates {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.SupportedRatesColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SupportedRates\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.SupportedRatesColumn] = value;
                 }
             }
             
@@ -13940,241 +5646,56 @@ namespace ToolLibWc {
                 }
             }
             
-            public string CountryCode {
-                get {
-                    try {
-                        return ((string)(this[this.tableAPFound.CountryCodeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CountryCode\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.CountryCodeColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAPFound.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'APFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAPFound.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_APFound"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_APFound"]);
-                }
-            }
-            
-            public bool IsAT_IDNull() {
-                return this.IsNull(this.tableAPFound.AT_IDColumn);
-            }
-            
-            public void SetAT_IDNull() {
-                this[this.tableAPFound.AT_IDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsBSSIDNull() {
-                return this.IsNull(this.tableAPFound.BSSIDColumn);
-            }
-            
-            public void SetBSSIDNull() {
-                this[this.tableAPFound.BSSIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsMACNull() {
-                return this.IsNull(this.tableAPFound.MACColumn);
-            }
-            
-            public void SetMACNull() {
-                this[this.tableAPFound.MACColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsMeruBSSIDNull() {
-                return this.IsNull(this.tableAPFound.MeruBSSIDColumn);
-            }
-            
-            public void SetMeruBSSIDNull() {
-                this[this.tableAPFound.MeruBSSIDColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsMAIDNull() {
                 return this.IsNull(this.tableAPFound.MAIDColumn);
-            }
-            
-            public void SetMAIDNull() {
-                this[this.tableAPFound.MAIDColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsMRIDNull() {
                 return this.IsNull(this.tableAPFound.MRIDColumn);
             }
             
-            public void SetMRIDNull() {
-                this[this.tableAPFound.MRIDColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsMVPNull() {
                 return this.IsNull(this.tableAPFound.MVPColumn);
-            }
-            
-            public void SetMVPNull() {
-                this[this.tableAPFound.MVPColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSSIDNull() {
-                return this.IsNull(this.tableAPFound.SSIDColumn);
-            }
-            
-            public void SetSSIDNull() {
-                this[this.tableAPFound.SSIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsVendorNull() {
-                return this.IsNull(this.tableAPFound.VendorColumn);
-            }
-            
-            public void SetVendorNull() {
-                this[this.tableAPFound.VendorColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCiscoNameNull() {
-                return this.IsNull(this.tableAPFound.CiscoNameColumn);
-            }
-            
-            public void SetCiscoNameNull() {
-                this[this.tableAPFound.CiscoNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNameFieldNull() {
-                return this.IsNull(this.tableAPFound.NameFieldColumn);
-            }
-            
-            public void SetNameFieldNull() {
-                this[this.tableAPFound.NameFieldColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsChannelNull() {
                 return this.IsNull(this.tableAPFound.ChannelColumn);
             }
             
-            public void SetChannelNull() {
-                this[this.tableAPFound.ChannelColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsModeNull() {
                 return this.IsNull(this.tableAPFound.ModeColumn);
-            }
-            
-            public void SetModeNull() {
-                this[this.tableAPFound.ModeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsTypeNull() {
                 return this.IsNull(this.tableAPFound.TypeColumn);
             }
             
-            public void SetTypeNull() {
-                this[this.tableAPFound.TypeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsStationsNull() {
-                return this.IsNull(this.tableAPFound.StationsColumn);
-            }
-            
-            public void SetStationsNull() {
-                this[this.tableAPFound.StationsColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsFirstHeardNull() {
                 return this.IsNull(this.tableAPFound.FirstHeardColumn);
-            }
-            
-            public void SetFirstHeardNull() {
-                this[this.tableAPFound.FirstHeardColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLastSignalNull() {
                 return this.IsNull(this.tableAPFound.LastSignalColumn);
             }
             
-            public void SetLastSignalNull() {
-                this[this.tableAPFound.LastSignalColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsLastSignalNoiseNull() {
                 return this.IsNull(this.tableAPFound.LastSignalNoiseColumn);
-            }
-            
-            public void SetLastSignalNoiseNull() {
-                this[this.tableAPFound.LastSignalNoiseColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSupportedRatesNull() {
-                return this.IsNull(this.tableAPFound.SupportedRatesColumn);
-            }
-            
-            public void SetSupportedRatesNull() {
-                this[this.tableAPFound.SupportedRatesColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsBondingChannelNull() {
                 return this.IsNull(this.tableAPFound.BondingChannelColumn);
             }
             
-            public void SetBondingChannelNull() {
-                this[this.tableAPFound.BondingChannelColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsNotesNull() {
                 return this.IsNull(this.tableAPFound.NotesColumn);
-            }
-            
-            public void SetNotesNull() {
-                this[this.tableAPFound.NotesColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsSecurityTypesNull() {
                 return this.IsNull(this.tableAPFound.SecurityTypesColumn);
             }
             
-            public void SetSecurityTypesNull() {
-                this[this.tableAPFound.SecurityTypesColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsAuthorizationLevelNull() {
                 return this.IsNull(this.tableAPFound.AuthorizationLevelColumn);
-            }
-            
-            public void SetAuthorizationLevelNull() {
-                this[this.tableAPFound.AuthorizationLevelColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCountryCodeNull() {
-                return this.IsNull(this.tableAPFound.CountryCodeColumn);
-            }
-            
-            public void SetCountryCodeNull() {
-                this[this.tableAPFound.CountryCodeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableAPFound.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableAPFound.Session_IdColumn] = global::System.Convert.DBNull;
             }
             
             public CFRow[] GetCFRows() {
@@ -14191,7 +5712,6 @@ namespace ToolLibWc {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CFDataTable : global::System.Data.TypedTableBase<CFRow> {
             
             private global::System.Data.DataColumn columnwpaCipher;
@@ -14245,31 +5765,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public CFRow this[int index] {
-                get {
-                    return ((CFRow)(this.Rows[index]));
-                }
-            }
-            
-            public event CFRowChangeEventHandler CFRowChanging;
-            
-            public event CFRowChangeEventHandler CFRowChanged;
-            
-            public event CFRowChangeEventHandler CFRowDeleting;
-            
-            public event CFRowChangeEventHandler CFRowDeleted;
-            
-            public void AddCFRow(CFRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 CFDataTable cln = ((CFDataTable)(base.Clone()));
                 cln.InitVars();
@@ -14295,10 +5790,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAPFound_Id);
             }
             
-            public CFRow NewCFRow() {
-                return ((CFRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CFRow(builder);
             }
@@ -14307,37 +5798,6 @@ namespace ToolLibWc {
                 return typeof(CFRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CFRowChanged != null)) {
-                    this.CFRowChanged(this, new CFRowChangeEvent(((CFRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CFRowChanging != null)) {
-                    this.CFRowChanging(this, new CFRowChangeEvent(((CFRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CFRowDeleted != null)) {
-                    this.CFRowDeleted(this, new CFRowChangeEvent(((CFRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CFRowDeleting != null)) {
-                    this.CFRowDeleting(this, new CFRowChangeEvent(((CFRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveCFRow(CFRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -14380,59 +5840,20 @@ namespace ToolLibWc {
                 }
             }
             
-            public int APFound_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableCF.APFound_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'APFound_Id\' in table \'CF\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCF.APFound_IdColumn] = value;
-                }
-            }
-            
-            public APFoundRow APFoundRow {
-                get {
-                    return ((APFoundRow)(this.GetParentRow(this.Table.ParentRelations["APFound_CF"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["APFound_CF"]);
-                }
-            }
-            
             public bool IswpaCipherNull() {
                 return this.IsNull(this.tableCF.wpaCipherColumn);
-            }
-            
-            public void SetwpaCipherNull() {
-                this[this.tableCF.wpaCipherColumn] = global::System.Convert.DBNull;
             }
             
             public bool Iswpa2CipherNull() {
                 return this.IsNull(this.tableCF.wpa2CipherColumn);
             }
             
-            public void Setwpa2CipherNull() {
-                this[this.tableCF.wpa2CipherColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAPFound_IdNull() {
-                return this.IsNull(this.tableCF.APFound_IdColumn);
-            }
-            
-            public void SetAPFound_IdNull() {
-                this[this.tableCF.APFound_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ChannelDataDataTable : global::System.Data.TypedTableBase<ChannelDataRow> {
             
             private global::System.Data.DataColumn columnAT_ID;
@@ -14558,31 +5979,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ChannelDataRow this[int index] {
-                get {
-                    return ((ChannelDataRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ChannelDataRowChangeEventHandler ChannelDataRowChanging;
-            
-            public event ChannelDataRowChangeEventHandler ChannelDataRowChanged;
-            
-            public event ChannelDataRowChangeEventHandler ChannelDataRowDeleting;
-            
-            public event ChannelDataRowChangeEventHandler ChannelDataRowDeleted;
-            
-            public void AddChannelDataRow(ChannelDataRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ChannelDataDataTable cln = ((ChannelDataDataTable)(base.Clone()));
                 cln.InitVars();
@@ -14635,10 +6031,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSession_Id);
             }
             
-            public ChannelDataRow NewChannelDataRow() {
-                return ((ChannelDataRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChannelDataRow(builder);
             }
@@ -14647,37 +6039,6 @@ namespace ToolLibWc {
                 return typeof(ChannelDataRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ChannelDataRowChanged != null)) {
-                    this.ChannelDataRowChanged(this, new ChannelDataRowChangeEvent(((ChannelDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ChannelDataRowChanging != null)) {
-                    this.ChannelDataRowChanging(this, new ChannelDataRowChangeEvent(((ChannelDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ChannelDataRowDeleted != null)) {
-                    this.ChannelDataRowDeleted(this, new ChannelDataRowChangeEvent(((ChannelDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ChannelDataRowDeleting != null)) {
-                    this.ChannelDataRowDeleting(this, new ChannelDataRowChangeEvent(((ChannelDataRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveChannelDataRow(ChannelDataRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -14690,20 +6051,6 @@ namespace ToolLibWc {
             internal ChannelDataRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableChannelData = ((ChannelDataDataTable)(this.Table));
-            }
-            
-            public string AT_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tableChannelData.AT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_ID\' in table \'ChannelData\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelData.AT_IDColumn] = value;
-                }
             }
             
             public int Channel {
@@ -14846,131 +6193,52 @@ namespace ToolLibWc {
                 }
             }
             
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableChannelData.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'ChannelData\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableChannelData.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_ChannelData"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_ChannelData"]);
-                }
-            }
-            
-            public bool IsAT_IDNull() {
-                return this.IsNull(this.tableChannelData.AT_IDColumn);
-            }
-            
-            public void SetAT_IDNull() {
-                this[this.tableChannelData.AT_IDColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsChannelNull() {
                 return this.IsNull(this.tableChannelData.ChannelColumn);
-            }
-            
-            public void SetChannelNull() {
-                this[this.tableChannelData.ChannelColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsAvgTotalUtilNull() {
                 return this.IsNull(this.tableChannelData.AvgTotalUtilColumn);
             }
             
-            public void SetAvgTotalUtilNull() {
-                this[this.tableChannelData.AvgTotalUtilColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsLastTotalUtilNull() {
                 return this.IsNull(this.tableChannelData.LastTotalUtilColumn);
-            }
-            
-            public void SetLastTotalUtilNull() {
-                this[this.tableChannelData.LastTotalUtilColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsAvg80211UtilNull() {
                 return this.IsNull(this.tableChannelData.Avg80211UtilColumn);
             }
             
-            public void SetAvg80211UtilNull() {
-                this[this.tableChannelData.Avg80211UtilColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsLast80211UtilNull() {
                 return this.IsNull(this.tableChannelData.Last80211UtilColumn);
-            }
-            
-            public void SetLast80211UtilNull() {
-                this[this.tableChannelData.Last80211UtilColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsAvgNon80211UtilNull() {
                 return this.IsNull(this.tableChannelData.AvgNon80211UtilColumn);
             }
             
-            public void SetAvgNon80211UtilNull() {
-                this[this.tableChannelData.AvgNon80211UtilColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsLastNon80211UtilNull() {
                 return this.IsNull(this.tableChannelData.LastNon80211UtilColumn);
-            }
-            
-            public void SetLastNon80211UtilNull() {
-                this[this.tableChannelData.LastNon80211UtilColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsNumberOfAPsNull() {
                 return this.IsNull(this.tableChannelData.NumberOfAPsColumn);
             }
             
-            public void SetNumberOfAPsNull() {
-                this[this.tableChannelData.NumberOfAPsColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsDuplicateSSIDsNull() {
                 return this.IsNull(this.tableChannelData.DuplicateSSIDsColumn);
-            }
-            
-            public void SetDuplicateSSIDsNull() {
-                this[this.tableChannelData.DuplicateSSIDsColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsUserOffsetNull() {
                 return this.IsNull(this.tableChannelData.UserOffsetColumn);
             }
             
-            public void SetUserOffsetNull() {
-                this[this.tableChannelData.UserOffsetColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableChannelData.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableChannelData.Session_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientDataTable : global::System.Data.TypedTableBase<ClientRow> {
             
             private global::System.Data.DataColumn columnAT_ID;
@@ -15104,31 +6372,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ClientRow this[int index] {
-                get {
-                    return ((ClientRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ClientRowChangeEventHandler ClientRowChanging;
-            
-            public event ClientRowChangeEventHandler ClientRowChanged;
-            
-            public event ClientRowChangeEventHandler ClientRowDeleting;
-            
-            public event ClientRowChangeEventHandler ClientRowDeleted;
-            
-            public void AddClientRow(ClientRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ClientDataTable cln = ((ClientDataTable)(base.Clone()));
                 cln.InitVars();
@@ -15184,10 +6427,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSession_Id);
             }
             
-            public ClientRow NewClientRow() {
-                return ((ClientRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ClientRow(builder);
             }
@@ -15196,37 +6435,6 @@ namespace ToolLibWc {
                 return typeof(ClientRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ClientRowChanged != null)) {
-                    this.ClientRowChanged(this, new ClientRowChangeEvent(((ClientRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ClientRowChanging != null)) {
-                    this.ClientRowChanging(this, new ClientRowChangeEvent(((ClientRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ClientRowDeleted != null)) {
-                    this.ClientRowDeleted(this, new ClientRowChangeEvent(((ClientRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ClientRowDeleting != null)) {
-                    this.ClientRowDeleting(this, new ClientRowChangeEvent(((ClientRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveClientRow(ClientRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -15241,76 +6449,6 @@ namespace ToolLibWc {
                 this.tableClient = ((ClientDataTable)(this.Table));
             }
             
-            public string AT_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.AT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_ID\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.AT_IDColumn] = value;
-                }
-            }
-            
-            public string MAC {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.MACColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MAC\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.MACColumn] = value;
-                }
-            }
-            
-            public string Vendor {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.VendorColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Vendor\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.VendorColumn] = value;
-                }
-            }
-            
-            public string BSSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.BSSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BSSID\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.BSSIDColumn] = value;
-                }
-            }
-            
-            public string MBSSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.MBSSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MBSSID\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.MBSSIDColumn] = value;
-                }
-            }
-            
             public string SSID {
                 get {
                     try {
@@ -15322,20 +6460,6 @@ namespace ToolLibWc {
                 }
                 set {
                     this[this.tableClient.SSIDColumn] = value;
-                }
-            }
-            
-            public string SSIDs {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.SSIDsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSIDs\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.SSIDsColumn] = value;
                 }
             }
             
@@ -15353,20 +6477,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public string Channels {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.ChannelsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Channels\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.ChannelsColumn] = value;
-                }
-            }
-            
             public int SignalStrength {
                 get {
                     try {
@@ -15381,167 +6491,24 @@ namespace ToolLibWc {
                 }
             }
             
-            public string LowRate {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.LowRateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LowRate\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.LowRateColumn] = value;
-                }
-            }
-            
-            public string HighRate {
-                get {
-                    try {
-                        return ((string)(this[this.tableClient.HighRateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HighRate\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.HighRateColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableClient.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'Client\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableClient.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_Client"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_Client"]);
-                }
-            }
-            
-            public bool IsAT_IDNull() {
-                return this.IsNull(this.tableClient.AT_IDColumn);
-            }
-            
-            public void SetAT_IDNull() {
-                this[this.tableClient.AT_IDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsMACNull() {
-                return this.IsNull(this.tableClient.MACColumn);
-            }
-            
-            public void SetMACNull() {
-                this[this.tableClient.MACColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsVendorNull() {
-                return this.IsNull(this.tableClient.VendorColumn);
-            }
-            
-            public void SetVendorNull() {
-                this[this.tableClient.VendorColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsBSSIDNull() {
-                return this.IsNull(this.tableClient.BSSIDColumn);
-            }
-            
-            public void SetBSSIDNull() {
-                this[this.tableClient.BSSIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsMBSSIDNull() {
-                return this.IsNull(this.tableClient.MBSSIDColumn);
-            }
-            
-            public void SetMBSSIDNull() {
-                this[this.tableClient.MBSSIDColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsSSIDNull() {
                 return this.IsNull(this.tableClient.SSIDColumn);
-            }
-            
-            public void SetSSIDNull() {
-                this[this.tableClient.SSIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSSIDsNull() {
-                return this.IsNull(this.tableClient.SSIDsColumn);
-            }
-            
-            public void SetSSIDsNull() {
-                this[this.tableClient.SSIDsColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsChannelNull() {
                 return this.IsNull(this.tableClient.ChannelColumn);
             }
             
-            public void SetChannelNull() {
-                this[this.tableClient.ChannelColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsChannelsNull() {
-                return this.IsNull(this.tableClient.ChannelsColumn);
-            }
-            
-            public void SetChannelsNull() {
-                this[this.tableClient.ChannelsColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsSignalStrengthNull() {
                 return this.IsNull(this.tableClient.SignalStrengthColumn);
             }
             
-            public void SetSignalStrengthNull() {
-                this[this.tableClient.SignalStrengthColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsLowRateNull() {
-                return this.IsNull(this.tableClient.LowRateColumn);
-            }
-            
-            public void SetLowRateNull() {
-                this[this.tableClient.LowRateColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsHighRateNull() {
-                return this.IsNull(this.tableClient.HighRateColumn);
-            }
-            
-            public void SetHighRateNull() {
-                this[this.tableClient.HighRateColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableClient.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableClient.Session_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NetworkFoundDataTable : global::System.Data.TypedTableBase<NetworkFoundRow> {
             
             private global::System.Data.DataColumn columnAT_ID;
@@ -15603,31 +6570,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public NetworkFoundRow this[int index] {
-                get {
-                    return ((NetworkFoundRow)(this.Rows[index]));
-                }
-            }
-            
-            public event NetworkFoundRowChangeEventHandler NetworkFoundRowChanging;
-            
-            public event NetworkFoundRowChangeEventHandler NetworkFoundRowChanged;
-            
-            public event NetworkFoundRowChangeEventHandler NetworkFoundRowDeleting;
-            
-            public event NetworkFoundRowChangeEventHandler NetworkFoundRowDeleted;
-            
-            public void AddNetworkFoundRow(NetworkFoundRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 NetworkFoundDataTable cln = ((NetworkFoundDataTable)(base.Clone()));
                 cln.InitVars();
@@ -15656,10 +6598,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSession_Id);
             }
             
-            public NetworkFoundRow NewNetworkFoundRow() {
-                return ((NetworkFoundRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NetworkFoundRow(builder);
             }
@@ -15668,37 +6606,6 @@ namespace ToolLibWc {
                 return typeof(NetworkFoundRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NetworkFoundRowChanged != null)) {
-                    this.NetworkFoundRowChanged(this, new NetworkFoundRowChangeEvent(((NetworkFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NetworkFoundRowChanging != null)) {
-                    this.NetworkFoundRowChanging(this, new NetworkFoundRowChangeEvent(((NetworkFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NetworkFoundRowDeleted != null)) {
-                    this.NetworkFoundRowDeleted(this, new NetworkFoundRowChangeEvent(((NetworkFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NetworkFoundRowDeleting != null)) {
-                    this.NetworkFoundRowDeleting(this, new NetworkFoundRowChangeEvent(((NetworkFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveNetworkFoundRow(NetworkFoundRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -15713,109 +6620,12 @@ namespace ToolLibWc {
                 this.tableNetworkFound = ((NetworkFoundDataTable)(this.Table));
             }
             
-            public string AT_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkFound.AT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_ID\' in table \'NetworkFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkFound.AT_IDColumn] = value;
-                }
-            }
-            
-            public string SSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkFound.SSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSID\' in table \'NetworkFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkFound.SSIDColumn] = value;
-                }
-            }
-            
-            public string BSSIDList {
-                get {
-                    try {
-                        return ((string)(this[this.tableNetworkFound.BSSIDListColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BSSIDList\' in table \'NetworkFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkFound.BSSIDListColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableNetworkFound.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'NetworkFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNetworkFound.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_NetworkFound"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_NetworkFound"]);
-                }
-            }
-            
-            public bool IsAT_IDNull() {
-                return this.IsNull(this.tableNetworkFound.AT_IDColumn);
-            }
-            
-            public void SetAT_IDNull() {
-                this[this.tableNetworkFound.AT_IDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSSIDNull() {
-                return this.IsNull(this.tableNetworkFound.SSIDColumn);
-            }
-            
-            public void SetSSIDNull() {
-                this[this.tableNetworkFound.SSIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsBSSIDListNull() {
-                return this.IsNull(this.tableNetworkFound.BSSIDListColumn);
-            }
-            
-            public void SetBSSIDListNull() {
-                this[this.tableNetworkFound.BSSIDListColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableNetworkFound.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableNetworkFound.Session_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PhysicalAPFoundDataTable : global::System.Data.TypedTableBase<PhysicalAPFoundRow> {
             
             private global::System.Data.DataColumn columnAT_ID;
@@ -15877,31 +6687,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public PhysicalAPFoundRow this[int index] {
-                get {
-                    return ((PhysicalAPFoundRow)(this.Rows[index]));
-                }
-            }
-            
-            public event PhysicalAPFoundRowChangeEventHandler PhysicalAPFoundRowChanging;
-            
-            public event PhysicalAPFoundRowChangeEventHandler PhysicalAPFoundRowChanged;
-            
-            public event PhysicalAPFoundRowChangeEventHandler PhysicalAPFoundRowDeleting;
-            
-            public event PhysicalAPFoundRowChangeEventHandler PhysicalAPFoundRowDeleted;
-            
-            public void AddPhysicalAPFoundRow(PhysicalAPFoundRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 PhysicalAPFoundDataTable cln = ((PhysicalAPFoundDataTable)(base.Clone()));
                 cln.InitVars();
@@ -15930,10 +6715,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnSession_Id);
             }
             
-            public PhysicalAPFoundRow NewPhysicalAPFoundRow() {
-                return ((PhysicalAPFoundRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PhysicalAPFoundRow(builder);
             }
@@ -15942,37 +6723,6 @@ namespace ToolLibWc {
                 return typeof(PhysicalAPFoundRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PhysicalAPFoundRowChanged != null)) {
-                    this.PhysicalAPFoundRowChanged(this, new PhysicalAPFoundRowChangeEvent(((PhysicalAPFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PhysicalAPFoundRowChanging != null)) {
-                    this.PhysicalAPFoundRowChanging(this, new PhysicalAPFoundRowChangeEvent(((PhysicalAPFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PhysicalAPFoundRowDeleted != null)) {
-                    this.PhysicalAPFoundRowDeleted(this, new PhysicalAPFoundRowChangeEvent(((PhysicalAPFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PhysicalAPFoundRowDeleting != null)) {
-                    this.PhysicalAPFoundRowDeleting(this, new PhysicalAPFoundRowChangeEvent(((PhysicalAPFoundRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemovePhysicalAPFoundRow(PhysicalAPFoundRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -15987,109 +6737,12 @@ namespace ToolLibWc {
                 this.tablePhysicalAPFound = ((PhysicalAPFoundDataTable)(this.Table));
             }
             
-            public string AT_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tablePhysicalAPFound.AT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_ID\' in table \'PhysicalAPFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePhysicalAPFound.AT_IDColumn] = value;
-                }
-            }
-            
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tablePhysicalAPFound.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PhysicalAPFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePhysicalAPFound.NameColumn] = value;
-                }
-            }
-            
-            public string BSSIDList {
-                get {
-                    try {
-                        return ((string)(this[this.tablePhysicalAPFound.BSSIDListColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BSSIDList\' in table \'PhysicalAPFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePhysicalAPFound.BSSIDListColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePhysicalAPFound.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'PhysicalAPFound\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePhysicalAPFound.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_PhysicalAPFound"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_PhysicalAPFound"]);
-                }
-            }
-            
-            public bool IsAT_IDNull() {
-                return this.IsNull(this.tablePhysicalAPFound.AT_IDColumn);
-            }
-            
-            public void SetAT_IDNull() {
-                this[this.tablePhysicalAPFound.AT_IDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNameNull() {
-                return this.IsNull(this.tablePhysicalAPFound.NameColumn);
-            }
-            
-            public void SetNameNull() {
-                this[this.tablePhysicalAPFound.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsBSSIDListNull() {
-                return this.IsNull(this.tablePhysicalAPFound.BSSIDListColumn);
-            }
-            
-            public void SetBSSIDListNull() {
-                this[this.tablePhysicalAPFound.BSSIDListColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tablePhysicalAPFound.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tablePhysicalAPFound.Session_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ConnectionDataTable : global::System.Data.TypedTableBase<ConnectionRow> {
             
             private global::System.Data.DataColumn columnAT_ID;
@@ -16231,31 +6884,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ConnectionRow this[int index] {
-                get {
-                    return ((ConnectionRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ConnectionRowChangeEventHandler ConnectionRowChanging;
-            
-            public event ConnectionRowChangeEventHandler ConnectionRowChanged;
-            
-            public event ConnectionRowChangeEventHandler ConnectionRowDeleting;
-            
-            public event ConnectionRowChangeEventHandler ConnectionRowDeleted;
-            
-            public void AddConnectionRow(ConnectionRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ConnectionDataTable cln = ((ConnectionDataTable)(base.Clone()));
                 cln.InitVars();
@@ -16319,10 +6947,6 @@ namespace ToolLibWc {
                 this.columnConnection_Id.Unique = true;
             }
             
-            public ConnectionRow NewConnectionRow() {
-                return ((ConnectionRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ConnectionRow(builder);
             }
@@ -16331,37 +6955,6 @@ namespace ToolLibWc {
                 return typeof(ConnectionRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ConnectionRowChanged != null)) {
-                    this.ConnectionRowChanged(this, new ConnectionRowChangeEvent(((ConnectionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ConnectionRowChanging != null)) {
-                    this.ConnectionRowChanging(this, new ConnectionRowChangeEvent(((ConnectionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ConnectionRowDeleted != null)) {
-                    this.ConnectionRowDeleted(this, new ConnectionRowChangeEvent(((ConnectionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ConnectionRowDeleting != null)) {
-                    this.ConnectionRowDeleting(this, new ConnectionRowChangeEvent(((ConnectionRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveConnectionRow(ConnectionRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -16374,48 +6967,6 @@ namespace ToolLibWc {
             internal ConnectionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableConnection = ((ConnectionDataTable)(this.Table));
-            }
-            
-            public string AT_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.AT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_ID\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.AT_IDColumn] = value;
-                }
-            }
-            
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.NameColumn] = value;
-                }
-            }
-            
-            public string SSID {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.SSIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SSID\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.SSIDColumn] = value;
-                }
             }
             
             public double RxRate {
@@ -16446,229 +6997,12 @@ namespace ToolLibWc {
                 }
             }
             
-            public string DHCPServer {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.DHCPServerColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DHCPServer\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.DHCPServerColumn] = value;
-                }
-            }
-            
-            public string IPAddress {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.IPAddressColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IPAddress\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.IPAddressColumn] = value;
-                }
-            }
-            
-            public string SubnetMask {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.SubnetMaskColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SubnetMask\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.SubnetMaskColumn] = value;
-                }
-            }
-            
-            public string DefaultGateway {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.DefaultGatewayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultGateway\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.DefaultGatewayColumn] = value;
-                }
-            }
-            
-            public string PrimaryDNS {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.PrimaryDNSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PrimaryDNS\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.PrimaryDNSColumn] = value;
-                }
-            }
-            
-            public string SecondaryDNS {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.SecondaryDNSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryDNS\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.SecondaryDNSColumn] = value;
-                }
-            }
-            
-            public string BSSIDList {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnection.BSSIDListColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BSSIDList\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.BSSIDListColumn] = value;
-                }
-            }
-            
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableConnection.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'Connection\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnection.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_Connection"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_Connection"]);
-                }
-            }
-            
-            public bool IsAT_IDNull() {
-                return this.IsNull(this.tableConnection.AT_IDColumn);
-            }
-            
-            public void SetAT_IDNull() {
-                this[this.tableConnection.AT_IDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNameNull() {
-                return this.IsNull(this.tableConnection.NameColumn);
-            }
-            
-            public void SetNameNull() {
-                this[this.tableConnection.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSSIDNull() {
-                return this.IsNull(this.tableConnection.SSIDColumn);
-            }
-            
-            public void SetSSIDNull() {
-                this[this.tableConnection.SSIDColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsRxRateNull() {
                 return this.IsNull(this.tableConnection.RxRateColumn);
             }
             
-            public void SetRxRateNull() {
-                this[this.tableConnection.RxRateColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsDurationNull() {
                 return this.IsNull(this.tableConnection.DurationColumn);
-            }
-            
-            public void SetDurationNull() {
-                this[this.tableConnection.DurationColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDHCPServerNull() {
-                return this.IsNull(this.tableConnection.DHCPServerColumn);
-            }
-            
-            public void SetDHCPServerNull() {
-                this[this.tableConnection.DHCPServerColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsIPAddressNull() {
-                return this.IsNull(this.tableConnection.IPAddressColumn);
-            }
-            
-            public void SetIPAddressNull() {
-                this[this.tableConnection.IPAddressColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSubnetMaskNull() {
-                return this.IsNull(this.tableConnection.SubnetMaskColumn);
-            }
-            
-            public void SetSubnetMaskNull() {
-                this[this.tableConnection.SubnetMaskColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsDefaultGatewayNull() {
-                return this.IsNull(this.tableConnection.DefaultGatewayColumn);
-            }
-            
-            public void SetDefaultGatewayNull() {
-                this[this.tableConnection.DefaultGatewayColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPrimaryDNSNull() {
-                return this.IsNull(this.tableConnection.PrimaryDNSColumn);
-            }
-            
-            public void SetPrimaryDNSNull() {
-                this[this.tableConnection.PrimaryDNSColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSecondaryDNSNull() {
-                return this.IsNull(this.tableConnection.SecondaryDNSColumn);
-            }
-            
-            public void SetSecondaryDNSNull() {
-                this[this.tableConnection.SecondaryDNSColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsBSSIDListNull() {
-                return this.IsNull(this.tableConnection.BSSIDListColumn);
-            }
-            
-            public void SetBSSIDListNull() {
-                this[this.tableConnection.BSSIDListColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableConnection.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableConnection.Session_IdColumn] = global::System.Convert.DBNull;
             }
             
             public LogItemRow[] GetLogItemRows() {
@@ -16707,30 +7041,12 @@ namespace ToolLibWc {
                 }
             }
             
-            public HTTPGETResultRow[] GetHTTPGETResultRows() {
-                if ((this.Table.ChildRelations["Connection_HTTPGETResult"] == null)) {
-                    return new HTTPGETResultRow[0];
-                }
-                else {
-                    return ((HTTPGETResultRow[])(base.GetChildRows(this.Table.ChildRelations["Connection_HTTPGETResult"])));
-                }
-            }
-            
-            public TcpResult_CRow[] GetTcpResult_CRows() {
-                if ((this.Table.ChildRelations["Connection_TcpResult_C"] == null)) {
-                    return new TcpResult_CRow[0];
-                }
-                else {
-                    return ((TcpResult_CRow[])(base.GetChildRows(this.Table.ChildRelations["Connection_TcpResult_C"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LogItemDataTable : global::System.Data.TypedTableBase<LogItemRow> {
             
             private global::System.Data.DataColumn columnIndex;
@@ -16792,31 +7108,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public LogItemRow this[int index] {
-                get {
-                    return ((LogItemRow)(this.Rows[index]));
-                }
-            }
-            
-            public event LogItemRowChangeEventHandler LogItemRowChanging;
-            
-            public event LogItemRowChangeEventHandler LogItemRowChanged;
-            
-            public event LogItemRowChangeEventHandler LogItemRowDeleting;
-            
-            public event LogItemRowChangeEventHandler LogItemRowDeleted;
-            
-            public void AddLogItemRow(LogItemRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 LogItemDataTable cln = ((LogItemDataTable)(base.Clone()));
                 cln.InitVars();
@@ -16845,10 +7136,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnConnection_Id);
             }
             
-            public LogItemRow NewLogItemRow() {
-                return ((LogItemRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LogItemRow(builder);
             }
@@ -16857,37 +7144,6 @@ namespace ToolLibWc {
                 return typeof(LogItemRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.LogItemRowChanged != null)) {
-                    this.LogItemRowChanged(this, new LogItemRowChangeEvent(((LogItemRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.LogItemRowChanging != null)) {
-                    this.LogItemRowChanging(this, new LogItemRowChangeEvent(((LogItemRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.LogItemRowDeleted != null)) {
-                    this.LogItemRowDeleted(this, new LogItemRowChangeEvent(((LogItemRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.LogItemRowDeleting != null)) {
-                    this.LogItemRowDeleting(this, new LogItemRowChangeEvent(((LogItemRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveLogItemRow(LogItemRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -16930,81 +7186,20 @@ namespace ToolLibWc {
                 }
             }
             
-            public string Text {
-                get {
-                    try {
-                        return ((string)(this[this.tableLogItem.TextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Text\' in table \'LogItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLogItem.TextColumn] = value;
-                }
-            }
-            
-            public int Connection_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableLogItem.Connection_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Connection_Id\' in table \'LogItem\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLogItem.Connection_IdColumn] = value;
-                }
-            }
-            
-            public ConnectionRow ConnectionRow {
-                get {
-                    return ((ConnectionRow)(this.GetParentRow(this.Table.ParentRelations["Connection_LogItem"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Connection_LogItem"]);
-                }
-            }
-            
             public bool IsIndexNull() {
                 return this.IsNull(this.tableLogItem.IndexColumn);
-            }
-            
-            public void SetIndexNull() {
-                this[this.tableLogItem.IndexColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsElapsedTimeNull() {
                 return this.IsNull(this.tableLogItem.ElapsedTimeColumn);
             }
             
-            public void SetElapsedTimeNull() {
-                this[this.tableLogItem.ElapsedTimeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTextNull() {
-                return this.IsNull(this.tableLogItem.TextColumn);
-            }
-            
-            public void SetTextNull() {
-                this[this.tableLogItem.TextColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsConnection_IdNull() {
-                return this.IsNull(this.tableLogItem.Connection_IdColumn);
-            }
-            
-            public void SetConnection_IdNull() {
-                this[this.tableLogItem.Connection_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ConnectionStepDataTable : global::System.Data.TypedTableBase<ConnectionStepRow> {
             
             private global::System.Data.DataColumn columnID;
@@ -17082,31 +7277,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ConnectionStepRow this[int index] {
-                get {
-                    return ((ConnectionStepRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ConnectionStepRowChangeEventHandler ConnectionStepRowChanging;
-            
-            public event ConnectionStepRowChangeEventHandler ConnectionStepRowChanged;
-            
-            public event ConnectionStepRowChangeEventHandler ConnectionStepRowDeleting;
-            
-            public event ConnectionStepRowChangeEventHandler ConnectionStepRowDeleted;
-            
-            public void AddConnectionStepRow(ConnectionStepRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ConnectionStepDataTable cln = ((ConnectionStepDataTable)(base.Clone()));
                 cln.InitVars();
@@ -17141,10 +7311,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnConnection_Id);
             }
             
-            public ConnectionStepRow NewConnectionStepRow() {
-                return ((ConnectionStepRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ConnectionStepRow(builder);
             }
@@ -17153,37 +7319,6 @@ namespace ToolLibWc {
                 return typeof(ConnectionStepRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ConnectionStepRowChanged != null)) {
-                    this.ConnectionStepRowChanged(this, new ConnectionStepRowChangeEvent(((ConnectionStepRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ConnectionStepRowChanging != null)) {
-                    this.ConnectionStepRowChanging(this, new ConnectionStepRowChangeEvent(((ConnectionStepRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ConnectionStepRowDeleted != null)) {
-                    this.ConnectionStepRowDeleted(this, new ConnectionStepRowChangeEvent(((ConnectionStepRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ConnectionStepRowDeleting != null)) {
-                    this.ConnectionStepRowDeleting(this, new ConnectionStepRowChangeEvent(((ConnectionStepRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveConnectionStepRow(ConnectionStepRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -17226,20 +7361,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public string Text {
-                get {
-                    try {
-                        return ((string)(this[this.tableConnectionStep.TextColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Text\' in table \'ConnectionStep\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnectionStep.TextColumn] = value;
-                }
-            }
-            
             public bool IsMinorStep {
                 get {
                     try {
@@ -17268,83 +7389,28 @@ namespace ToolLibWc {
                 }
             }
             
-            public int Connection_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableConnectionStep.Connection_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Connection_Id\' in table \'ConnectionStep\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConnectionStep.Connection_IdColumn] = value;
-                }
-            }
-            
-            public ConnectionRow ConnectionRow {
-                get {
-                    return ((ConnectionRow)(this.GetParentRow(this.Table.ParentRelations["Connection_ConnectionStep"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Connection_ConnectionStep"]);
-                }
-            }
-            
             public bool IsIDNull() {
                 return this.IsNull(this.tableConnectionStep.IDColumn);
-            }
-            
-            public void SetIDNull() {
-                this[this.tableConnectionStep.IDColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsStatusNull() {
                 return this.IsNull(this.tableConnectionStep.StatusColumn);
             }
             
-            public void SetStatusNull() {
-                this[this.tableConnectionStep.StatusColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTextNull() {
-                return this.IsNull(this.tableConnectionStep.TextColumn);
-            }
-            
-            public void SetTextNull() {
-                this[this.tableConnectionStep.TextColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsIsMinorStepNull() {
                 return this.IsNull(this.tableConnectionStep.IsMinorStepColumn);
-            }
-            
-            public void SetIsMinorStepNull() {
-                this[this.tableConnectionStep.IsMinorStepColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLevelNull() {
                 return this.IsNull(this.tableConnectionStep.LevelColumn);
             }
             
-            public void SetLevelNull() {
-                this[this.tableConnectionStep.LevelColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsConnection_IdNull() {
-                return this.IsNull(this.tableConnectionStep.Connection_IdColumn);
-            }
-            
-            public void SetConnection_IdNull() {
-                this[this.tableConnectionStep.Connection_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PingResultDataTable : global::System.Data.TypedTableBase<PingResultRow> {
             
             private global::System.Data.DataColumn columnTargetIP;
@@ -17446,31 +7512,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public PingResultRow this[int index] {
-                get {
-                    return ((PingResultRow)(this.Rows[index]));
-                }
-            }
-            
-            public event PingResultRowChangeEventHandler PingResultRowChanging;
-            
-            public event PingResultRowChangeEventHandler PingResultRowChanged;
-            
-            public event PingResultRowChangeEventHandler PingResultRowDeleting;
-            
-            public event PingResultRowChangeEventHandler PingResultRowDeleted;
-            
-            public void AddPingResultRow(PingResultRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 PingResultDataTable cln = ((PingResultDataTable)(base.Clone()));
                 cln.InitVars();
@@ -17514,10 +7555,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnConnection_Id);
             }
             
-            public PingResultRow NewPingResultRow() {
-                return ((PingResultRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PingResultRow(builder);
             }
@@ -17526,37 +7563,6 @@ namespace ToolLibWc {
                 return typeof(PingResultRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PingResultRowChanged != null)) {
-                    this.PingResultRowChanged(this, new PingResultRowChangeEvent(((PingResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PingResultRowChanging != null)) {
-                    this.PingResultRowChanging(this, new PingResultRowChangeEvent(((PingResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PingResultRowDeleted != null)) {
-                    this.PingResultRowDeleted(this, new PingResultRowChangeEvent(((PingResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PingResultRowDeleting != null)) {
-                    this.PingResultRowDeleting(this, new PingResultRowChangeEvent(((PingResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemovePingResultRow(PingResultRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -17569,48 +7575,6 @@ namespace ToolLibWc {
             internal PingResultRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePingResult = ((PingResultDataTable)(this.Table));
-            }
-            
-            public string TargetIP {
-                get {
-                    try {
-                        return ((string)(this[this.tablePingResult.TargetIPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TargetIP\' in table \'PingResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingResult.TargetIPColumn] = value;
-                }
-            }
-            
-            public string TargetName {
-                get {
-                    try {
-                        return ((string)(this[this.tablePingResult.TargetNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TargetName\' in table \'PingResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingResult.TargetNameColumn] = value;
-                }
-            }
-            
-            public string TargetPort {
-                get {
-                    try {
-                        return ((string)(this[this.tablePingResult.TargetPortColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TargetPort\' in table \'PingResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingResult.TargetPortColumn] = value;
-                }
             }
             
             public uint Attempts {
@@ -17683,107 +7647,32 @@ namespace ToolLibWc {
                 }
             }
             
-            public int Connection_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePingResult.Connection_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Connection_Id\' in table \'PingResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingResult.Connection_IdColumn] = value;
-                }
-            }
-            
-            public ConnectionRow ConnectionRow {
-                get {
-                    return ((ConnectionRow)(this.GetParentRow(this.Table.ParentRelations["Connection_PingResult"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Connection_PingResult"]);
-                }
-            }
-            
-            public bool IsTargetIPNull() {
-                return this.IsNull(this.tablePingResult.TargetIPColumn);
-            }
-            
-            public void SetTargetIPNull() {
-                this[this.tablePingResult.TargetIPColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTargetNameNull() {
-                return this.IsNull(this.tablePingResult.TargetNameColumn);
-            }
-            
-            public void SetTargetNameNull() {
-                this[this.tablePingResult.TargetNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTargetPortNull() {
-                return this.IsNull(this.tablePingResult.TargetPortColumn);
-            }
-            
-            public void SetTargetPortNull() {
-                this[this.tablePingResult.TargetPortColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsAttemptsNull() {
                 return this.IsNull(this.tablePingResult.AttemptsColumn);
-            }
-            
-            public void SetAttemptsNull() {
-                this[this.tablePingResult.AttemptsColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsResponsesNull() {
                 return this.IsNull(this.tablePingResult.ResponsesColumn);
             }
             
-            public void SetResponsesNull() {
-                this[this.tablePingResult.ResponsesColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsAvgTimeNull() {
                 return this.IsNull(this.tablePingResult.AvgTimeColumn);
-            }
-            
-            public void SetAvgTimeNull() {
-                this[this.tablePingResult.AvgTimeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsMinTimeNull() {
                 return this.IsNull(this.tablePingResult.MinTimeColumn);
             }
             
-            public void SetMinTimeNull() {
-                this[this.tablePingResult.MinTimeColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsMaxTimeNull() {
                 return this.IsNull(this.tablePingResult.MaxTimeColumn);
             }
             
-            public void SetMaxTimeNull() {
-                this[this.tablePingResult.MaxTimeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsConnection_IdNull() {
-                return this.IsNull(this.tablePingResult.Connection_IdColumn);
-            }
-            
-            public void SetConnection_IdNull() {
-                this[this.tablePingResult.Connection_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PingListResultDataTable : global::System.Data.TypedTableBase<PingListResultRow> {
             
             private global::System.Data.DataColumn columnTargetIP;
@@ -17845,31 +7734,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public PingListResultRow this[int index] {
-                get {
-                    return ((PingListResultRow)(this.Rows[index]));
-                }
-            }
-            
-            public event PingListResultRowChangeEventHandler PingListResultRowChanging;
-            
-            public event PingListResultRowChangeEventHandler PingListResultRowChanged;
-            
-            public event PingListResultRowChangeEventHandler PingListResultRowDeleting;
-            
-            public event PingListResultRowChangeEventHandler PingListResultRowDeleted;
-            
-            public void AddPingListResultRow(PingListResultRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 PingListResultDataTable cln = ((PingListResultDataTable)(base.Clone()));
                 cln.InitVars();
@@ -17898,10 +7762,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnConnection_Id);
             }
             
-            public PingListResultRow NewPingListResultRow() {
-                return ((PingListResultRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PingListResultRow(builder);
             }
@@ -17910,37 +7770,6 @@ namespace ToolLibWc {
                 return typeof(PingListResultRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PingListResultRowChanged != null)) {
-                    this.PingListResultRowChanged(this, new PingListResultRowChangeEvent(((PingListResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PingListResultRowChanging != null)) {
-                    this.PingListResultRowChanging(this, new PingListResultRowChangeEvent(((PingListResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PingListResultRowDeleted != null)) {
-                    this.PingListResultRowDeleted(this, new PingListResultRowChangeEvent(((PingListResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PingListResultRowDeleting != null)) {
-                    this.PingListResultRowDeleting(this, new PingListResultRowChangeEvent(((PingListResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemovePingListResultRow(PingListResultRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -17953,34 +7782,6 @@ namespace ToolLibWc {
             internal PingListResultRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePingListResult = ((PingListResultDataTable)(this.Table));
-            }
-            
-            public string TargetIP {
-                get {
-                    try {
-                        return ((string)(this[this.tablePingListResult.TargetIPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TargetIP\' in table \'PingListResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingListResult.TargetIPColumn] = value;
-                }
-            }
-            
-            public string TargetName {
-                get {
-                    try {
-                        return ((string)(this[this.tablePingListResult.TargetNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TargetName\' in table \'PingListResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingListResult.TargetNameColumn] = value;
-                }
             }
             
             public int Result {
@@ -17997,67 +7798,16 @@ namespace ToolLibWc {
                 }
             }
             
-            public int Connection_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tablePingListResult.Connection_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Connection_Id\' in table \'PingListResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePingListResult.Connection_IdColumn] = value;
-                }
-            }
-            
-            public ConnectionRow ConnectionRow {
-                get {
-                    return ((ConnectionRow)(this.GetParentRow(this.Table.ParentRelations["Connection_PingListResult"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Connection_PingListResult"]);
-                }
-            }
-            
-            public bool IsTargetIPNull() {
-                return this.IsNull(this.tablePingListResult.TargetIPColumn);
-            }
-            
-            public void SetTargetIPNull() {
-                this[this.tablePingListResult.TargetIPColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsTargetNameNull() {
-                return this.IsNull(this.tablePingListResult.TargetNameColumn);
-            }
-            
-            public void SetTargetNameNull() {
-                this[this.tablePingListResult.TargetNameColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsResultNull() {
                 return this.IsNull(this.tablePingListResult.ResultColumn);
             }
             
-            public void SetResultNull() {
-                this[this.tablePingListResult.ResultColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsConnection_IdNull() {
-                return this.IsNull(this.tablePingListResult.Connection_IdColumn);
-            }
-            
-            public void SetConnection_IdNull() {
-                this[this.tablePingListResult.Connection_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HTTPGETResultDataTable : global::System.Data.TypedTableBase<HTTPGETResultRow> {
             
             private global::System.Data.DataColumn columnHTTPGETResult_Id;
@@ -18103,31 +7853,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public HTTPGETResultRow this[int index] {
-                get {
-                    return ((HTTPGETResultRow)(this.Rows[index]));
-                }
-            }
-            
-            public event HTTPGETResultRowChangeEventHandler HTTPGETResultRowChanging;
-            
-            public event HTTPGETResultRowChangeEventHandler HTTPGETResultRowChanged;
-            
-            public event HTTPGETResultRowChangeEventHandler HTTPGETResultRowDeleting;
-            
-            public event HTTPGETResultRowChangeEventHandler HTTPGETResultRowDeleted;
-            
-            public void AddHTTPGETResultRow(HTTPGETResultRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 HTTPGETResultDataTable cln = ((HTTPGETResultDataTable)(base.Clone()));
                 cln.InitVars();
@@ -18155,10 +7880,6 @@ namespace ToolLibWc {
                 this.columnHTTPGETResult_Id.Unique = true;
             }
             
-            public HTTPGETResultRow NewHTTPGETResultRow() {
-                return ((HTTPGETResultRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HTTPGETResultRow(builder);
             }
@@ -18167,37 +7888,6 @@ namespace ToolLibWc {
                 return typeof(HTTPGETResultRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.HTTPGETResultRowChanged != null)) {
-                    this.HTTPGETResultRowChanged(this, new HTTPGETResultRowChangeEvent(((HTTPGETResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.HTTPGETResultRowChanging != null)) {
-                    this.HTTPGETResultRowChanging(this, new HTTPGETResultRowChangeEvent(((HTTPGETResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.HTTPGETResultRowDeleted != null)) {
-                    this.HTTPGETResultRowDeleted(this, new HTTPGETResultRowChangeEvent(((HTTPGETResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.HTTPGETResultRowDeleting != null)) {
-                    this.HTTPGETResultRowDeleting(this, new HTTPGETResultRowChangeEvent(((HTTPGETResultRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveHTTPGETResultRow(HTTPGETResultRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -18212,52 +7902,12 @@ namespace ToolLibWc {
                 this.tableHTTPGETResult = ((HTTPGETResultDataTable)(this.Table));
             }
             
-            public int Connection_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableHTTPGETResult.Connection_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Connection_Id\' in table \'HTTPGETResult\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableHTTPGETResult.Connection_IdColumn] = value;
-                }
-            }
-            
-            public ConnectionRow ConnectionRow {
-                get {
-                    return ((ConnectionRow)(this.GetParentRow(this.Table.ParentRelations["Connection_HTTPGETResult"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Connection_HTTPGETResult"]);
-                }
-            }
-            
-            public bool IsConnection_IdNull() {
-                return this.IsNull(this.tableHTTPGETResult.Connection_IdColumn);
-            }
-            
-            public void SetConnection_IdNull() {
-                this[this.tableHTTPGETResult.Connection_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public GETStatsRow[] GetGETStatsRows() {
-                if ((this.Table.ChildRelations["HTTPGETResult_GETStats"] == null)) {
-                    return new GETStatsRow[0];
-                }
-                else {
-                    return ((GETStatsRow[])(base.GetChildRows(this.Table.ChildRelations["HTTPGETResult_GETStats"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GETStatsDataTable : global::System.Data.TypedTableBase<GETStatsRow> {
             
             private global::System.Data.DataColumn columnHTTPGETResult_Id;
@@ -18295,31 +7945,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public GETStatsRow this[int index] {
-                get {
-                    return ((GETStatsRow)(this.Rows[index]));
-                }
-            }
-            
-            public event GETStatsRowChangeEventHandler GETStatsRowChanging;
-            
-            public event GETStatsRowChangeEventHandler GETStatsRowChanged;
-            
-            public event GETStatsRowChangeEventHandler GETStatsRowDeleting;
-            
-            public event GETStatsRowChangeEventHandler GETStatsRowDeleted;
-            
-            public void AddGETStatsRow(GETStatsRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 GETStatsDataTable cln = ((GETStatsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -18339,10 +7964,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnHTTPGETResult_Id);
             }
             
-            public GETStatsRow NewGETStatsRow() {
-                return ((GETStatsRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GETStatsRow(builder);
             }
@@ -18351,37 +7972,6 @@ namespace ToolLibWc {
                 return typeof(GETStatsRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.GETStatsRowChanged != null)) {
-                    this.GETStatsRowChanged(this, new GETStatsRowChangeEvent(((GETStatsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.GETStatsRowChanging != null)) {
-                    this.GETStatsRowChanging(this, new GETStatsRowChangeEvent(((GETStatsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.GETStatsRowDeleted != null)) {
-                    this.GETStatsRowDeleted(this, new GETStatsRowChangeEvent(((GETStatsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.GETStatsRowDeleting != null)) {
-                    this.GETStatsRowDeleting(this, new GETStatsRowChangeEvent(((GETStatsRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveGETStatsRow(GETStatsRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -18396,43 +7986,12 @@ namespace ToolLibWc {
                 this.tableGETStats = ((GETStatsDataTable)(this.Table));
             }
             
-            public int HTTPGETResult_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableGETStats.HTTPGETResult_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'HTTPGETResult_Id\' in table \'GETStats\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGETStats.HTTPGETResult_IdColumn] = value;
-                }
-            }
-            
-            public HTTPGETResultRow HTTPGETResultRow {
-                get {
-                    return ((HTTPGETResultRow)(this.GetParentRow(this.Table.ParentRelations["HTTPGETResult_GETStats"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["HTTPGETResult_GETStats"]);
-                }
-            }
-            
-            public bool IsHTTPGETResult_IdNull() {
-                return this.IsNull(this.tableGETStats.HTTPGETResult_IdColumn);
-            }
-            
-            public void SetHTTPGETResult_IdNull() {
-                this[this.tableGETStats.HTTPGETResult_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TcpResult_CDataTable : global::System.Data.TypedTableBase<TcpResult_CRow> {
             
             private global::System.Data.DataColumn columnConnection_Id;
@@ -18470,31 +8029,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public TcpResult_CRow this[int index] {
-                get {
-                    return ((TcpResult_CRow)(this.Rows[index]));
-                }
-            }
-            
-            public event TcpResult_CRowChangeEventHandler TcpResult_CRowChanging;
-            
-            public event TcpResult_CRowChangeEventHandler TcpResult_CRowChanged;
-            
-            public event TcpResult_CRowChangeEventHandler TcpResult_CRowDeleting;
-            
-            public event TcpResult_CRowChangeEventHandler TcpResult_CRowDeleted;
-            
-            public void AddTcpResult_CRow(TcpResult_CRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 TcpResult_CDataTable cln = ((TcpResult_CDataTable)(base.Clone()));
                 cln.InitVars();
@@ -18514,10 +8048,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnConnection_Id);
             }
             
-            public TcpResult_CRow NewTcpResult_CRow() {
-                return ((TcpResult_CRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TcpResult_CRow(builder);
             }
@@ -18526,37 +8056,6 @@ namespace ToolLibWc {
                 return typeof(TcpResult_CRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.TcpResult_CRowChanged != null)) {
-                    this.TcpResult_CRowChanged(this, new TcpResult_CRowChangeEvent(((TcpResult_CRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.TcpResult_CRowChanging != null)) {
-                    this.TcpResult_CRowChanging(this, new TcpResult_CRowChangeEvent(((TcpResult_CRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.TcpResult_CRowDeleted != null)) {
-                    this.TcpResult_CRowDeleted(this, new TcpResult_CRowChangeEvent(((TcpResult_CRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.TcpResult_CRowDeleting != null)) {
-                    this.TcpResult_CRowDeleting(this, new TcpResult_CRowChangeEvent(((TcpResult_CRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveTcpResult_CRow(TcpResult_CRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -18571,43 +8070,12 @@ namespace ToolLibWc {
                 this.tableTcpResult_C = ((TcpResult_CDataTable)(this.Table));
             }
             
-            public int Connection_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableTcpResult_C.Connection_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Connection_Id\' in table \'TcpResult_C\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTcpResult_C.Connection_IdColumn] = value;
-                }
-            }
-            
-            public ConnectionRow ConnectionRow {
-                get {
-                    return ((ConnectionRow)(this.GetParentRow(this.Table.ParentRelations["Connection_TcpResult_C"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Connection_TcpResult_C"]);
-                }
-            }
-            
-            public bool IsConnection_IdNull() {
-                return this.IsNull(this.tableTcpResult_C.Connection_IdColumn);
-            }
-            
-            public void SetConnection_IdNull() {
-                this[this.tableTcpResult_C.Connection_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ATDataTable : global::System.Data.TypedTableBase<ATRow> {
             
             private global::System.Data.DataColumn columnAtDateTime;
@@ -18674,18 +8142,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public event ATRowChangeEventHandler ATRowChanging;
-            
-            public event ATRowChangeEventHandler ATRowChanged;
-            
-            public event ATRowChangeEventHandler ATRowDeleting;
-            
-            public event ATRowChangeEventHandler ATRowDeleted;
-            
-            public void AddATRow(ATRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ATDataTable cln = ((ATDataTable)(base.Clone()));
                 cln.InitVars();
@@ -18716,10 +8172,6 @@ namespace ToolLibWc {
                 this.columnAT_Id.Unique = true;
             }
             
-            public ATRow NewATRow() {
-                return ((ATRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ATRow(builder);
             }
@@ -18728,37 +8180,6 @@ namespace ToolLibWc {
                 return typeof(ATRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ATRowChanged != null)) {
-                    this.ATRowChanged(this, new ATRowChangeEvent(((ATRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ATRowChanging != null)) {
-                    this.ATRowChanging(this, new ATRowChangeEvent(((ATRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ATRowDeleted != null)) {
-                    this.ATRowDeleted(this, new ATRowChangeEvent(((ATRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ATRowDeleting != null)) {
-                    this.ATRowDeleting(this, new ATRowChangeEvent(((ATRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveATRow(ATRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -18787,69 +8208,16 @@ namespace ToolLibWc {
                 }
             }
             
-            public int Session_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAT.Session_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Session_Id\' in table \'AT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT.Session_IdColumn] = value;
-                }
-            }
-            
-            public SessionRow SessionRow {
-                get {
-                    return ((SessionRow)(this.GetParentRow(this.Table.ParentRelations["Session_AT"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Session_AT"]);
-                }
-            }
-            
             public bool IsAtDateTimeNull() {
                 return this.IsNull(this.tableAT.AtDateTimeColumn);
             }
             
-            public void SetAtDateTimeNull() {
-                this[this.tableAT.AtDateTimeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSession_IdNull() {
-                return this.IsNull(this.tableAT.Session_IdColumn);
-            }
-            
-            public void SetSession_IdNull() {
-                this[this.tableAT.Session_IdColumn] = global::System.Convert.DBNull;
-            }
-            
-            public AT_TrViewRow[] GetAT_TrViewRows() {
-                if ((this.Table.ChildRelations["AT_AT_TrView"] == null)) {
-                    return new AT_TrViewRow[0];
-                }
-                else {
-                    return ((AT_TrViewRow[])(base.GetChildRows(this.Table.ChildRelations["AT_AT_TrView"])));
-                }
-            }
-            
-            public AT_ThreshRow[] GetAT_ThreshRows() {
-                if ((this.Table.ChildRelations["AT_AT_Thresh"] == null)) {
-                    return new AT_ThreshRow[0];
-                }
-                else {
-                    return ((AT_ThreshRow[])(base.GetChildRows(this.Table.ChildRelations["AT_AT_Thresh"])));
-                }
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AT_TrViewDataTable : global::System.Data.TypedTableBase<AT_TrViewRow> {
             
             private global::System.Data.DataColumn columnRef;
@@ -18959,31 +8327,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public AT_TrViewRow this[int index] {
-                get {
-                    return ((AT_TrViewRow)(this.Rows[index]));
-                }
-            }
-            
-            public event AT_TrViewRowChangeEventHandler AT_TrViewRowChanging;
-            
-            public event AT_TrViewRowChangeEventHandler AT_TrViewRowChanged;
-            
-            public event AT_TrViewRowChangeEventHandler AT_TrViewRowDeleting;
-            
-            public event AT_TrViewRowChangeEventHandler AT_TrViewRowDeleted;
-            
-            public void AddAT_TrViewRow(AT_TrViewRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 AT_TrViewDataTable cln = ((AT_TrViewDataTable)(base.Clone()));
                 cln.InitVars();
@@ -19035,10 +8378,6 @@ namespace ToolLibWc {
                 this.columnAT_TrView_Id.Unique = true;
             }
             
-            public AT_TrViewRow NewAT_TrViewRow() {
-                return ((AT_TrViewRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AT_TrViewRow(builder);
             }
@@ -19047,37 +8386,6 @@ namespace ToolLibWc {
                 return typeof(AT_TrViewRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.AT_TrViewRowChanged != null)) {
-                    this.AT_TrViewRowChanged(this, new AT_TrViewRowChangeEvent(((AT_TrViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.AT_TrViewRowChanging != null)) {
-                    this.AT_TrViewRowChanging(this, new AT_TrViewRowChangeEvent(((AT_TrViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.AT_TrViewRowDeleted != null)) {
-                    this.AT_TrViewRowDeleted(this, new AT_TrViewRowChangeEvent(((AT_TrViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.AT_TrViewRowDeleting != null)) {
-                    this.AT_TrViewRowDeleting(this, new AT_TrViewRowChangeEvent(((AT_TrViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAT_TrViewRow(AT_TrViewRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -19120,62 +8428,6 @@ namespace ToolLibWc {
                 }
             }
             
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_TrView.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AT_TrView\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_TrView.NameColumn] = value;
-                }
-            }
-            
-            public string Short {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_TrView.ShortColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Short\' in table \'AT_TrView\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_TrView.ShortColumn] = value;
-                }
-            }
-            
-            public string Comment {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_TrView.CommentColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Comment\' in table \'AT_TrView\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_TrView.CommentColumn] = value;
-                }
-            }
-            
-            public string ObjectRef {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_TrView.ObjectRefColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ObjectRef\' in table \'AT_TrView\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_TrView.ObjectRefColumn] = value;
-                }
-            }
-            
             public int Result {
                 get {
                     try {
@@ -19204,99 +8456,20 @@ namespace ToolLibWc {
                 }
             }
             
-            public int AT_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAT_TrView.AT_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_Id\' in table \'AT_TrView\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_TrView.AT_IdColumn] = value;
-                }
-            }
-            
-            public ATRow ATRow {
-                get {
-                    return ((ATRow)(this.GetParentRow(this.Table.ParentRelations["AT_AT_TrView"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["AT_AT_TrView"]);
-                }
-            }
-            
             public bool IsRefNull() {
                 return this.IsNull(this.tableAT_TrView.RefColumn);
-            }
-            
-            public void SetRefNull() {
-                this[this.tableAT_TrView.RefColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsParentRefNull() {
                 return this.IsNull(this.tableAT_TrView.ParentRefColumn);
             }
             
-            public void SetParentRefNull() {
-                this[this.tableAT_TrView.ParentRefColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsNameNull() {
-                return this.IsNull(this.tableAT_TrView.NameColumn);
-            }
-            
-            public void SetNameNull() {
-                this[this.tableAT_TrView.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsShortNull() {
-                return this.IsNull(this.tableAT_TrView.ShortColumn);
-            }
-            
-            public void SetShortNull() {
-                this[this.tableAT_TrView.ShortColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsCommentNull() {
-                return this.IsNull(this.tableAT_TrView.CommentColumn);
-            }
-            
-            public void SetCommentNull() {
-                this[this.tableAT_TrView.CommentColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsObjectRefNull() {
-                return this.IsNull(this.tableAT_TrView.ObjectRefColumn);
-            }
-            
-            public void SetObjectRefNull() {
-                this[this.tableAT_TrView.ObjectRefColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsResultNull() {
                 return this.IsNull(this.tableAT_TrView.ResultColumn);
             }
             
-            public void SetResultNull() {
-                this[this.tableAT_TrView.ResultColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsValidNull() {
                 return this.IsNull(this.tableAT_TrView.ValidColumn);
-            }
-            
-            public void SetValidNull() {
-                this[this.tableAT_TrView.ValidColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAT_IdNull() {
-                return this.IsNull(this.tableAT_TrView.AT_IdColumn);
-            }
-            
-            public void SetAT_IdNull() {
-                this[this.tableAT_TrView.AT_IdColumn] = global::System.Convert.DBNull;
             }
             
             public ParamRow[] GetParamRows() {
@@ -19313,7 +8486,6 @@ namespace ToolLibWc {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ParamDataTable : global::System.Data.TypedTableBase<ParamRow> {
             
             private global::System.Data.DataColumn columnType;
@@ -19367,31 +8539,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public ParamRow this[int index] {
-                get {
-                    return ((ParamRow)(this.Rows[index]));
-                }
-            }
-            
-            public event ParamRowChangeEventHandler ParamRowChanging;
-            
-            public event ParamRowChangeEventHandler ParamRowChanged;
-            
-            public event ParamRowChangeEventHandler ParamRowDeleting;
-            
-            public event ParamRowChangeEventHandler ParamRowDeleted;
-            
-            public void AddParamRow(ParamRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 ParamDataTable cln = ((ParamDataTable)(base.Clone()));
                 cln.InitVars();
@@ -19417,10 +8564,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAT_TrView_Id);
             }
             
-            public ParamRow NewParamRow() {
-                return ((ParamRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ParamRow(builder);
             }
@@ -19429,37 +8572,6 @@ namespace ToolLibWc {
                 return typeof(ParamRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ParamRowChanged != null)) {
-                    this.ParamRowChanged(this, new ParamRowChangeEvent(((ParamRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ParamRowChanging != null)) {
-                    this.ParamRowChanging(this, new ParamRowChangeEvent(((ParamRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ParamRowDeleted != null)) {
-                    this.ParamRowDeleted(this, new ParamRowChangeEvent(((ParamRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ParamRowDeleting != null)) {
-                    this.ParamRowDeleting(this, new ParamRowChangeEvent(((ParamRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveParamRow(ParamRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -19488,73 +8600,16 @@ namespace ToolLibWc {
                 }
             }
             
-            public string Value {
-                get {
-                    try {
-                        return ((string)(this[this.tableParam.ValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'Param\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableParam.ValueColumn] = value;
-                }
-            }
-            
-            public int AT_TrView_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableParam.AT_TrView_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_TrView_Id\' in table \'Param\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableParam.AT_TrView_IdColumn] = value;
-                }
-            }
-            
-            public AT_TrViewRow AT_TrViewRow {
-                get {
-                    return ((AT_TrViewRow)(this.GetParentRow(this.Table.ParentRelations["AT_TrView_Param"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["AT_TrView_Param"]);
-                }
-            }
-            
             public bool IsTypeNull() {
                 return this.IsNull(this.tableParam.TypeColumn);
             }
             
-            public void SetTypeNull() {
-                this[this.tableParam.TypeColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsValueNull() {
-                return this.IsNull(this.tableParam.ValueColumn);
-            }
-            
-            public void SetValueNull() {
-                this[this.tableParam.ValueColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAT_TrView_IdNull() {
-                return this.IsNull(this.tableParam.AT_TrView_IdColumn);
-            }
-            
-            public void SetAT_TrView_IdNull() {
-                this[this.tableParam.AT_TrView_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AT_ThreshDataTable : global::System.Data.TypedTableBase<AT_ThreshRow> {
             
             private global::System.Data.DataColumn columnName;
@@ -19632,31 +8687,6 @@ namespace ToolLibWc {
                 }
             }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public AT_ThreshRow this[int index] {
-                get {
-                    return ((AT_ThreshRow)(this.Rows[index]));
-                }
-            }
-            
-            public event AT_ThreshRowChangeEventHandler AT_ThreshRowChanging;
-            
-            public event AT_ThreshRowChangeEventHandler AT_ThreshRowChanged;
-            
-            public event AT_ThreshRowChangeEventHandler AT_ThreshRowDeleting;
-            
-            public event AT_ThreshRowChangeEventHandler AT_ThreshRowDeleted;
-            
-            public void AddAT_ThreshRow(AT_ThreshRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 AT_ThreshDataTable cln = ((AT_ThreshDataTable)(base.Clone()));
                 cln.InitVars();
@@ -19691,10 +8721,6 @@ namespace ToolLibWc {
                 base.Columns.Add(this.columnAT_Id);
             }
             
-            public AT_ThreshRow NewAT_ThreshRow() {
-                return ((AT_ThreshRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AT_ThreshRow(builder);
             }
@@ -19703,37 +8729,6 @@ namespace ToolLibWc {
                 return typeof(AT_ThreshRow);
             }
             
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.AT_ThreshRowChanged != null)) {
-                    this.AT_ThreshRowChanged(this, new AT_ThreshRowChangeEvent(((AT_ThreshRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.AT_ThreshRowChanging != null)) {
-                    this.AT_ThreshRowChanging(this, new AT_ThreshRowChangeEvent(((AT_ThreshRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.AT_ThreshRowDeleted != null)) {
-                    this.AT_ThreshRowDeleted(this, new AT_ThreshRowChangeEvent(((AT_ThreshRow)(e.Row)), e.Action));
-                }
-            }
-            
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.AT_ThreshRowDeleting != null)) {
-                    this.AT_ThreshRowDeleting(this, new AT_ThreshRowChangeEvent(((AT_ThreshRow)(e.Row)), e.Action));
-                }
-            }
-            
-            public void RemoveAT_ThreshRow(AT_ThreshRow row) {
-                this.Rows.Remove(row);
-            }
         }
         
         /// <summary>
@@ -19746,20 +8741,6 @@ namespace ToolLibWc {
             internal AT_ThreshRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAT_Thresh = ((AT_ThreshDataTable)(this.Table));
-            }
-            
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_Thresh.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AT_Thresh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_Thresh.NameColumn] = value;
-                }
             }
             
             public bool Valid {
@@ -19776,1739 +8757,12 @@ namespace ToolLibWc {
                 }
             }
             
-            public string PassThresholdParams {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_Thresh.PassThresholdParamsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PassThresholdParams\' in table \'AT_Thresh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_Thresh.PassThresholdParamsColumn] = value;
-                }
-            }
-            
-            public string WarnThresholdParams {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_Thresh.WarnThresholdParamsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WarnThresholdParams\' in table \'AT_Thresh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_Thresh.WarnThresholdParamsColumn] = value;
-                }
-            }
-            
-            public string ErrorThresholdParams {
-                get {
-                    try {
-                        return ((string)(this[this.tableAT_Thresh.ErrorThresholdParamsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorThresholdParams\' in table \'AT_Thresh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_Thresh.ErrorThresholdParamsColumn] = value;
-                }
-            }
-            
-            public int AT_Id {
-                get {
-                    try {
-                        return ((int)(this[this.tableAT_Thresh.AT_IdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AT_Id\' in table \'AT_Thresh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAT_Thresh.AT_IdColumn] = value;
-                }
-            }
-            
-            public ATRow ATRow {
-                get {
-                    return ((ATRow)(this.GetParentRow(this.Table.ParentRelations["AT_AT_Thresh"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["AT_AT_Thresh"]);
-                }
-            }
-            
-            public bool IsNameNull() {
-                return this.IsNull(this.tableAT_Thresh.NameColumn);
-            }
-            
-            public void SetNameNull() {
-                this[this.tableAT_Thresh.NameColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsValidNull() {
                 return this.IsNull(this.tableAT_Thresh.ValidColumn);
             }
             
-            public void SetValidNull() {
-                this[this.tableAT_Thresh.ValidColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsPassThresholdParamsNull() {
-                return this.IsNull(this.tableAT_Thresh.PassThresholdParamsColumn);
-            }
-            
-            public void SetPassThresholdParamsNull() {
-                this[this.tableAT_Thresh.PassThresholdParamsColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsWarnThresholdParamsNull() {
-                return this.IsNull(this.tableAT_Thresh.WarnThresholdParamsColumn);
-            }
-            
-            public void SetWarnThresholdParamsNull() {
-                this[this.tableAT_Thresh.WarnThresholdParamsColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsErrorThresholdParamsNull() {
-                return this.IsNull(this.tableAT_Thresh.ErrorThresholdParamsColumn);
-            }
-            
-            public void SetErrorThresholdParamsNull() {
-                this[this.tableAT_Thresh.ErrorThresholdParamsColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsAT_IdNull() {
-                return this.IsNull(this.tableAT_Thresh.AT_IdColumn);
-            }
-            
-            public void SetAT_IdNull() {
-                this[this.tableAT_Thresh.AT_IdColumn] = global::System.Convert.DBNull;
-            }
         }
         
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SessionRowChangeEvent : global::System.EventArgs {
-            
-            private SessionRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SessionRowChangeEvent(SessionRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SessionRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class DeviceUsedRowChangeEvent : global::System.EventArgs {
-            
-            private DeviceUsedRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public DeviceUsedRowChangeEvent(DeviceUsedRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public DeviceUsedRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ConfigUsedRowChangeEvent : global::System.EventArgs {
-            
-            private ConfigUsedRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ConfigUsedRowChangeEvent(ConfigUsedRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ConfigUsedRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ProfileRowChangeEvent : global::System.EventArgs {
-            
-            private ProfileRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ProfileRowChangeEvent(ProfileRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ProfileRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class FrequencyBandsRowChangeEvent : global::System.EventArgs {
-            
-            private FrequencyBandsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public FrequencyBandsRowChangeEvent(FrequencyBandsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public FrequencyBandsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APRowChangeEvent : global::System.EventArgs {
-            
-            private APRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public APRowChangeEvent(APRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public APRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkRowChangeEvent : global::System.EventArgs {
-            
-            private NetworkRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public NetworkRowChangeEvent(NetworkRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public NetworkRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class IPConfigurationRowChangeEvent : global::System.EventArgs {
-            
-            private IPConfigurationRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public IPConfigurationRowChangeEvent(IPConfigurationRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public IPConfigurationRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SecurityRowChangeEvent : global::System.EventArgs {
-            
-            private SecurityRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SecurityRowChangeEvent(SecurityRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SecurityRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class IEEE8021XRowChangeEvent : global::System.EventArgs {
-            
-            private IEEE8021XRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public IEEE8021XRowChangeEvent(IEEE8021XRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public IEEE8021XRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class WEPCKIPRowChangeEvent : global::System.EventArgs {
-            
-            private WEPCKIPRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public WEPCKIPRowChangeEvent(WEPCKIPRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public WEPCKIPRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CiscoOptionsRowChangeEvent : global::System.EventArgs {
-            
-            private CiscoOptionsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public CiscoOptionsRowChangeEvent(CiscoOptionsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public CiscoOptionsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class WPARowChangeEvent : global::System.EventArgs {
-            
-            private WPARow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public WPARowChangeEvent(WPARow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public WPARow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PingRowChangeEvent : global::System.EventArgs {
-            
-            private PingRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public PingRowChangeEvent(PingRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public PingRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class HTTPGETRowChangeEvent : global::System.EventArgs {
-            
-            private HTTPGETRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public HTTPGETRowChangeEvent(HTTPGETRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public HTTPGETRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private APListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public APListSettingsRowChangeEvent(APListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public APListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APVirtualAPListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private APVirtualAPListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public APVirtualAPListSettingsRowChangeEvent(APVirtualAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public APVirtualAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APPhysicalAPListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private APPhysicalAPListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public APPhysicalAPListSettingsRowChangeEvent(APPhysicalAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public APPhysicalAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private NetworkListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public NetworkListSettingsRowChangeEvent(NetworkListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public NetworkListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkAPListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private NetworkAPListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public NetworkAPListSettingsRowChangeEvent(NetworkAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public NetworkAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private ChannelSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ChannelSettingsRowChangeEvent(ChannelSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ChannelSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelVirtualAPListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private ChannelVirtualAPListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ChannelVirtualAPListSettingsRowChangeEvent(ChannelVirtualAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ChannelVirtualAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelPhysicalAPListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private ChannelPhysicalAPListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ChannelPhysicalAPListSettingsRowChangeEvent(ChannelPhysicalAPListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ChannelPhysicalAPListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SoundRowChangeEvent : global::System.EventArgs {
-            
-            private SoundRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SoundRowChangeEvent(SoundRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SoundRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalMetricsRowChangeEvent : global::System.EventArgs {
-            
-            private SignalMetricsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SignalMetricsRowChangeEvent(SignalMetricsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SignalMetricsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalRowChangeEvent : global::System.EventArgs {
-            
-            private SignalRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SignalRowChangeEvent(SignalRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SignalRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NoiseRowChangeEvent : global::System.EventArgs {
-            
-            private NoiseRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public NoiseRowChangeEvent(NoiseRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public NoiseRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalToNoiseRowChangeEvent : global::System.EventArgs {
-            
-            private SignalToNoiseRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SignalToNoiseRowChangeEvent(SignalToNoiseRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SignalToNoiseRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class WiFiTrafficRowChangeEvent : global::System.EventArgs {
-            
-            private WiFiTrafficRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public WiFiTrafficRowChangeEvent(WiFiTrafficRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public WiFiTrafficRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NonWiFiNoiseRowChangeEvent : global::System.EventArgs {
-            
-            private NonWiFiNoiseRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public NonWiFiNoiseRowChangeEvent(NonWiFiNoiseRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public NonWiFiNoiseRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CHOccupancyRowChangeEvent : global::System.EventArgs {
-            
-            private CHOccupancyRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public CHOccupancyRowChangeEvent(CHOccupancyRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public CHOccupancyRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CHOverlapRowChangeEvent : global::System.EventArgs {
-            
-            private CHOverlapRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public CHOverlapRowChangeEvent(CHOverlapRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public CHOverlapRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PktRetryRateRowChangeEvent : global::System.EventArgs {
-            
-            private PktRetryRateRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public PktRetryRateRowChangeEvent(PktRetryRateRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public PktRetryRateRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class TxRateRowChangeEvent : global::System.EventArgs {
-            
-            private TxRateRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public TxRateRowChangeEvent(TxRateRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public TxRateRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientListSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private ClientListSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ClientListSettingsRowChangeEvent(ClientListSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ClientListSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalOffsetsRowChangeEvent : global::System.EventArgs {
-            
-            private SignalOffsetsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SignalOffsetsRowChangeEvent(SignalOffsetsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SignalOffsetsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChOffsetRowChangeEvent : global::System.EventArgs {
-            
-            private ChOffsetRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ChOffsetRowChangeEvent(ChOffsetRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ChOffsetRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientsOfApsSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private ClientsOfApsSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ClientsOfApsSettingsRowChangeEvent(ClientsOfApsSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ClientsOfApsSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientsOnChannelsSettingsRowChangeEvent : global::System.EventArgs {
-            
-            private ClientsOnChannelsSettingsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ClientsOnChannelsSettingsRowChangeEvent(ClientsOnChannelsSettingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ClientsOnChannelsSettingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SignalLevelFilterRowChangeEvent : global::System.EventArgs {
-            
-            private SignalLevelFilterRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SignalLevelFilterRowChangeEvent(SignalLevelFilterRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SignalLevelFilterRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SSIDFilterRowChangeEvent : global::System.EventArgs {
-            
-            private SSIDFilterRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SSIDFilterRowChangeEvent(SSIDFilterRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SSIDFilterRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class SSIDsRowChangeEvent : global::System.EventArgs {
-            
-            private SSIDsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public SSIDsRowChangeEvent(SSIDsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public SSIDsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class APFoundRowChangeEvent : global::System.EventArgs {
-            
-            private APFoundRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public APFoundRowChangeEvent(APFoundRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public APFoundRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class CFRowChangeEvent : global::System.EventArgs {
-            
-            private CFRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public CFRowChangeEvent(CFRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public CFRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ChannelDataRowChangeEvent : global::System.EventArgs {
-            
-            private ChannelDataRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ChannelDataRowChangeEvent(ChannelDataRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ChannelDataRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ClientRowChangeEvent : global::System.EventArgs {
-            
-            private ClientRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ClientRowChangeEvent(ClientRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ClientRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class NetworkFoundRowChangeEvent : global::System.EventArgs {
-            
-            private NetworkFoundRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public NetworkFoundRowChangeEvent(NetworkFoundRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public NetworkFoundRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PhysicalAPFoundRowChangeEvent : global::System.EventArgs {
-            
-            private PhysicalAPFoundRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public PhysicalAPFoundRowChangeEvent(PhysicalAPFoundRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public PhysicalAPFoundRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ConnectionRowChangeEvent : global::System.EventArgs {
-            
-            private ConnectionRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ConnectionRowChangeEvent(ConnectionRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ConnectionRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class LogItemRowChangeEvent : global::System.EventArgs {
-            
-            private LogItemRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public LogItemRowChangeEvent(LogItemRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public LogItemRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ConnectionStepRowChangeEvent : global::System.EventArgs {
-            
-            private ConnectionStepRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ConnectionStepRowChangeEvent(ConnectionStepRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ConnectionStepRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PingResultRowChangeEvent : global::System.EventArgs {
-            
-            private PingResultRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public PingResultRowChangeEvent(PingResultRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public PingResultRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class PingListResultRowChangeEvent : global::System.EventArgs {
-            
-            private PingListResultRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public PingListResultRowChangeEvent(PingListResultRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public PingListResultRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class HTTPGETResultRowChangeEvent : global::System.EventArgs {
-            
-            private HTTPGETResultRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public HTTPGETResultRowChangeEvent(HTTPGETResultRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public HTTPGETResultRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class GETStatsRowChangeEvent : global::System.EventArgs {
-            
-            private GETStatsRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public GETStatsRowChangeEvent(GETStatsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public GETStatsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class TcpResult_CRowChangeEvent : global::System.EventArgs {
-            
-            private TcpResult_CRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public TcpResult_CRowChangeEvent(TcpResult_CRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public TcpResult_CRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ATRowChangeEvent : global::System.EventArgs {
-            
-            private ATRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ATRowChangeEvent(ATRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ATRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class AT_TrViewRowChangeEvent : global::System.EventArgs {
-            
-            private AT_TrViewRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public AT_TrViewRowChangeEvent(AT_TrViewRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public AT_TrViewRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class ParamRowChangeEvent : global::System.EventArgs {
-            
-            private ParamRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public ParamRowChangeEvent(ParamRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public ParamRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public class AT_ThreshRowChangeEvent : global::System.EventArgs {
-            
-            private AT_ThreshRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            public AT_ThreshRowChangeEvent(AT_ThreshRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public AT_ThreshRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
     }
 }
 
