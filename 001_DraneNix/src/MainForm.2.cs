@@ -47,6 +47,7 @@ namespace DraneNix
             // kept.
             if (!Properties.Settings.Default.FirstRun)
             {
+                base.StartPosition = FormStartPosition.Manual;
                 base.Location = Properties.Settings.Default.WindowPosition;
             }
             // Gives the layout block two attempts. If it throws, the catch writes fallback size

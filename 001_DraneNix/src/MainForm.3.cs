@@ -82,7 +82,7 @@ namespace DraneNix
 
                     // A session file on the device drive leaves the local path to the normal rules
                     // below.
-                    if (m_sessionFromFile.Directory.Root.Name != waffleDrive && m_sessionFromFile.Directory.Exists)
+                    if (!(waffleDrive.Length > 0 && m_sessionFromFile.DirectoryName.StartsWith(waffleDrive)) && m_sessionFromFile.Directory.Exists)
                     {
                         LocalConnection.Instance.PathToSessions = m_sessionFromFile.Directory;
                         m_firstSessionLoadWaffle = false;

@@ -855,7 +855,7 @@ namespace DraneNix
                     {
                         // A folder on the device drive is refused here, since device sessions
                         // belong to the device pane.
-                        if (DetectLibWc.DraneNixion.Instance.IsPresent && dInfo.Root.Name == DetectLibWc.DraneNixion.Instance.DriveName)
+                        if (DetectLibWc.DraneNixion.Instance.IsPresent && dInfo.FullName.StartsWith(DetectLibWc.DraneNixion.Instance.DriveName))
                         {
                             MessageBox.Show(this,
                                 Resources.UnableToOpenDirectory + "\n\n" + Resources.PleaseUseThePanelAboveToViewSessionsOnTheAirCheck,

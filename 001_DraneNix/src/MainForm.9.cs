@@ -1081,6 +1081,43 @@ namespace DraneNix
             tctlDetails_SelectedIndexChanged(null, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Picks the access point shown in the summary in the filter (whose handler reloads the
+        /// list) and shows the associated clients.
+        /// </summary>
+        private void btnAPAssocClients_Click(object sender, EventArgs e)
+        {
+            if (cdgvAccessPoints.SelectedRows.Count == 1 && cdgvAccessPoints.SelectedRows[0].DataBoundItem is SessionAccessPoint)
+            {
+                SessionAccessPoint ap = (SessionAccessPoint)cdgvAccessPoints.SelectedRows[0].DataBoundItem;
+                for (int i = 1; i < cbFilterAP.Items.Count; i++)
+                {
+                    if (((AccessPointData)cbFilterAP.Items[i]).IsSameAP(ap))
+                    {
+                        cbFilterAP.SelectedIndex = i;
+                        break;
+                    }
+                }
+                tctlDetails.SelectedTab = tabPageClients;
+                tctlClients.SelectedTab = tpAssociatedClients;
+            }
+        }
+
+        /// <summary>As btnAPAssocClients_Click, for the channel shown in the summary.</summary>
+        private void btnChAssocClients_Click(object sender, EventArgs e)
+        {
+            if (cdgvChannels.SelectedRows.Count == 1 && cdgvChannels.SelectedRows[0].DataBoundItem is SessionChannelData)
+            {
+                int index = cbFilterChannel.FindString(((SessionChannelData)cdgvChannels.SelectedRows[0].DataBoundItem).Channel);
+                if (index > 0)
+                {
+                    cbFilterChannel.SelectedIndex = index;
+                }
+                tctlDetails.SelectedTab = tabPageClients;
+                tctlClients.SelectedTab = tpAssociatedClients;
+            }
+        }
+
         #endregion
     }
 }

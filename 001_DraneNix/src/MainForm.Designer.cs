@@ -3500,6 +3500,7 @@ namespace DraneNix {
 			this.btnAPAssocClients.TabIndex = 9;
 			this.btnAPAssocClients.Text = "";
 			this.btnAPAssocClients.UseVisualStyleBackColor = true;
+			this.btnAPAssocClients.Click += new System.EventHandler(this.btnAPAssocClients_Click);
 			// 
 			// pnlSessionClientsBack
 			// 
@@ -5605,6 +5606,7 @@ namespace DraneNix {
 			this.btnChAssocClients.TabIndex = 10;
 			this.btnChAssocClients.Text = "";
 			this.btnChAssocClients.UseVisualStyleBackColor = true;
+			this.btnChAssocClients.Click += new System.EventHandler(this.btnChAssocClients_Click);
 			// 
 			// pnlConnectionBack
 			// 

@@ -130,9 +130,16 @@ namespace DraneNix
         }
 
         /// <summary>
+        /// Stands in (Mono) for the column header window of a details list: see EnumChildWindows.
+        /// </summary>
+        private static Control s_listHeaderBand;
+
+        /// <summary>
         /// Hands each child window of a window to the callback until it returns false. Where
         /// user32 is missing (Mono) the child controls of the control with that handle are handed
-        /// over instead (a Mono list view has no child control for its column header).
+        /// over instead. A Mono list view has no child control for its column header: a
+        /// parentless control over the band above its first item, in screen coordinates, is
+        /// handed over in its place.
         /// </summary>
         private static bool EnumChildWindows(IntPtr hWndParent, EnumWinCallBack lpEnumFunc, IntPtr lParam)
         {
@@ -147,7 +154,17 @@ namespace DraneNix
             {
             }
             Control parent = Control.FromHandle(hWndParent);
-            if (parent != null)
+            ListView list = parent as ListView;
+            if (list != null && list.View == View.Details && list.Controls.Count == 0)
+            {
+                if (s_listHeaderBand == null)
+                {
+                    s_listHeaderBand = new Control();
+                }
+                s_listHeaderBand.Bounds = list.RectangleToScreen(new System.Drawing.Rectangle(0, 0, list.ClientSize.Width, list.TopItem != null ? list.TopItem.Bounds.Top : 0));
+                lpEnumFunc(s_listHeaderBand.Handle, lParam);
+            }
+            else if (parent != null)
             {
                 foreach (Control child in parent.Controls)
                 {

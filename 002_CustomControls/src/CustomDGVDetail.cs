@@ -11,6 +11,7 @@ namespace CustomControls
     /// </summary>
     public class CustomDGVDetail : DataGridView
     {
+        private static readonly bool s_isMono = System.Type.GetType("Mono.Runtime") != null;
         private string m_sortColumnName;
         private SortOrder m_sortOrder = SortOrder.None;
 
@@ -22,6 +23,19 @@ namespace CustomControls
         public CustomDGVDetail(IContainer container) : this()
         {
             container.Add(this);
+        }
+
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            // Mono sorts on a right-click of a header and never shows the header cell's menu,
+            // which Windows shows itself.
+            ContextMenuStrip menu = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].HeaderCell.ContextMenuStrip : null;
+            if (s_isMono && e.Button == MouseButtons.Right && menu != null)
+            {
+                menu.Show(MousePosition);
+                return;
+            }
+            base.OnColumnHeaderMouseClick(e);
         }
 
         protected override void OnSorted(System.EventArgs e)

@@ -149,6 +149,36 @@ namespace DraneNix.Tests
         }
 
         [Fact]
+        public void AssociatedClientsButtons_FilterOnTheShownAccessPointOrChannel_AndShowTheList()
+        {
+            SessionInterface session = (SessionInterface)Item(Local, "Sample").Tag;
+            TabControl details = Find<TabControl>(m_form, "tctlDetails");
+            details.SelectedTab = (TabPage)Field("tabPageAccessPoints");
+            DataGridView aps = Find<DataGridView>(m_form, "cdgvAccessPoints");
+            // An access point none of the associated clients is on.
+            DataGridViewRow row = aps.Rows.Cast<DataGridViewRow>().First(r => !session.SessionClientList.Any(c => c.Associated && c.BSSID == ((SessionAccessPoint)r.DataBoundItem).BSSID));
+            aps.ClearSelection();
+            row.Selected = true;
+            Find<Button>(m_form, "btnAPAssocClients").PerformClick();
+
+            Assert.Equal(((SessionAccessPoint)row.DataBoundItem).MakeApComboString(), Find<ComboBox>(m_form, "cbFilterAP").SelectedItem.ToString());
+            Assert.Same(Field("tabPageClients"), details.SelectedTab);
+            Assert.Same(Field("tpAssociatedClients"), Find<TabControl>(m_form, "tctlClients").SelectedTab);
+            Assert.True(session.SessionClientList.Any(c => c.Associated));
+            Assert.Equal(0, Rows("cdgvClientsAssoc"));
+
+            details.SelectedTab = (TabPage)Field("tabPageChannels");
+            DataGridView channels = Find<DataGridView>(m_form, "cdgvChannels");
+            channels.ClearSelection();
+            channels.Rows[0].Selected = true;
+            Find<Button>(m_form, "btnChAssocClients").PerformClick();
+
+            Assert.Equal(((SessionChannelData)channels.Rows[0].DataBoundItem).Channel, Find<ComboBox>(m_form, "cbFilterChannel").SelectedItem.ToString());
+            Assert.Equal(0, Find<ComboBox>(m_form, "cbFilterAP").SelectedIndex);
+            Assert.Same(Field("tabPageClients"), details.SelectedTab);
+        }
+
+        [Fact]
         public void CopyFromTheDeviceAndPasteLocally_CopiesTheFile_AndASecondPasteAsks()
         {
             string target = Path.Combine(m_local, "Client Sample.ACS");
