@@ -484,6 +484,15 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to {0}%.
+        /// </summary>
+        internal static string AT_PingTargets_Pass {
+            get {
+                return ResourceManager.GetString("AT_PingTargets_Pass", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Poor.
         /// </summary>
         internal static string AT_Poor {
@@ -498,6 +507,33 @@ namespace DraneNix.Properties {
         internal static string AT_RoguesDisabled_Comment {
             get {
                 return ResourceManager.GetString("AT_RoguesDisabled_Comment", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to {0} dBm.
+        /// </summary>
+        internal static string AT_Signal_Error {
+            get {
+                return ResourceManager.GetString("AT_Signal_Error", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to {0} dBm.
+        /// </summary>
+        internal static string AT_Signal_Pass {
+            get {
+                return ResourceManager.GetString("AT_Signal_Pass", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to {0} dBm.
+        /// </summary>
+        internal static string AT_Signal_Warn {
+            get {
+                return ResourceManager.GetString("AT_Signal_Warn", resourceCulture);
             }
         }
         

@@ -56,13 +56,15 @@ namespace DraneNix.Tests
                 Assert.False(coverage.IsExpanded);
 
                 // The session is selected first (a page with no engine to show it), and its summary page
-                // counts the one failed leaf and lists the thresholds.
+                // counts the one failed leaf and lists the thresholds with their values.
                 Assert.Same(root, f.tvAutotest.SelectedNode);
                 PageEngine.Into(f.wbDetails);
                 f.tvAutotest.SelectedNode = null;
                 f.tvAutotest.SelectedNode = root;
                 Assert.Contains("Failed</td><td class=\"value\">1</td>", f.wbDetails.DocumentText);
                 Assert.Contains("Thresholds", f.wbDetails.DocumentText);
+                Assert.Contains("Failed</td><td class=\"value\" colspan=\"2\">-85 dBm</td>", f.wbDetails.DocumentText);
+                Assert.Contains("Passed</td><td class=\"value\" colspan=\"2\">100%</td>", f.wbDetails.DocumentText);
 
                 // The ping test points at the connection: its page shows the address and the details button.
                 f.tvAutotest.SelectedNode = connection.Nodes[0];
