@@ -242,9 +242,20 @@ namespace DraneNix
         #region Profile and folder actions
         private void NewProfile(ProfileManagerCollection collection)
         {
-            ProfileModifyForm pmf = new ProfileModifyForm(collection.CollectionDirectoryInfo);
-            pmf.ShowDialog(TopLevelControl);
-            pmf.Dispose();
+            try
+            {
+                ProfileModifyForm pmf = new ProfileModifyForm(collection.CollectionDirectoryInfo);
+                pmf.ShowDialog(TopLevelControl);
+                pmf.Dispose();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(TopLevelControl,
+                    Resources.UnableToOpenProfile,
+                    Resources.Error,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
             collection.ReloadCollectionFromDirectory();
         }
 
