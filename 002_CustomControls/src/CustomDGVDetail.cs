@@ -74,9 +74,10 @@ namespace CustomControls
         /// </summary>
         public void ExportToStream(Stream s, string title, string delim)
         {
-            // A grid never shown binds its columns, and so gets its values, with its handle.
+            // A grid never shown may not have mapped its columns to the data (Mono maps them as
+            // its handle is made), so its cells hold no values; a binding context of its own maps them.
             if (!IsHandleCreated)
-                CreateHandle();
+                BindingContext = new BindingContext();
             StreamWriter sw = new StreamWriter(s);
             sw.WriteLine(title);
             sw.Write(sw.NewLine);
