@@ -133,6 +133,13 @@ namespace DraneNix
                 // Assign the appropriate DateTime object 
                 lviSession.SubItems[3].Tag = sessInt.SessionDetails.DateTime;
 
+                // Attach the SessionInterface object as a TAG
+                lviSession.Tag = sessInt;
+
+                // Add the node to the listview before it is checked: Mono raises no check
+                // event for an item added already checked
+                lvwDeviceNav.Items.Add(lviSession);
+
                 // Check if loading contents from file argument
                 if (m_firstSessionLoadWaffle == true && m_sessionFromFile != null)
                 {
@@ -145,12 +152,6 @@ namespace DraneNix
                         lviSession.Checked = true;
                     }
                 }
-
-                // Attach the SessionInterface object as a TAG
-                lviSession.Tag = sessInt;
-
-                // Add the node to the listview
-                lvwDeviceNav.Items.Add(lviSession);
             }
 
             #endregion

@@ -79,6 +79,7 @@ namespace DraneNix
                 }
                 lvwDeviceNav.Cursor = Cursors.Default;
             }
+            tsmiEditPaste.Enabled = (lvwDeviceNav.Focused || lvwLocalNav.Focused) && lvwDeviceNav.ClipboardHasItems();
 
             Cursor = Cursors.Default;
         }

@@ -95,6 +95,18 @@ namespace DraneNix.Tests
                 // The checked session fills the session details grid.
                 Assert.Equal("Sample", Find<DataGridView>(form, "cdgvSessionDetails").Rows.Cast<DataGridViewRow>().Single().Cells["nameDataGridViewTextBoxColumn"].Value);
             }
+
+            // Started with a session file on the device, the device item is checked and its rows shown.
+            using (MainForm form = new MainForm(new[] { Path.Combine(m_device, "SESSIONS", "Client Sample.ACS") }, 0xC0DE))
+            {
+                form.Show();
+                ListView device = Find<ListView>(form, "lvwDeviceNav");
+                DataGridView details = Find<DataGridView>(form, "cdgvSessionDetails");
+                WaitFor(() => details.Rows.Count > 0);
+
+                Assert.True(device.Items.Cast<ListViewItem>().Single(i => i.Tag is SessionInterface).Checked);
+                Assert.Equal("Client Sample", details.Rows.Cast<DataGridViewRow>().Single().Cells["nameDataGridViewTextBoxColumn"].Value);
+            }
         }
     }
 }
