@@ -347,7 +347,7 @@ namespace DraneNix {
 
 					// The channel section is closed by hand so that every access point with the
 					// same ChannelNumber can follow it as its own collapsed section.
-					string table = XML_TABLE_SEC_START + TableTitleHtml(node, HttpUtility.HtmlEncode(scd.Channel)) + chanTable + netUtilTable + non80211UtilTable + XML_TABLE_SEC_END;
+					string table = XML_TABLE_SEC_START + TableTitleHtml(node, HttpUtility.HtmlEncode(scd.Channel)) + chanTable + totUtilTable + netUtilTable + non80211UtilTable + XML_TABLE_SEC_END;
 
 					foreach (SessionAccessPoint sap in siSel.SessionAccessPointList) {
 						if (sap.ChannelNumber == scd.ChannelNumber) {

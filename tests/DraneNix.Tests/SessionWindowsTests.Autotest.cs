@@ -66,6 +66,10 @@ namespace DraneNix.Tests
                 Assert.Contains("Failed</td><td class=\"value\" colspan=\"2\">-85 dBm</td>", f.wbDetails.DocumentText);
                 Assert.Contains("Passed</td><td class=\"value\" colspan=\"2\">100%</td>", f.wbDetails.DocumentText);
 
+                // A channel's page shows its total utilization beside the 802.11 and non-802.11 figures.
+                f.tvAutotest.SelectedNode = coverage.Nodes[0];
+                Assert.Contains("Total Utilization (%)", f.wbDetails.DocumentText);
+
                 // The ping test points at the connection: its page shows the address and the details button.
                 f.tvAutotest.SelectedNode = connection.Nodes[0];
                 string page = f.wbDetails.DocumentText;
