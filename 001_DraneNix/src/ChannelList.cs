@@ -193,7 +193,7 @@ namespace DraneNix
         {
             foreach (ChannelInfo chInfo in Channels)
             {
-                if (chInfo.Number == chNum)
+                if (chInfo.Number == chNum && (chInfo.Flag & band) != 0)
                 {
                     return chInfo.Frequency;
                 }
