@@ -40,13 +40,13 @@ namespace DraneNix
         if (obj.GetType().Equals(typeof(ChannelData)))
         {
           ChannelData compData = (ChannelData)obj;
-          // Channel number 0 always sorts after every numbered channel; when both are 0, the first
-          // test wins and this returns 1 in either direction.
-          if (compData.m_channelNum == 0)
+          // Channel number 0 always sorts before every numbered channel; when both are 0, they
+          // compare as equal channels.
+          if (compData.m_channelNum == 0 && m_channelNum != 0)
           {
             return 1;
           }
-          if (m_channelNum == 0)
+          if (m_channelNum == 0 && compData.m_channelNum != 0)
           {
             return -1;
           }
@@ -64,7 +64,7 @@ namespace DraneNix
     }
 
     /// <summary>
-    /// Orders access points by channel, then BSSID, then SSID, with channel 0 placed last as in
+    /// Orders access points by channel, then BSSID, then SSID, with channel 0 placed first as in
     /// ChannelData.
     /// </summary>
     private class AccessPointData : IComparable
@@ -97,11 +97,11 @@ namespace DraneNix
         if (obj.GetType().Equals(typeof(AccessPointData)))
         {
           AccessPointData compData = (AccessPointData)obj;
-          if (compData.m_channelNum == 0)
+          if (compData.m_channelNum == 0 && m_channelNum != 0)
           {
             return 1;
           }
-          if (m_channelNum == 0)
+          if (m_channelNum == 0 && compData.m_channelNum != 0)
           {
             return -1;
           }
