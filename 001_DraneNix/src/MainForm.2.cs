@@ -165,8 +165,7 @@ namespace DraneNix
                     if (this.cdgvSessionDetails.Columns.Contains(col.ColumnName))
                     {
                         this.cdgvSessionDetails.Columns[col.ColumnName].Visible = col.Visible;
-                        // Only this grid checks the stored display index against its column count.
-                        // An index that is too high is skipped instead of being assigned.
+                        // A stored display index that is too high is skipped instead of being assigned.
                         if (col.DisplayedIndex < this.cdgvSessionDetails.Columns.Count)
                         {
                             this.cdgvSessionDetails.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
@@ -197,7 +196,10 @@ namespace DraneNix
                     if (this.cdgvAccessPoints.Columns.Contains(col.ColumnName))
                     {
                         this.cdgvAccessPoints.Columns[col.ColumnName].Visible = col.Visible;
-                        this.cdgvAccessPoints.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        if (col.DisplayedIndex < this.cdgvAccessPoints.Columns.Count)
+                        {
+                            this.cdgvAccessPoints.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        }
                         this.cdgvAccessPoints.Columns[col.ColumnName].Width = Convert.ToInt32(col.Width);
                         if (col.Sorted)
                         {
@@ -222,7 +224,10 @@ namespace DraneNix
                     if (this.cdgvClients.Columns.Contains(col.ColumnName))
                     {
                         this.cdgvClients.Columns[col.ColumnName].Visible = col.Visible;
-                        this.cdgvClients.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        if (col.DisplayedIndex < this.cdgvClients.Columns.Count)
+                        {
+                            this.cdgvClients.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        }
                         this.cdgvClients.Columns[col.ColumnName].Width = Convert.ToInt32(col.Width);
                         if (col.Sorted)
                         {
@@ -247,7 +252,10 @@ namespace DraneNix
                     if (this.cdgvClientsAssoc.Columns.Contains(col.ColumnName))
                     {
                         this.cdgvClientsAssoc.Columns[col.ColumnName].Visible = col.Visible;
-                        this.cdgvClientsAssoc.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        if (col.DisplayedIndex < this.cdgvClientsAssoc.Columns.Count)
+                        {
+                            this.cdgvClientsAssoc.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        }
                         this.cdgvClientsAssoc.Columns[col.ColumnName].Width = Convert.ToInt32(col.Width);
                         if (col.Sorted)
                         {
@@ -272,7 +280,10 @@ namespace DraneNix
                     if (this.cdgvChannels.Columns.Contains(col.ColumnName))
                     {
                         this.cdgvChannels.Columns[col.ColumnName].Visible = col.Visible;
-                        this.cdgvChannels.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        if (col.DisplayedIndex < this.cdgvChannels.Columns.Count)
+                        {
+                            this.cdgvChannels.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        }
                         this.cdgvChannels.Columns[col.ColumnName].Width = Convert.ToInt32(col.Width);
                         if (col.Sorted)
                         {
@@ -297,7 +308,10 @@ namespace DraneNix
                     if (this.cdgvConnectionDetails.Columns.Contains(col.ColumnName))
                     {
                         this.cdgvConnectionDetails.Columns[col.ColumnName].Visible = col.Visible;
-                        this.cdgvConnectionDetails.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        if (col.DisplayedIndex < this.cdgvConnectionDetails.Columns.Count)
+                        {
+                            this.cdgvConnectionDetails.Columns[col.ColumnName].DisplayIndex = col.DisplayedIndex;
+                        }
                         this.cdgvConnectionDetails.Columns[col.ColumnName].Width = Convert.ToInt32(col.Width);
                         if (col.Sorted)
                         {
