@@ -253,9 +253,9 @@ namespace DraneNix
 
                         pathToSess = DraneNixion.Instance.PathToSessions.FullName;
                         fileToSaveAs = pathToSess + "\\" + sessInt.SessionContainerObj.SessionName + ".ACS";
-                        // The clash is checked against SessionDetails.Name, but the default target
-                        // name uses SessionContainerObj.SessionName. The two can differ.
-                        if (File.Exists(pathToSess + "\\" + sessInt.SessionDetails.Name + ".ACS"))
+                        // The clash is checked against the default target name, which uses
+                        // SessionContainerObj.SessionName.
+                        if (File.Exists(fileToSaveAs))
                         {
                             frmSessionExists = new SessionExistsForm(sessInt.SessionDetails.Name, sessInt.SessionDetails.ProfileName);
                             // The name length allowed in the rename dialog is MAX_PATH less the
@@ -311,7 +311,7 @@ namespace DraneNix
                                 // source path.
                                 if (removeOld == true)
                                 {
-                                    li.Checked = false;
+                                    this.Invoke((MethodInvoker)delegate () { li.Checked = false; });
                                     HandleUncheckedSession(li);
 
                                     // On an overwrite, the existing target is deleted first so
@@ -319,7 +319,7 @@ namespace DraneNix
                                     // skipped, since the target could be the source file.
                                     if (removeOldSession == true && sameLocation == false)
                                     {
-                                        File.Delete(pathToSess + "\\" + sessInt.SessionDetails.Name + ".ACS");
+                                        File.Delete(fileToSaveAs);
                                     }
 
                                     #region Free disk space check
@@ -352,7 +352,7 @@ namespace DraneNix
                                     #endregion
 
                                     // File.Move fails if fileToSaveAs still exists. The general
-                                    // catch below swallows that and the loop moves on to the next
+                                    // catch below reports that and the loop moves on to the next
                                     // session.
                                     File.Move(sessInt.SessionContainerObj.InputFullFilename, fileToSaveAs);
                                 }
@@ -423,6 +423,15 @@ namespace DraneNix
                             }
                             catch (Exception)
                             {
+                                this.Invoke((MethodInvoker)delegate ()
+                                {
+                                    MessageBox.Show(this,
+                                                    Properties.Resources.UnableToWriteToFile_Colon + " " +
+                                                    sessInt.SessionContainerObj.InputFullFilename,
+                                                    Properties.Resources.Error,
+                                                    MessageBoxButtons.OK,
+                                                    MessageBoxIcon.Error);
+                                });
                             }
                         }
                     }
@@ -455,7 +464,7 @@ namespace DraneNix
 
                         pathToSess = LocalConnection.Instance.PathToSessions.FullName;
                         fileToSaveAs = pathToSess + "\\" + sessInt.SessionContainerObj.SessionName + ".ACS";
-                        if (File.Exists(pathToSess + "\\" + sessInt.SessionDetails.Name + ".ACS"))
+                        if (File.Exists(fileToSaveAs))
                         {
                             frmSessionExists = new SessionExistsForm(sessInt.SessionDetails.Name, sessInt.SessionDetails.ProfileName);
                             frmSessionExists.TextMaxLength = Constaints.MAX_PATH
@@ -500,12 +509,12 @@ namespace DraneNix
 
                                 if (removeOld == true)
                                 {
-                                    li.Checked = false;
+                                    this.Invoke((MethodInvoker)delegate () { li.Checked = false; });
                                     HandleUncheckedSession(li);
 
                                     if (removeOldSession == true && sameLocation == false)
                                     {
-                                        File.Delete(pathToSess + "\\" + sessInt.SessionDetails.Name + ".ACS");
+                                        File.Delete(fileToSaveAs);
                                     }
                                     File.Move(sessInt.SessionContainerObj.InputFullFilename, fileToSaveAs);
                                 }
@@ -516,6 +525,15 @@ namespace DraneNix
                             }
                             catch (Exception)
                             {
+                                this.Invoke((MethodInvoker)delegate ()
+                                {
+                                    MessageBox.Show(this,
+                                                    Properties.Resources.UnableToWriteToFile_Colon + " " +
+                                                    sessInt.SessionContainerObj.InputFullFilename,
+                                                    Properties.Resources.Error,
+                                                    MessageBoxButtons.OK,
+                                                    MessageBoxIcon.Error);
+                                });
                             }
                         }
                     }
@@ -742,10 +760,9 @@ namespace DraneNix
                         this.m_sessionChannelDataDisplayed.Add(sessChanD);
 
 
-                        // Channel entries are matched by FindString, which is a case-insensitive
-                        // prefix match on the display text. A channel whose text starts with
-                        // another's can be taken for it.
-                        int currItem = this.cbFilterChannel.FindString(sessChanD.Channel);
+                        // Channel entries are matched by FindStringExact, which is a
+                        // case-insensitive whole match on the display text.
+                        int currItem = this.cbFilterChannel.FindStringExact(sessChanD.Channel);
 
                         ChannelData tempChannel = null;
 
@@ -893,7 +910,7 @@ namespace DraneNix
                 {
                     // Counts drop by one per channel or access point entry of the session,
                     // mirroring the adds in HandleCheckedSession. An entry is removed at zero.
-                    int currItem = this.cbFilterChannel.FindString(sessChanD.Channel);
+                    int currItem = this.cbFilterChannel.FindStringExact(sessChanD.Channel);
                     if (currItem > -1)
                     {
                         ChannelData temp = (ChannelData)this.cbFilterChannel.Items[currItem];

@@ -1108,7 +1108,7 @@ namespace DraneNix
         {
             if (cdgvChannels.SelectedRows.Count == 1 && cdgvChannels.SelectedRows[0].DataBoundItem is SessionChannelData)
             {
-                int index = cbFilterChannel.FindString(((SessionChannelData)cdgvChannels.SelectedRows[0].DataBoundItem).Channel);
+                int index = cbFilterChannel.FindStringExact(((SessionChannelData)cdgvChannels.SelectedRows[0].DataBoundItem).Channel);
                 if (index > 0)
                 {
                     cbFilterChannel.SelectedIndex = index;
