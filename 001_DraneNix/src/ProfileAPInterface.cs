@@ -144,7 +144,11 @@ namespace DraneNix
             }
             set
             {
+                m_accessPoint.ValueChanged -= new EventHandler(m_accessPoint_ValueChanged);
+
                 m_accessPoint = value;
+
+                m_accessPoint.ValueChanged += new EventHandler(m_accessPoint_ValueChanged);
 
                 Update();
 
