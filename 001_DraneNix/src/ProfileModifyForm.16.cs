@@ -431,17 +431,18 @@ namespace DraneNix
                 if (selectFile.ShowDialog(this) == DialogResult.OK)
                 {
                     FileInfo profileFileInfo = new FileInfo(selectFile.FileName);
-                    // The profile is replaced before OpenProfile runs. Any exception during load
-                    // is swallowed and the previous state may already be overwritten.
-                    m_currentProfile = new ProfileInterface(new ToolLibWc.ProfileContainer(profileFileInfo), true);
-                    m_currentProfile.UpdateExternalMembers();
-                    m_currentProfile.isAltered = false;
+                    // The profile is built first and replaces the current one only once it has
+                    // loaded. A load error is reported to the user.
+                    ProfileInterface loadedProfile = new ProfileInterface(new ToolLibWc.ProfileContainer(profileFileInfo), true);
+                    loadedProfile.UpdateExternalMembers();
+                    loadedProfile.isAltered = false;
+                    m_currentProfile = loadedProfile;
                     this.OpenProfile();
                 }
             }
             catch (Exception)
             {
-            
+                MessageBox.Show((IWin32Window)this, Properties.Resources.CouldNotReadFileFromDisk, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
