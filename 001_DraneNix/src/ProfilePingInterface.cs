@@ -135,7 +135,11 @@ namespace DraneNix
             // the held row.
             set
             {
+                m_ping.ValueChanged -= new EventHandler(m_ping_ValueChanged);
+
                 m_ping = value;
+
+                m_ping.ValueChanged += new EventHandler(m_ping_ValueChanged);
 
                 Update();
 
