@@ -85,7 +85,9 @@ namespace DraneNix
             {
                 // Update runs before Commit, so bound controls see the new values before the
                 // filter is written back.
+                m_ssidFilter.ValueChanged -= new EventHandler(m_ssidFilter_ValueChanged);
                 m_ssidFilter = value;
+                m_ssidFilter.ValueChanged += new EventHandler(m_ssidFilter_ValueChanged);
                 Update();
                 Commit();
             }
@@ -268,7 +270,9 @@ namespace DraneNix
             }
             set
             {
+                m_signalOffset.ValueChanged -= new EventHandler(m_signalOffset_ValueChanged);
                 m_signalOffset = value;
+                m_signalOffset.ValueChanged += new EventHandler(m_signalOffset_ValueChanged);
                 Update();
                 Commit();
             }
@@ -286,6 +290,8 @@ namespace DraneNix
             NotifyPropertyChanged("Frequency");
             m_Value = m_signalOffset.Value;
             NotifyPropertyChanged("Value");
+            NotifyPropertyChanged("Offset");
+            NotifyPropertyChanged("OffsetValue");
         }
 
         private void NotifyPropertyChanged(string name)
