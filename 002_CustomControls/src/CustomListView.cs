@@ -7,7 +7,7 @@ namespace CustomControls
     public partial class CustomListView : ListView
     {
         /// <summary>
-        /// Owner drawing is switched on with user painting, so the handlers wired here paint every
+        /// Owner drawing is switched on, so the handlers wired here paint every
         /// row, cell and header.
         /// </summary>
         public CustomListView()
@@ -15,7 +15,7 @@ namespace CustomControls
             InitializeComponent();
 
             // Make sure Paint events are triggered so that my DrawColumn header method works correctly.
-            this.SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.Selectable | 
+            this.SetStyle(ControlStyles.ResizeRedraw | ControlStyles.Selectable | 
                 ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
             // OwnerDraw is what makes the list raise DrawItem, DrawSubItem and DrawColumnHeader;
             // without it none of the handlers below run.
@@ -96,11 +96,7 @@ namespace CustomControls
                             e.DrawBackground();
                         }
                         
-                        // The red text is shifted 10 pixels down inside the cell: a cell at Y=40
-                        // draws its text from Y=50.
-                        Rectangle offsetBounds = e.Bounds;
-                        offsetBounds.Y = offsetBounds.Y + 10;
-                        e.Graphics.DrawString(e.SubItem.Text, Font, Brushes.Red, offsetBounds, sf);
+                        e.Graphics.DrawString(e.SubItem.Text, Font, Brushes.Red, e.Bounds, sf);
                     }
                     else
                     {
