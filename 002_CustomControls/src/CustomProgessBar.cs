@@ -343,7 +343,6 @@ namespace CustomControls
                         //Vertical align always in the center
                         sf.LineAlignment = StringAlignment.Center;
                         g.DrawString(string.Format("{0}%", Value), Font, sb, ClientRectangle, sf);
-                        DrawStuff(g);
                     }
                 }
 
