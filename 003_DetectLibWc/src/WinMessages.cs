@@ -92,7 +92,10 @@ namespace DetectLibWc
                             if (HandleDeviceChange("ARRIVAL", ref m, out c))
                             {
                                 // A fresh timer is made for each arrival, and the earlier timer is
-                                // neither stopped nor unhooked here.
+                                // stopped and unhooked first.
+                                m_arrivalTimer.Stop();
+                                m_arrivalTimer.Tick -= new EventHandler(arrivalEvent);
+                                m_arrivalTimer.Dispose();
                                 m_arrivalTimer = new Timer();
                                 m_arrivalTimer.Interval = 3000;     // wait up to 3 seconds before checking again
                                 m_arrivalTimer.Tick += new EventHandler(arrivalEvent);
