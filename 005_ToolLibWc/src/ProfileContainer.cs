@@ -284,11 +284,12 @@ namespace ToolLibWc
             newProfile.SecurePasswordSet(m_passwordCustom, false);
             newProfile.LockPasswordSet(m_passwordCustomNet, false);
 
-            // A new ID also replaces both checks with values derived from the default password,
-            // even when a custom password is set.
+            // A new ID also replaces both checks, which are then rebuilt under the current
+            // custom passwords, or the default password when none is set.
             if (generateNewID)
             {
                 newProfile.ProfileProfileIDGenerateNew();
+                newProfile.GenerateNewAESCheck();
             }
 
             newProfile.FileInfo = this.FileInfo;
@@ -3975,7 +3976,9 @@ namespace ToolLibWc
 
         private void SignalOffsetsCreate()
         {
-            m_profile.SignalOffsets.NewSignalOffsetsRow();
+            WaffleProfileDS.SignalOffsetsRow newSoR = m_profile.SignalOffsets.NewSignalOffsetsRow();
+            newSoR.SetParentRow(m_profile.Profile[0]);
+            m_profile.SignalOffsets.AddSignalOffsetsRow(newSoR);
         }
 
         private void ChOffsetCreate()
