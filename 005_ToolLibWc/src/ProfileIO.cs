@@ -287,6 +287,7 @@ namespace ToolLibWc
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
