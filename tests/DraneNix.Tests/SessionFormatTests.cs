@@ -8,7 +8,7 @@ namespace DraneNix.Tests
 {
     public class SessionFormatTests
     {
-        // The sample sessions 001_DraneNix ships beside its exe (copied to this output folder too).
+        // The sample sessions DraneNix ships beside its exe (copied to this output folder too).
         static string Sample(string name)
         {
             return Path.Combine(Path.GetDirectoryName(typeof(SessionFormatTests).Assembly.Location), "Sample", name);
