@@ -43,7 +43,7 @@ namespace DraneNix.Tests
             bool loaded = false;
             m_form.LoadComplete += delegate { loaded = true; };
             m_form.Show();
-            WaitFor(() => loaded && Local.Items.Count > 0 && Device.Items.Cast<ListViewItem>().Any(i => i.Tag is SessionInterface) && Local.Items[0].Checked);
+            WaitFor(() => loaded && Local.Items.Count > 0 && Device.Items.Cast<ListViewItem>().Any(i => i.Tag is SessionInterface) && Local.Items[0].Checked && Rows("cdgvSessionDetails") > 0);
         }
 
         public void Dispose()
