@@ -301,12 +301,10 @@ namespace DraneNix
             // passes.
             while (removedItem && m_pmObjects.Count > 0)
             {
-                // The foreach casts every element to ProfileInterface. A FolderInterface in the
-                // list would throw an InvalidCastException here, so call this only on a list that
-                // holds profiles alone.
-                foreach (ProfileInterface iTemp in m_pmObjects)
+                // Folders in the list are kept; only profiles are checked against the list.
+                foreach (ProfileManagerObject iTemp in m_pmObjects)
                 {
-                    if (!profilesToKeep.Contains(iTemp, new ProfileInterfaceComparer()))
+                    if (iTemp.Type.Equals(typeof(ProfileInterface)) && !profilesToKeep.Contains((ProfileInterface)iTemp, new ProfileInterfaceComparer()))
                     {
                         m_pmObjects.Remove(iTemp);
                         removedItem = true;
@@ -372,11 +370,11 @@ namespace DraneNix
         {
             //Iterate through the pmObjects collection and return the first ProfileIndex
             //that is found with the same ID as the parameter
-            foreach (ProfileInterface pInt in m_pmObjects)
+            foreach (ProfileManagerObject pmObject in m_pmObjects)
             {
-                if (pInt.ProfileContainer.ProfileProfileIDGet().ToUpperInvariant() == profileID.ToUpperInvariant())
+                if (pmObject.Type.Equals(typeof(ProfileInterface)) && ((ProfileInterface)pmObject).ProfileContainer.ProfileProfileIDGet().ToUpperInvariant() == profileID.ToUpperInvariant())
                 {
-                    return pInt;
+                    return (ProfileInterface)pmObject;
                 }
             }
 
@@ -522,13 +520,18 @@ namespace DraneNix
                     lock (m_pmObjects)
                     {
                         // Bound list changes must happen on the UI thread. BeginInvoke queues the
-                        // Add without blocking the loader thread. Without a parent form, the Add
-                        // runs on the loader thread.
+                        // Add without blocking the loader thread; it is dropped if a newer load
+                        // has started by then. Without a parent form, the Add runs on the loader
+                        // thread.
                         if (m_parentForm != null && m_parentForm.InvokeRequired)
                         {
+                            Thread loader = Thread.CurrentThread;
                             m_parentForm.BeginInvoke((MethodInvoker)delegate()
                             {
-                                m_pmObjects.Add(profIntNew);
+                                if (loader == m_readFilesThread)
+                                {
+                                    m_pmObjects.Add(profIntNew);
+                                }
                             });
                         }
                         else
@@ -610,9 +613,13 @@ namespace DraneNix
                 {
                     if (m_parentForm != null && m_parentForm.InvokeRequired)
                     {
+                        Thread loader = Thread.CurrentThread;
                         m_parentForm.BeginInvoke((MethodInvoker)delegate()
                         {
-                            m_pmObjects.Add(foldInt);
+                            if (loader == m_readFilesThread)
+                            {
+                                m_pmObjects.Add(foldInt);
+                            }
                         });
                     }
                     else
@@ -647,7 +654,8 @@ namespace DraneNix
                 m_readFilesThread.CurrentUICulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
                 m_readFilesThread.Start();
 
-                while (!m_readFilesThread.IsAlive) ;
+                // A loader that has already finished ends the wait too.
+                while (!m_readFilesThread.IsAlive && (m_readFilesThread.ThreadState & ThreadState.Stopped) == 0) ;
             }
             else
             {
@@ -689,9 +697,10 @@ namespace DraneNix
                             && (directory.Attributes & FileAttributes.System) != FileAttributes.System)
                         {
                             // The directory is rechecked before each item, so a folder deleted
-                            // mid-load stops the scan instead of adding entries for missing items.
+                            // mid-load, or a location changed since, stops the scan instead of
+                            // adding entries for missing items.
                             dInfo.Refresh();
-                            if (!dInfo.Exists)
+                            if (!dInfo.Exists || dInfo != m_profileRepoDInfo)
                             {
                                 throw new Exception("Cannot find profile manager collection directory");
                             }
@@ -709,7 +718,7 @@ namespace DraneNix
                 foreach (FileInfo file in dInfo.GetFiles("*.ACP", SearchOption.TopDirectoryOnly))
                 {
                     dInfo.Refresh();
-                    if (!dInfo.Exists)
+                    if (!dInfo.Exists || dInfo != m_profileRepoDInfo)
                     {
                         throw new Exception("Cannot find profile manager collection directory");
                     }
@@ -717,8 +726,7 @@ namespace DraneNix
                     AddProfileToCollection(file);
                 }
 
-                // Reached only after a complete scan. The location set by ChangeCollectionLocation
-                // is overwritten with the scanned directory.
+                // Reached only after a complete scan of the current location.
                 this.m_profileRepoDInfo = dInfo;
             }
             catch (Exception)

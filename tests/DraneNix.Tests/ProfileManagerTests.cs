@@ -181,6 +181,20 @@ namespace DraneNix.Tests
             ClickAnswering("tsbLocalDelete", f => f.DialogResult = DialogResult.Yes);
             Assert.False(File.Exists(Path.Combine(m_local, "DELTA.ACP")));
             Assert.Equal(new[] { "ALPHA", "BETA", "Sub" }, Names("cdgvLocalProfiles"));
+
+            // Going up while the folder opened is still loading lists the parent alone.
+            for (int i = 0; i < 40; i++)
+                File.Copy(Path.Combine(m_local, "ALPHA.ACP"), Path.Combine(m_local, "Sub", "P" + i + ".ACP"));
+            Select("cdgvLocalProfiles", "Sub");
+            Field<ToolStripButton>("tsbLocalEdit").PerformClick();
+            WaitFor(() => Names("cdgvLocalProfiles").Length > 0);
+            Field<ToolStripButton>("tsbLocalUp").PerformClick();
+            WaitFor(() => !Field<ProfileManagerCollection>("m_localProfiles").LoadingFiles && Names("cdgvLocalProfiles").Length >= 3);
+            DateTime settle = DateTime.Now.AddSeconds(1);
+            while (DateTime.Now < settle)
+                Application.DoEvents();
+            Assert.Equal(new[] { "ALPHA", "BETA", "Sub" }, Names("cdgvLocalProfiles"));
+            Assert.Equal(m_local, Field<ProfileManagerCollection>("m_localProfiles").CollectionLocation);
         }
 
         [Fact]
