@@ -50,7 +50,7 @@ namespace DraneNix
                     // If the running loader does not finish within LOAD_FILE_TIMEOUT_MS the
                     // refresh is abandoned and the list is left as it is, since clearing it would
                     // race with items still being added.
-                    if (!m_loadLocalSessionThread.Join(LOAD_FILE_TIMEOUT_MS))
+                    if (!JoinLoader(m_loadLocalSessionThread))
                     {
                         Cursor = Cursors.Default;
                         return;
@@ -65,7 +65,7 @@ namespace DraneNix
             {
                 if (m_loadDeviceSessionThread != null && m_loadDeviceSessionThread.IsAlive)
                 {
-                    if (!m_loadDeviceSessionThread.Join(LOAD_FILE_TIMEOUT_MS))
+                    if (!JoinLoader(m_loadDeviceSessionThread))
                     {
                         Cursor = Cursors.Default;
                         return;
@@ -82,6 +82,24 @@ namespace DraneNix
             tsmiEditPaste.Enabled = (lvwDeviceNav.Focused || lvwLocalNav.Focused) && lvwDeviceNav.ClipboardHasItems();
 
             Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// Waits up to LOAD_FILE_TIMEOUT_MS for a loader to finish. The loader hands each item to
+        /// this thread through Invoke, so this thread's messages are handled while it waits.
+        /// </summary>
+        private static bool JoinLoader(Thread loader)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(LOAD_FILE_TIMEOUT_MS);
+            while (!loader.Join(10))
+            {
+                if (DateTime.Now >= end)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+            }
+            return true;
         }
 
         #endregion

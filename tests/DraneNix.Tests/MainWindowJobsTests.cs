@@ -146,6 +146,16 @@ namespace DraneNix.Tests
             WaitFor(() => Idle() && Local.Items.Count == 2);
             typeof(MainForm).GetMethod("lvwNavs_focusChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_form, new object[] { CustomControls.ConnectionLocation.Local, true });
             Assert.False(((ToolStripItem)Field("tsmiEditPaste")).Enabled);
+
+            // A refresh asked for while the loader still fills the list waits for it, then runs.
+            for (int i = 0; i < 40; i++)
+                File.Copy(Base("Sample", "Sample.ACS"), Path.Combine(m_local, "Copy" + i + ".ACS"));
+            Call("tsmiSNRefresh_Click", Field("tsmiSNRefresh"), EventArgs.Empty);
+            WaitFor(() => Local.Items.Count > 0);
+            File.Copy(Base("Sample", "Sample.ACS"), Path.Combine(m_local, "Late.ACS"));
+            Call("tsmiSNRefresh_Click", Field("tsmiSNRefresh"), EventArgs.Empty);
+            WaitFor(() => Idle() && Local.Items.Count == 43);
+            Assert.Equal(43, Local.Items.Count);
         }
 
         [Fact]
