@@ -756,11 +756,14 @@ namespace DraneNix
                 rdoSetAclUnknown.Checked = (m_currentProfile.ProfileContainer.DefaultAcl == AuthorizationLevels.Unknown);
                 rdoSetAclAuthorized.Checked = (m_currentProfile.ProfileContainer.DefaultAcl == AuthorizationLevels.Authorized);
 
+                // A profile with no stored filter keeps the disabled -100 dBm set above.
                 ProfileSignalLevelFiltering profileSigLvlFilter;
-                m_currentProfile.ProfileContainer.ProfileSignalLevelFilteringGet(out profileSigLvlFilter);
-                chkEnableSigLevelFiltering.Checked = profileSigLvlFilter.Enabled;
-                numudSigLevelFiltering.Value = profileSigLvlFilter.dBmValue;
-                numudSigLevelFiltering.Enabled = profileSigLvlFilter.Enabled;
+                if (m_currentProfile.ProfileContainer.ProfileSignalLevelFilteringGet(out profileSigLvlFilter))
+                {
+                    chkEnableSigLevelFiltering.Checked = profileSigLvlFilter.Enabled;
+                    numudSigLevelFiltering.Value = profileSigLvlFilter.dBmValue;
+                    numudSigLevelFiltering.Enabled = profileSigLvlFilter.Enabled;
+                }
 
                 chkEnableSsidFiltering.Checked = m_currentProfile.ProfileContainer.IsFilterSSIDEnabled();
 
@@ -797,6 +800,7 @@ namespace DraneNix
             profileInterface.isAltered = true;
             profileInterface.ProfileContainer.SecurePasswordSet(password, true);
             profileInterface.Selected = true;
+            m_currentProfile = profileInterface;
             // The settings groups are shown only when loading succeeds. Otherwise the form returns
             // to its empty "no profile selected" state.
             if (LoadProfile())

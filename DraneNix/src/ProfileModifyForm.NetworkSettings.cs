@@ -710,9 +710,9 @@ namespace DraneNix
                 default:
                     {
                         this.grp8021xUserPass.BringToFront();
-                        if (pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.EAP_TLS ||
+                        if ((pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.EAP_TLS ||
                             pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.PEAP_TLS ||
-                            pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.TTLS_EAP_TLS &&
+                            pnInt.ProfileNetwork.Security.EAPType == IEEE8021XTypes.TTLS_EAP_TLS) &&
                             false == m_loadingSema)
                         {
                             // per the latest versions of indeeds should not persist if changing the EAP type on the fly

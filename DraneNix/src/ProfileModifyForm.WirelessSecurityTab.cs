@@ -338,14 +338,15 @@ namespace DraneNix
                     lbl8021xIssuedToData.Text = m_selCertForm.ReturnCertificate.CertContainer.issuedTo;
                     // The chosen file already carries its CA. The CA check box is locked on and
                     // the CA list and select button are hidden, so no second CA can be chosen.
+                    // The box is ticked first, because ticking it shows the CA list.
                     if (m_selCertForm.UseCA) // if CA was in the cert file chosen by the user
                     {
+                        chk8021xCaCert.Checked = true;
+                        chk8021xCaCert.Enabled = false;
                         cbo8021xCaCert.Visible = false;
                         btn8021xCaSelect.Visible = false;
                         lbl8021xSelectedCACert.Visible = true;
                         lbl8021xSelectedCACert.Text = DraneNix.Properties.Resources.UsingCAInSelectedFile;
-                        chk8021xCaCert.Checked = true;
-                        chk8021xCaCert.Enabled = false;
                     }
                     else
                     {

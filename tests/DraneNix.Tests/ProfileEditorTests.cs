@@ -277,6 +277,13 @@ namespace DraneNix.Tests
             {
                 ProfileModifyForm form = OpenWithPasswords(fi, d);
                 ProfileInterface pi = Get<ProfileInterface>(form, "m_currentProfile");
+                // The base profile stores no signal level filter: it shows -100 dBm, also when
+                // File > Open reads it again over itself.
+                Assert.Equal(-100, Get<NumericUpDown>(form, "numudSigLevelFiltering").Value);
+                d.Then(FileDialog(fi.FullName)).Then(Password(SecurePass)).Then(Password(LockPass));
+                Click(form, "openToolStripMenuItem_Click");
+                pi = Get<ProfileInterface>(form, "m_currentProfile");
+                Assert.Equal(-100, Get<NumericUpDown>(form, "numudSigLevelFiltering").Value);
 
                 // A host name target; a port out of range is refused with a message.
                 Click(form, "btnConnectivityAdd_Click");
