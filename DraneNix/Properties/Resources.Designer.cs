@@ -4952,6 +4952,15 @@ namespace DraneNix.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to This SSID is often used by a virus..
+        /// </summary>
+        internal static string ThisSSIDIsOftenAVirus {
+            get {
+                return ResourceManager.GetString("ThisSSIDIsOftenAVirus", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to This profile already contains a similar entry.
         /// </summary>
         internal static string ThisProfileAlreadyContainsSimEntry {

@@ -282,7 +282,7 @@ namespace DraneNix {
       
       if ((notes & WaffleNotes.THIS_SSID_IS_OFTEN_A_VIRUS) == WaffleNotes.THIS_SSID_IS_OFTEN_A_VIRUS)
       {
-        noteList.Add( Properties.Resources.ADHOCNetworkOftenAccidental );
+        noteList.Add( Properties.Resources.ThisSSIDIsOftenAVirus );
       }
 
       if ( (notes & WaffleNotes.THIS_N_AP_IGNORES_80211ABG_DEVICES) ==

@@ -36,10 +36,10 @@ namespace DraneNix.Tests
         public void SessionInterfaceGivesTheGridRowsWithTranslatedText()
         {
             // The sample with the Office APs on WPA2-Enterprise and the Guest AP (A3) set to
-            // open + WEP and carrying two notes.
+            // open + WEP and carrying three notes.
             string xml = File.ReadAllText(Sample("Sample.ACS")).Replace("<SecurityTypes>64</SecurityTypes>", "<SecurityTypes>128</SecurityTypes>");
             int a3 = xml.IndexOf("<AT_ID>A3</AT_ID>");
-            string guest = xml.Substring(a3).Replace("<Notes>0</Notes>", "<Notes>132</Notes>")
+            string guest = xml.Substring(a3).Replace("<Notes>0</Notes>", "<Notes>134</Notes>")
                 .Replace("<SecurityTypes>1</SecurityTypes>", "<SecurityTypes>3</SecurityTypes>");
             string dir = Path.Combine(Path.GetTempPath(), "ModelTests");
             Directory.CreateDirectory(dir);
@@ -60,7 +60,7 @@ namespace DraneNix.Tests
                 Assert.Equal(1, lobby.AssociatedStationsCount);
                 SessionAccessPoint guestAp = si.SessionAccessPointList.Single(a => a.AT_ID == "A3");
                 Assert.Equal(R("NoSecurity") + "\r\nWEP", guestAp.SecurityFoundList);
-                Assert.Equal(R("ADHOCNetworkOftenAccidental") + "\r\n" + R("ChannelIsNotLegalForThisRegion"), guestAp.NotesList);
+                Assert.Equal(R("ADHOCNetworkOftenAccidental") + "\r\n" + R("ChannelIsNotLegalForThisRegion") + "\r\n" + R("ThisSSIDIsOftenAVirus"), guestAp.NotesList);
 
                 Assert.Equal(new[] { "WPA2-E(AES-CCMP)", R("NoSecurity") + "\r\nWEP" }, si.SessionNetworkList.Select(n => n.Security));
                 Assert.Equal("a,b,g,n", si.SessionNetworkList[0].Type);
