@@ -253,9 +253,8 @@ namespace DetectLibWc
 		{
 			get
 			{
-				// Binds to a member named "Path", which must exist on the data source for the
-				// binding to resolve.
-				m_strConnectionPathTextBinding = new Binding("Text", m_instance, "Path");
+				// Binds to DriveName, the device's drive path.
+				m_strConnectionPathTextBinding = new Binding("Text", m_instance, "DriveName");
 				m_strConnectionPathTextBinding.DataSourceUpdateMode	= DataSourceUpdateMode.Never;
 				m_strConnectionPathTextBinding.ControlUpdateMode	    = ControlUpdateMode.OnPropertyChanged;
 				
