@@ -496,9 +496,9 @@ namespace DraneNix
                 this.tpProfileMgr.Controls.Clear();
                 this.tabPageAutotest.Controls.Clear();
                 Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
-                // The file holds the ASCII bytes of the parent of the per-user configuration
-                // folder.
-                byte[] location = Encoding.ASCII.GetBytes(new FileInfo(config.FilePath).Directory.Parent.FullName);
+                // The file holds the UTF-8 bytes of the parent of the per-user configuration
+                // folder, so a path with non-ASCII characters is kept whole.
+                byte[] location = Encoding.UTF8.GetBytes(new FileInfo(config.FilePath).Directory.Parent.FullName);
                 DirectoryInfo tdi = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Contoso Labs\AirCheckManager");
                 if (!tdi.Exists)
                 {
