@@ -187,6 +187,32 @@ namespace DraneNix.Tests
                 Assert.Same(Get<TabPage>(form, "tabNetworksGeneral"), tabs.SelectedTab);
                 Click(form, "btnNetworksDelete_Click");
 
+                // An EAP-TLS network given a certificate file that carries its CA: the CA box is
+                // locked on and the CA list stays hidden.
+                Click(form, "btnNetworksAdd_Click");
+                ssid.Text = "TlsNet";
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksSecurity");
+                Get<ComboBox>(form, "cboAuthentication").SelectedItem = new AuthenticationItemObject(AuthenticationTypes.WPA2);
+                Call(form, "cbo8021xSetType", IEEE8021XTypes.EAP_TLS);
+                d.Then(f =>
+                {
+                    // Left as Select File would leave it, which cannot read this PKCS#12 under
+                    // Mono (see README): the certificate chosen, with its CA.
+                    Get<CheckBox>(f, "chkUsedIncCA").Checked = true;
+                    f.FormClosed += (o, a) => ((SelectCertForm)f).ReturnCertificate = new CertificateInterface(new X509IO.CertificateContainer
+                    {
+                        rawData = File.ReadAllBytes(Path.Combine("data", "device", "user.p12")),
+                        password = ProfileIO.GetSecureStringFromString("secret-42")
+                    });
+                    f.DialogResult = DialogResult.OK;
+                });
+                Click(form, "btn8021xSelect_Click");
+                Assert.True(Get<CheckBox>(form, "chk8021xCaCert").Checked);
+                Assert.False(Get<ComboBox>(form, "cbo8021xCaCert").Visible);
+                Assert.True(Get<Label>(form, "lbl8021xSelectedCACert").Visible);
+                Click(form, "btnNetworksDelete_Click");
+                tabs.SelectedTab = Get<TabPage>(form, "tabNetworksGeneral");
+
                 // Rename the WPA network.
                 Select(Get<DataGridView>(form, "cdgvNetworks"), o => ((ProfileNetworkInterface)o).SSID == "WpaNet");
                 ssid.Text = "WpaNet2";
